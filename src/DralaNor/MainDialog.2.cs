@@ -1,0 +1,781 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+using Tekla.Structures.Model;
+using Tekla.Structures.Dialog;
+
+
+namespace DralaNor
+{
+	public partial class MainDialog : ApplicationFormBase
+	{
+		#region Methods
+
+		private void CollectObjectsInBackground(ref List<ModelObject> objectSet, ref int runCount, ref int progressCounter, BackgroundWorker bw)
+		{
+			if (selectionMode == SelectionMode.None)
+				return;
+
+			ModelObjectSelector selector = model.GetModelObjectSelector();
+
+			ModelObjectEnumerator pos = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.BEAM, filterText);
+			ModelObjectEnumerator ps = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.POLYBEAM, filterText);
+			ModelObjectEnumerator bg = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.CONTOURPLATE, filterText);
+			ModelObjectEnumerator bgs = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.BREP, filterText);
+			ModelObjectEnumerator bo = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.REFERENCE_MODEL, filterText);
+			ModelObjectEnumerator rm = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.REFERENCE_MODEL_OBJECT, filterText);
+
+			//Messung der Detailanzahl
+			int allCounter = pos.GetSize() + ps.GetSize() + bg.GetSize() + bgs.GetSize() + bo.GetSize() + rm.GetSize();
+			int count = allCounter;
+
+			// The progress maximum grows by the total size of all enumerators before iterating, so
+			// every ReportProgress call below stays inside that range.
+			progressCounter = progressCounter + count;
+			Invoke(progressCallback, new object[] { progressCounter });
+
+			List<ModelObject> zaehler = new List<ModelObject>(count);
+
+			while (pos.MoveNext())
+			{
+				try
+				{
+					if (pos.Current != null)
+					{
+						zaehler.Add(pos.Current);
+					}
+				}
+				catch
+				{
+				}
+				// Progress is reported even when Current is null or throws, so runCount advances
+				// once per enumerated object.
+				bw.ReportProgress(runCount++);
+			}
+			while (ps.MoveNext())
+			{
+				try
+				{
+					if (ps.Current != null)
+					{
+						zaehler.Add(ps.Current);
+					}
+				}
+				catch
+				{
+				}
+				bw.ReportProgress(runCount++);
+			}
+			while (bg.MoveNext())
+			{
+				try
+				{
+					if (bg.Current != null)
+					{
+						zaehler.Add(bg.Current);
+					}
+				}
+				catch
+				{
+				}
+				bw.ReportProgress(runCount++);
+			}
+			while (bgs.MoveNext())
+			{
+				try
+				{
+					if (bgs.Current != null)
+					{
+						zaehler.Add(bgs.Current);
+					}
+				}
+				catch
+				{
+				}
+				bw.ReportProgress(runCount++);
+			}
+			while (bo.MoveNext())
+			{
+				try
+				{
+					if (bo.Current != null)
+					{
+						zaehler.Add(bo.Current);
+					}
+				}
+				catch
+				{
+				}
+				bw.ReportProgress(runCount++);
+			}
+			while (rm.MoveNext())
+			{
+				try
+				{
+					if (rm.Current != null)
+					{
+						zaehler.Add(rm.Current);
+					}
+				}
+				catch
+				{
+				}
+				bw.ReportProgress(runCount++);
+			}
+
+			// Intersect keeps only objects present in both the previous set and the new selection;
+			// each match is removed from zaehler so a duplicate ID is matched at most once.
+			if (selectionMode == SelectionMode.Intersect)
+			{
+				List<Tekla.Structures.Model.ModelObject> tempList = new List<Tekla.Structures.Model.ModelObject>(objectSet.Count);
+
+				zaehler.Sort(CompareById);
+				objectSet.Sort(CompareById);
+				for (int i = 0; i < objectSet.Count; i++)
+				{
+					for (int j = 0; j < zaehler.Count; j++)
+					{
+						if (zaehler[j].Identifier.ID == objectSet[i].Identifier.ID)
+						{
+							tempList.Add(objectSet[i]);
+							zaehler.RemoveAt(j);
+							break;
+						}
+					}
+				}
+				objectSet = tempList;
+				return;
+			}
+
+			// Otherwise removes from objectSet every object found in the new selection; i is
+			// stepped back because RemoveAt shifts the remaining items down.
+			for (int i = 0; i < objectSet.Count; i++)
+			{
+				for (int j = 0; j < zaehler.Count; j++)
+				{
+					if (zaehler[j].Identifier.ID == objectSet[i].Identifier.ID)
+					{
+						objectSet.RemoveAt(i);
+						i--;
+						zaehler.RemoveAt(j);
+						break;
+					}
+				}
+			}
+		}
+
+		private void ApplyImageLists()
+		{
+			FillImageLists();
+			firstImageCombo.ImageList = primaryImageList;
+			secondImageCombo.ImageList = scaledImages;
+		}
+
+		private void SaveLayoutOnClose(object sender, FormClosingEventArgs e)
+		{
+			layout.WindowWidth.Value = this.Width;
+			layout.WindowHeight.Value = this.Height;
+			layout.DateColumnWidth.Value = dateColumn2.Width;
+			layout.EndColumnWidth.Value = endColumn.Width;
+			layout.CountColumnWidth.Value = countColumn.Width;
+			layout.LengthColumnWidth.Value = lengthColumn.Width;
+			layout.FactorColumnWidth.Value = factorColumn.Width;
+			layout.MaterialColumnWidth.Value = materialColumn.Width;
+			layout.SecondEndColumnWidth.Value = endColumn2.Width;
+			layout.GradeColumnWidth.Value = gradeColumn.Width;
+			layout.FlagColumnWidth.Value = flagColumn.Width;
+			layout.AssemblyColumnWidth.Value = assemblyColumn.Width;
+			layout.FinishColumnWidth.Value = finishColumn.Width;
+			layout.Save();
+
+			// Only unregisters model events when they were registered, so closing before
+			// registration does not call UnRegister.
+			if (eventsRegistered)
+			{
+				TSEvents.UnRegister();
+			}
+		}
+
+		private void LoadDefaults(object sender, EventArgs e)
+		{
+			ReloadFilters();
+
+			string a;
+			a = LabelProvider.GetLabel(LabelKey.CustomValue);
+			base.SetAttributeValue(customValueBox, a);
+			a = LabelProvider.GetLabel(LabelKey.Format);
+			base.SetAttributeValue(formatTextBox, a);
+			base.SetAttributeValue(firstLabelTextBox, LabelProvider.GetLabel(LabelKey.FirstLabel));
+			base.SetAttributeValue(fixedValueBox, LabelProvider.GetLabel(LabelKey.FixedValue));
+			base.SetAttributeValue(customUnitCombo, 0);
+			base.SetAttributeValue(colorCombo, 1);
+			base.SetAttributeValue(secondaryUnitCombo, 1);
+			base.SetAttributeValue(fontCombo, 6);
+			base.SetAttributeValue(primaryUnitCombo, 0);
+			base.SetAttributeValue(alignCombo, 6);
+			base.SetAttributeValue(anchorCombo, 9);
+			base.SetAttributeValue(durationNumeric, StringTable.GetString(18467));
+			base.SetAttributeValue(includeStartCheck, true);
+			base.SetAttributeValue(includeDimensions, true);
+			base.SetAttributeValue(includeReferences, true);
+			base.SetAttributeValue(includeSecondaries, true);
+			base.SetAttributeValue(fridayCheckBox, true);
+			base.SetAttributeValue(includeAssemblies, false);
+			base.SetAttributeValue(includeParts, false);
+			base.SetAttributeValue(precisionCombo, 3);
+			base.SetAttributeValue(monthCombo, 0);
+			base.SetAttributeValue(countUpDown, StringTable.GetString(18471));
+			base.SetAttributeValue(dateText, StringTable.GetString(20188));
+			base.SetAttributeValue(autoUpdateCheck, true);
+			base.SetAttributeValue(autoUpdateCheck2, false);
+			base.SetAttributeValue(primaryListCombo, 0);
+			base.SetAttributeValue(secondaryListCombo, 0);
+			base.SetAttributeValue(firstImageCombo, 0);
+			base.SetAttributeValue(secondImageCombo, 15);
+			base.SetAttributeValue(scaleNumeric, 0);
+
+			// Selecting each tab once before returning to the first forces all tab pages to be
+			// created before defaults and widths are applied.
+			mainTabs.SelectedIndex = 1;
+			mainTabs.SelectedIndex = 2;
+			mainTabs.SelectedIndex = 3;
+			mainTabs.SelectedIndex = 0;
+			rangeStartSpinner.Maximum = 0;
+			endYearNumeric.Maximum = 0;
+			datePicker.Value = DateTime.Now;
+			UpdateControlStates();
+			//Dynamische MainWindow-size
+			this.Width = layout.WindowWidth.Value;
+			this.Height = layout.WindowHeight.Value;
+			// A stored size of zero or less, as on first start, falls back to 1130 x 420.
+			if (this.Width <= 0) this.Width = 1130;
+			if (this.Height <= 0) this.Height = 420;
+			//Bringt des MainWindow aufn schirm
+			if (this.Location.Y > (Screen.PrimaryScreen.WorkingArea.Bottom) ||
+				this.Location.Y < (Screen.PrimaryScreen.WorkingArea.Top) ||
+				this.Location.X > (Screen.PrimaryScreen.WorkingArea.Right) ||
+				this.Location.X < (Screen.PrimaryScreen.WorkingArea.Left))
+				this.Location = new System.Drawing.Point(0, 0);
+
+			dateColumn2.Width = layout.DateColumnWidth.Value;
+			endColumn.Width = layout.EndColumnWidth.Value;
+			countColumn.Width = layout.CountColumnWidth.Value;
+			lengthColumn.Width = layout.LengthColumnWidth.Value;
+			factorColumn.Width = layout.FactorColumnWidth.Value;
+			materialColumn.Width = layout.MaterialColumnWidth.Value;
+			endColumn2.Width = layout.SecondEndColumnWidth.Value;
+			gradeColumn.Width = layout.GradeColumnWidth.Value;
+			flagColumn.Width = layout.FlagColumnWidth.Value;
+			assemblyColumn.Width = layout.AssemblyColumnWidth.Value;
+			finishColumn.Width = layout.FinishColumnWidth.Value;
+
+			WriteResourceFiles();
+		}
+
+		private void OnImageSourceChanged(object sender, EventArgs e)
+		{
+			RefreshImageLists();
+		}
+
+		private Bitmap CreateLabelBitmap(string endung)
+		{
+			Bitmap img = new Bitmap(171, 16);
+
+			string ansicht = localization.GetText(endung);
+
+			Graphics g = Graphics.FromImage(img);
+
+			try
+			{
+				// Fills the whole 171 x 16 bitmap white first so the label is drawn on an opaque
+				// background.
+				g.FillRectangle(new SolidBrush(Color.White), 0, 0, img.Width, img.Height);
+				g.DrawString(ansicht, Font, new SolidBrush(Color.Black), new PointF(0, 0));
+			}
+			finally
+			{
+				if (g != null)
+					((IDisposable)g).Dispose();
+			}
+
+			return img;
+		}
+
+		private void WriteResourceFiles()
+		{
+			string modelPath = model.GetInfo().ModelPath + StringTable.GetString(20287);
+
+			string directory = modelPath;
+
+			using (var s = File.OpenWrite(directory + StringTable.GetString(20338)))
+			{
+				s.Write(DralaNor.Properties.Resources.bad, 0, DralaNor.Properties.Resources.bad.Length);
+			}
+			using (var d = File.OpenWrite(directory + StringTable.GetString(20357)))
+			{
+				d.Write(DralaNor.Properties.Resources.bad, 0, DralaNor.Properties.Resources.bad.Length);
+			}
+
+			using (var e = File.OpenWrite(directory + StringTable.GetString(20380)))
+			{
+				e.Write(DralaNor.Properties.Resources.bae, 0, DralaNor.Properties.Resources.bae.Length);
+			}
+			using (var m = File.OpenWrite(directory + StringTable.GetString(20407)))
+			{
+				m.Write(DralaNor.Properties.Resources.bae, 0, DralaNor.Properties.Resources.bae.Length);
+			}
+		}
+
+		private void SetProgressRange(int max)
+		{
+			progressBar.Minimum = 1;
+			progressBar.Maximum = max;
+
+			// Value is only set when the range is larger than one; with max of 1 the minimum and
+			// maximum coincide.
+			if (max > 1)
+			{
+				progressBar.Value = 1;
+			}
+		}
+
+		private void RefreshImageLists()
+		{
+			int bytes = firstImageCombo.SelectedIndex;
+			int check = secondImageCombo.SelectedIndex;
+
+			// Handlers are detached while the image lists are rebuilt so restoring the saved
+			// indexes does not fire OnSettingChanged.
+			firstImageCombo.ImageListComboBoxSelectedIndexChanged -= OnSettingChanged;
+			secondImageCombo.ImageListComboBoxSelectedIndexChanged -= OnSettingChanged;
+
+			// Each list ends with four label bitmaps; the last four are removed and redrawn so
+			// earlier images keep their indexes.
+			primaryImageList.Images.RemoveAt(primaryImageList.Images.Count - 1);
+			primaryImageList.Images.RemoveAt(primaryImageList.Images.Count - 1);
+			primaryImageList.Images.RemoveAt(primaryImageList.Images.Count - 1);
+			primaryImageList.Images.RemoveAt(primaryImageList.Images.Count - 1);
+			primaryImageList.Images.Add(CreateLabelBitmap(StringTable.GetString(18475)));
+			primaryImageList.Images.Add(CreateLabelBitmap(StringTable.GetString(18495)));
+			primaryImageList.Images.Add(CreateLabelBitmap(StringTable.GetString(18514)));
+			primaryImageList.Images.Add(CreateLabelBitmap(StringTable.GetString(18534)));
+
+			scaledImages.Images.RemoveAt(scaledImages.Images.Count - 1);
+			scaledImages.Images.RemoveAt(scaledImages.Images.Count - 1);
+			scaledImages.Images.RemoveAt(scaledImages.Images.Count - 1);
+			scaledImages.Images.RemoveAt(scaledImages.Images.Count - 1);
+			scaledImages.Images.Add(CreateLabelBitmap(StringTable.GetString(18475)));
+			scaledImages.Images.Add(CreateLabelBitmap(StringTable.GetString(18495)));
+			scaledImages.Images.Add(CreateLabelBitmap(StringTable.GetString(18514)));
+			scaledImages.Images.Add(CreateLabelBitmap(StringTable.GetString(18534)));
+
+			firstImageCombo.ImageList = primaryImageList;
+			secondImageCombo.ImageList = scaledImages;
+
+			firstImageCombo.SelectedIndex = bytes;
+			secondImageCombo.SelectedIndex = check;
+
+			firstImageCombo.ImageListComboBoxSelectedIndexChanged += OnSettingChanged;
+			secondImageCombo.ImageListComboBoxSelectedIndexChanged += OnSettingChanged;
+		}
+
+		private void OnRefreshClick(object sender, EventArgs e)
+		{
+			// A second click while the timer runs only resets the view.
+			if (refreshTimer.Enabled)
+			{
+				ResetView();
+				return;
+			}
+
+			// Swaps the data back before regrouping so GroupItemsInRange starts from the original
+			// order.
+			calendarData.SwapAllBackward();
+
+			string viewname = GetActiveViewName();
+			NameOfFilterView = viewname;
+
+			Tekla.Structures.Model.UI.ViewHandler.SetRepresentation(StringTable.GetString(18562));
+			new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new System.Collections.ArrayList());
+			activeCellIndex = 0;
+			MouseEventArgs me = new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0);
+			DataGridViewCellMouseEventArgs de = new DataGridViewCellMouseEventArgs(gradeColumn.DisplayIndex, 0, 0, 0, me);
+			SelectionModus(this, de);
+			isLoaded = false;
+
+			calendarRows = calendarData.GroupItemsInRange((int)rangeStartSpinner.Value, (int)endYearNumeric.Value);
+			refreshButton.Text = localization.GetText(StringTable.GetString(18569));
+			refreshTimer.Start();
+		}
+
+		private void OnModeChanged(object sender, EventArgs e)
+		{
+			int index = fontCombo.SelectedIndex;
+
+			switch (index)
+			{
+				case 0:
+					base.SetAttributeValue(fontCombo, 0);
+					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Custom);
+					formatTextBox.Enabled = true;
+					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Custom));
+					secondaryUnitCombo.SelectedIndex = 0;
+					base.SetAttributeValue(secondaryUnitCombo, 0);
+					secondaryUnitCombo.Enabled = true;
+					break;
+
+				case 1:
+					base.SetAttributeValue(fontCombo, 1);
+					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset1);
+					formatTextBox.Enabled = false;
+					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset1));
+					secondaryUnitCombo.SelectedIndex = 1;
+					base.SetAttributeValue(secondaryUnitCombo, 1);
+					secondaryUnitCombo.Enabled = false;
+					break;
+
+				case 2:
+					base.SetAttributeValue(fontCombo, 2);
+					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset2);
+					formatTextBox.Enabled = false;
+					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset2));
+					secondaryUnitCombo.SelectedIndex = 1;
+					base.SetAttributeValue(secondaryUnitCombo, 1);
+					secondaryUnitCombo.Enabled = false;
+					break;
+
+				case 3:
+					base.SetAttributeValue(fontCombo, 3);
+					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset3);
+					formatTextBox.Enabled = false;
+					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset3));
+					secondaryUnitCombo.SelectedIndex = 1;
+					base.SetAttributeValue(secondaryUnitCombo, 1);
+					secondaryUnitCombo.Enabled = false;
+					break;
+
+				case 4:
+					base.SetAttributeValue(fontCombo, 4);
+					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset4);
+					formatTextBox.Enabled = false;
+					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset4));
+					secondaryUnitCombo.SelectedIndex = 1;
+					base.SetAttributeValue(secondaryUnitCombo, 1);
+					secondaryUnitCombo.Enabled = false;
+					break;
+
+				case 5:
+					base.SetAttributeValue(fontCombo, 5);
+					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset5);
+					formatTextBox.Enabled = false;
+					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset5));
+					secondaryUnitCombo.SelectedIndex = 1;
+					base.SetAttributeValue(secondaryUnitCombo, 1);
+					secondaryUnitCombo.Enabled = false;
+					break;
+
+				case 6:
+					base.SetAttributeValue(fontCombo, 6);
+					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset6);
+					formatTextBox.Enabled = false;
+					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset6));
+					secondaryUnitCombo.SelectedIndex = 1;
+					base.SetAttributeValue(secondaryUnitCombo, 1);
+					secondaryUnitCombo.Enabled = false;
+					break;
+			}
+		}
+
+		private void OnCalculateClick(object sender, EventArgs e)
+		{
+			ResetView();
+
+			int rowCount = dataGrid.RowCount;
+
+			if (rowCount > 0)
+			{
+				CalculateDayBasedSchedule(sender, e);
+				CalculateDateBasedSchedule(sender, e);
+				OnCellValueChanged(sender, e);
+				ChangeTimeDate(sender, e);
+			}
+		}
+
+		private void CalculateDayBasedSchedule(object sender, EventArgs e)
+		{
+			recalcPending = true;
+
+			int itemCount = calendarData.Items.Count;
+			if (itemCount <= 0)
+				return;
+
+			ResetView();
+			calendarData.CopyAndSortItems();
+
+			double tolerance = Convert.ToDouble(scaleNumeric.Value);
+
+			if (dayCombo.SelectedIndex == 0)
+			{
+				// Index 0 scales the calendar value by 60 and any other index by 1; both schedule
+				// methods must use the same factor or days and dates drift apart.
+				groupLevel = 60;
+			}
+			else
+			{
+				groupLevel = 1;
+			}
+
+			int day = 0;
+			try
+			{
+				day = int.Parse(dateText.Text);
+			}
+			catch
+			{
+				day = 1;
+				dateText.Text = StringTable.GetString(20188);
+			}
+			// Day must be at least 1; zero or a non-number resets the text box to the default.
+			if (day <= 0)
+			{
+				day = 1;
+				dateText.Text = StringTable.GetString(20188);
+			}
+			int startDay = day;
+
+			DateTime date = default(DateTime);
+			// Builds the date from the year, month and day only, so the picker's time of day is
+			// dropped before any day arithmetic.
+			date = date.AddYears(datePicker.Value.Year - 1);
+			date = date.AddMonths(datePicker.Value.Month - 1);
+			date = date.AddDays(datePicker.Value.Day - 1);
+			date = date.AddDays(day);
+			// Offsets by the start day, then steps back two days and lets ResolveDate move it
+			// forward, so the first working day is chosen by ResolveDate and not by a plain add.
+			date = ResolveDate(date.AddDays(-2));
+
+			// Daily capacity is the calendar value for the date times groupLevel, so with dayCombo
+			// at index 0 a value of 8 becomes 480.
+			double capacity = GetDateValue(date) * groupLevel;
+			double load = 0;
+
+			foreach (var item in calendarData.SortedItems)
+			{
+				try
+				{
+					// If reading weight or length throws, load keeps the previous part's value, so
+					// that part is charged the last known load.
+					load = item.Weight * item.Length;
+				}
+				catch
+				{
+				}
+
+				capacity -= load;
+
+				// The tolerance from scaleNumeric lets capacity go slightly negative before a part
+				// spills over. Example: capacity 100, load 103, tolerance 5 gives -3 + 5 = 2, so
+				// the part still fits today.
+				if (pelnovel.Compare.LT(capacity + tolerance, 0))
+				{
+					System.Type type = item.ModelObject.GetType();
+					bool isReference = type == typeof(ReferenceModel) || type == typeof(ReferenceModelObject);
+
+					if (!isReference)
+					{
+						// A non-reference part that overflows the day's capacity is moved whole to
+						// the next day, so its day starts from zero capacity; reference objects
+						// stay on the current day and record the negative remainder as their
+						// volume.
+						item.Position = day + 1;
+						capacity = 0;
+					}
+					else
+					{
+						item.Position = day;
+						item.Volume = capacity;
+					}
+
+					// Rolls forward day by day, carrying the unplaced load, until the remaining
+					// capacity plus tolerance is no longer below zero. A part heavier than several
+					// days' capacity therefore advances day by more than one.
+					do
+					{
+						load += capacity;
+						date = ResolveDate(date);
+						capacity = GetDateValue(date) * groupLevel;
+						capacity -= load;
+						day++;
+					} while (pelnovel.Compare.LT(capacity + tolerance, 0));
+
+					if (!isReference)
+					{
+						item.Volume = capacity;
+					}
+				}
+				else
+				{
+					item.Position = day;
+					item.Volume = capacity;
+				}
+			}
+
+			// Marks the last part of each day so its remaining volume is shown once per day; the
+			// final part always closes its day.
+			for (int k = 1; k < calendarData.SortedItems.Count; k++)
+			{
+				calendarData.SortedItems[k - 1].IncludeVolume = calendarData.SortedItems[k - 1].Position != calendarData.SortedItems[k].Position;
+			}
+			// Throws on an empty SortedItems; the item count check above only looks at
+			// calendarData.Items.
+			calendarData.SortedItems[calendarData.SortedItems.Count - 1].IncludeVolume = true;
+
+			RefreshGrid(true);
+
+			try
+			{
+				// Limits the numeric range to the scheduled days; a failure here is ignored so the
+				// grid still shows the result.
+				SetNumericLimits(startDay, day);
+			}
+			catch
+			{
+			}
+		}
+
+		private void CalculateDateBasedSchedule(object sender, EventArgs e)
+		{
+			ResetView();
+
+			bool autoUpdate = autoUpdateCheck.Checked;
+
+			// With auto update off, dates are cleared and the grid is redrawn without the computed
+			// values.
+			if (!autoUpdate)
+			{
+				foreach (var item in calendarData.SortedItems)
+				{
+					item.Date = null;
+				}
+				RefreshGrid(false);
+				return;
+			}
+
+			calendarData.CopyAndSortItems();
+
+			double tolerance = Convert.ToDouble(scaleNumeric.Value);
+
+			// Runs the day-based pass first when it is still pending, so Position and Date come
+			// from the same sorted order.
+			if (recalcPending)
+			{
+				CalculateDayBasedSchedule(sender, e);
+			}
+
+			if (dayCombo.SelectedIndex == 0)
+			{
+				groupLevel = 60;
+			}
+			else
+			{
+				groupLevel = 1;
+			}
+
+			DateTime date = default(DateTime);
+			date = date.AddYears(datePicker.Value.Year - 1);
+			date = date.AddMonths(datePicker.Value.Month - 1);
+			date = date.AddDays(datePicker.Value.Day - 1);
+
+			int day;
+			try
+			{
+				day = int.Parse(dateText.Text);
+			}
+			catch
+			{
+				day = 1;
+				dateText.Text = StringTable.GetString(20188);
+			}
+			// Unlike the day-based pass, zero is accepted here, so a start value of 0 can give a
+			// different date than day 1 there.
+			if (day < 0)
+			{
+				day = 1;
+				dateText.Text = StringTable.GetString(20188);
+			}
+
+			date = date.AddDays(day);
+			date = ResolveDate(date.AddDays(-2));
+
+			double capacity = GetDateValue(date) * groupLevel;
+			double load = 0;
+
+			foreach (var item in calendarData.SortedItems)
+			{
+				try
+				{
+					load = item.Weight * item.Length;
+				}
+				catch
+				{
+				}
+
+				capacity -= load;
+
+				if (pelnovel.Compare.LT(capacity + tolerance, 0))
+				{
+					System.Type type = item.ModelObject.GetType();
+					bool isReference = type == typeof(ReferenceModel) || type == typeof(ReferenceModelObject);
+
+					if (!isReference)
+					{
+						DateTime next = ResolveDate(date);
+						// Round-trips through a format string so only the formatted part of the
+						// date is kept and equal days compare equal in the IncludeVolume step.
+						item.Date = DateTime.Parse(next.ToString(StringTable.GetString(20119)));
+						capacity = 0;
+					}
+					else
+					{
+						item.Date = DateTime.Parse(date.ToString(StringTable.GetString(20119)));
+					}
+
+					do
+					{
+						load += capacity;
+						date = ResolveDate(date);
+						capacity = GetDateValue(date) * groupLevel;
+						capacity -= load;
+					} while (pelnovel.Compare.LT(capacity + tolerance, 0));
+
+					if (!isReference)
+					{
+						item.Volume = capacity;
+					}
+				}
+				else
+				{
+					item.Date = DateTime.Parse(date.ToString(StringTable.GetString(20119)));
+					item.Volume = capacity;
+				}
+			}
+
+			for (int k = 1; k < calendarData.SortedItems.Count; k++)
+			{
+				calendarData.SortedItems[k - 1].IncludeVolume = calendarData.SortedItems[k - 1].Date != calendarData.SortedItems[k].Date;
+			}
+			if (calendarData.SortedItems.Count > 0)
+			{
+				calendarData.SortedItems[calendarData.SortedItems.Count - 1].IncludeVolume = true;
+			}
+
+			RefreshGrid(true);
+		}
+		#endregion Methods
+	}
+}
