@@ -194,7 +194,7 @@ class AssemblyItemManager
 		{
 			switch(timeType)
 			{
-				case DralaNor.UDATYPES.STRING_DATE:
+				case DralaNor.UDATYPES.INTEGER:
 					if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, this.phaseList[j].Weight))
                     {
                         isOK = false;
@@ -273,7 +273,7 @@ class AssemblyItemManager
         {
             switch (statusType)
             {
-                case DralaNor.UDATYPES.STRING_DATE:
+                case DralaNor.UDATYPES.INTEGER:
                     if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, this.phaseList[j].Position))
                     {
                         isOK = false;

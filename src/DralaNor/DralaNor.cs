@@ -66,4 +66,59 @@ namespace DralaNor
         REAL,
         TEXT
     }
+
+    /// <summary>
+    /// How the objects of the chosen selection filter change the loaded objects. None, the
+    /// default, leaves them as they are.
+    /// </summary>
+    public enum SelectionMode
+    {
+        None,
+        Intersect,
+        Subtract
+    }
+
+    /// <summary>
+    /// Default user attribute names of the report tab's four rows.
+    /// </summary>
+    public enum LabelKey
+    {
+        [StringValue("ERECTION_SEQUENCE")]
+        CustomValue,
+        [StringValue("ERECTION_LOAD")]
+        Format,
+        [StringValue("ERECTION_DAY")]
+        FirstLabel,
+        [StringValue("ERECTION_DATE")]
+        FixedValue
+    }
+
+    /// <summary>
+    /// User attribute names of the load row's entries: Custom is the own entry, the presets are
+    /// read as REAL.
+    /// </summary>
+    public enum ModeKey
+    {
+        [StringValue("")]
+        Custom,
+        [StringValue("ERECTION_LOAD_1")]
+        Preset1,
+        [StringValue("ERECTION_LOAD_2")]
+        Preset2,
+        [StringValue("ERECTION_LOAD_3")]
+        Preset3,
+        [StringValue("ERECTION_LOAD_4")]
+        Preset4,
+        [StringValue("ERECTION_LOAD_5")]
+        Preset5,
+        [StringValue("ERECTION_LOAD")]
+        Preset6
+    }
+
+    // Delegate Definitions
+    public delegate void ProgressDelegate(int max);
+    public delegate void RefreshHandler(int rowIndex);
+    public delegate void ExitHandler();
+    public delegate void SelectionHandler();
+    public delegate void ModelChangeHandler();
 }

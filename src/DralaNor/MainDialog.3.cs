@@ -605,7 +605,7 @@ namespace DralaNor
 			}
 			else
 			{
-				filterText = exportFormatCombo.SelectedItem.ToString();
+				filterText = Convert.ToString(exportFormatCombo.SelectedItem);
 				exportFormatCombo.Items.Clear();
 				exportFormatCombo.Items.AddRange(GetUniqueFilterNames(filterNames).ToArray());
 				SelectFilter(filterText);
@@ -631,7 +631,7 @@ namespace DralaNor
 
 		private void ApplyDateSelection()
 		{
-			ModelObjectSelector modelObjectSelector = new ModelObjectSelector();
+			Tekla.Structures.Model.UI.ModelObjectSelector modelObjectSelector = new Tekla.Structures.Model.UI.ModelObjectSelector();
 			ArrayList arrayList = new ArrayList();
 			AABB box = new AABB(new Point(double.MaxValue, double.MaxValue, double.MaxValue), new Point(0.0, 0.0, 0.0));
 			bool zoom = false;
@@ -714,7 +714,7 @@ namespace DralaNor
 			scrollEnabled = false;
 			try
 			{
-				ModelObjectEnumerator selectedObjects = new ModelObjectSelector().GetSelectedObjects();
+				ModelObjectEnumerator selectedObjects = new Tekla.Structures.Model.UI.ModelObjectSelector().GetSelectedObjects();
 				selectedObjects.SelectInstances = true;
 				ClearGridSelection();
 				bool isFirst = true;

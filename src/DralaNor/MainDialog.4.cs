@@ -147,7 +147,7 @@ namespace DralaNor
                 try
                 {
                     // Cells that are empty or not boxed ints throw on the cast and are skipped.
-                    value = (int)dataGrid.Rows[index].Cells[7].Value;
+                    value = (int)dataGrid.Rows[index].Cells[8].Value;
                     flag = true;
                 }
                 catch

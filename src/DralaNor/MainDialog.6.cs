@@ -1,0 +1,297 @@
+using System;
+using System.Windows.Forms;
+using cs_Zoom;
+using Tekla.Structures.Dialog;
+
+namespace DralaNor
+{
+	public partial class MainDialog : ApplicationFormBase
+	{
+		#region List
+
+		/// <summary>
+		/// Starts the load. The worker may not read controls, so the dialog's choices are copied
+		/// into its fields first.
+		/// </summary>
+		private void buttonConvertDayToDuration_Click(object sender, EventArgs e)
+		{
+			if (worker.IsBusy)
+				return;
+
+			selectionSource = monthCombo.SelectedIndex;
+			operationMode = precisionCombo.SelectedIndex;
+			filterText = Convert.ToString(exportFormatCombo.SelectedItem);
+			secondaryValue = customValueBox.Text;
+			secondaryType = (UDATYPES)customUnitCombo.SelectedIndex;
+			tertiaryValue = formatTextBox.Text;
+			tertiaryType = (UDATYPES)secondaryUnitCombo.SelectedIndex;
+			attributeName = firstLabelTextBox.Text;
+			primaryType = (UDATYPES)primaryUnitCombo.SelectedIndex;
+			primaryValue = fixedValueBox.Text;
+
+			dataGrid.Rows.Clear();
+			SetRunningState(true);
+			statusLabel.Visible = true;
+			progressBar.Visible = true;
+			worker.RunWorkerAsync(this);
+		}
+
+		/// <summary>
+		/// Locks the buttons while the worker fills the list; at the end the grid shows the list.
+		/// </summary>
+		private void SetRunningState(bool running)
+		{
+			buttonLayout.Enabled = !running;
+			columnLayout.Enabled = !running;
+			if (!running)
+			{
+				RefreshGrid(true);
+			}
+		}
+
+		/// <summary>
+		/// Grid row i shows calendarData.Items[i].
+		/// </summary>
+		private void RefreshGrid(bool scheduled)
+		{
+			dataGrid.Rows.Clear();
+			foreach (ReportRow row in calendarData.Items)
+			{
+				dataGrid.Rows.Add(row.ToValues());
+			}
+		}
+
+		/// <summary>
+		/// Brings the row into view.
+		/// </summary>
+		private void RefreshGrid(int rowIndex)
+		{
+			dataGrid.FirstDisplayedScrollingRowIndex = rowIndex;
+		}
+
+		/// <summary>
+		/// Sorts the list ascending by the clicked column. Grid columns 0..6 are sort indexes
+		/// 0..6, Position (8) and Date (9) are 7 and 8; the others do not sort.
+		/// </summary>
+		private void workerBar_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+		{
+			int sortIndex = e.ColumnIndex < finishColumn.Index ? e.ColumnIndex
+				: e.ColumnIndex == gradeColumn.Index ? 7
+				: e.ColumnIndex == flagColumn.Index ? 8 : -1;
+			if (sortIndex < 0)
+				return;
+
+			calendarData.SortItems(sortIndex, SortOrder.Ascending);
+			RefreshGrid(true);
+		}
+
+		private void SelectionModus(object sender, DataGridViewCellMouseEventArgs e)
+		{
+			workerBar_ColumnHeaderMouseClick(sender, e);
+		}
+
+		private void _workerBar_CellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (e.RowIndex >= 0 && applyFilterCheck.Checked)
+			{
+				Zoom.MoveOnPart(calendarData.Items[e.RowIndex].ModelObject);
+			}
+		}
+
+		/// <summary>
+		/// An edited weight goes back into its row.
+		/// </summary>
+		private void _workerBar_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+		{
+			double weight;
+			if (e.RowIndex >= 0 && e.ColumnIndex == endColumn2.Index
+				&& double.TryParse(Convert.ToString(dataGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value), out weight))
+			{
+				calendarData.Items[e.RowIndex].Weight = weight;
+			}
+		}
+
+		private void _workerBar_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+		{
+			e.Control.KeyPress -= OnWeightKeyPress;
+			e.Control.KeyPress += OnWeightKeyPress;
+		}
+
+		/// <summary>
+		/// The weight editor takes digits and the number signs only.
+		/// </summary>
+		private void OnWeightKeyPress(object sender, KeyPressEventArgs e)
+		{
+			e.Handled = !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && "+-.,eE".IndexOf(e.KeyChar) < 0;
+		}
+
+		/// <summary>
+		/// selectedIds gets the selected rows, the last row first: ApplyDateSelection takes the
+		/// first row's date as the current day.
+		/// </summary>
+		private void rq()
+		{
+			selectedIds.Clear();
+			foreach (DataGridViewRow row in dataGrid.SelectedRows)
+			{
+				selectedIds.Add(row.Index);
+			}
+			selectedIds.Sort((a, b) => b.CompareTo(a));
+		}
+
+		private void UpdateView()
+		{
+			rq();
+		}
+
+		/// <summary>
+		/// Removes the selected rows from the list.
+		/// </summary>
+		private void qx(object sender, EventArgs e)
+		{
+			rq();
+			foreach (int index in selectedIds)
+			{
+				calendarData.RemoveItem(index);
+			}
+			selectedIds.Clear();
+			RefreshGrid(true);
+		}
+
+		private void button11_Click(object sender, EventArgs e)
+		{
+			calendarData.ClearItems();
+			selectedIds.Clear();
+			RefreshGrid(false);
+		}
+
+		#endregion
+
+		#region Write
+
+		private void _Button2_Click(object sender, EventArgs e)
+		{
+			OnCellValueChanged(sender, e);
+		}
+
+		/// <summary>
+		/// Writes the days into the day attribute.
+		/// </summary>
+		private void OnCellValueChanged(object sender, EventArgs e)
+		{
+			calendarData.WriteKeyProperties(attributeName, primaryType);
+		}
+
+		private void _Button1_Click(object sender, EventArgs e)
+		{
+			ChangeTimeDate(sender, e);
+		}
+
+		/// <summary>
+		/// Writes the dates into the date attribute.
+		/// </summary>
+		private void ChangeTimeDate(object sender, EventArgs e)
+		{
+			calendarData.WriteDateProperty(primaryValue);
+		}
+
+		/// <summary>
+		/// Writes the weights into the load attribute.
+		/// </summary>
+		private void _Button4_Click(object sender, EventArgs e)
+		{
+			calendarData.WriteValueProperties(tertiaryValue, tertiaryType);
+		}
+
+		#endregion
+
+		#region Settings
+
+		private void saveLoad_AttributesLoaded(object sender, EventArgs e)
+		{
+			LoadDateList();
+			LoadDateValues();
+			UpdateControlStates();
+		}
+
+		private void workingday_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+		{
+			SaveDateList();
+		}
+
+		private void workingday_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+		{
+			SaveDateList();
+		}
+
+		private void _non_working_day_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+		{
+			SaveDateValues();
+		}
+
+		private void _non_working_day_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
+		{
+			SaveDateValues();
+		}
+
+		private void _non_working_day_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+		{
+			SaveDateValues();
+		}
+
+		private void _ButtonEnregistrer_Click(object sender, EventArgs e)
+		{
+			UnSetFilter();
+		}
+
+		private void _choiceGraphic_Click(object sender, EventArgs e)
+		{
+			LoadFilterItems(false);
+		}
+
+		private void _logTextFormat_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			selectionMode = exportTargetCombo.SelectedIndex > 0 ? (SelectionMode)exportTargetCombo.SelectedIndex : SelectionMode.None;
+		}
+
+		/// <summary>
+		/// Row 1 (number): entry 0 is the own attribute, the others its default.
+		/// </summary>
+		private void _formatCumulDate_SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			ApplyPreset(colorCombo, customValueBox, customUnitCombo, LabelKey.CustomValue);
+		}
+
+		/// <summary>
+		/// Row 3 (day): entry 0 is the own attribute, the others its default.
+		/// </summary>
+		private void _formatCumulTime_SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			ApplyPreset(alignCombo, firstLabelTextBox, primaryUnitCombo, LabelKey.FirstLabel);
+		}
+
+		/// <summary>
+		/// Row 4 (date): entry 0 is the own attribute, the others its default.
+		/// </summary>
+		private void _formatCumulNumber_SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			ApplyPreset(anchorCombo, fixedValueBox, null, LabelKey.FixedValue);
+		}
+
+		private void ApplyPreset(ComboBox presetCombo, TextBox nameBox, ComboBox typeCombo, LabelKey key)
+		{
+			base.SetAttributeValue(presetCombo, presetCombo.SelectedIndex);
+			if (presetCombo.SelectedIndex > 0)
+			{
+				base.SetAttributeValue(nameBox, LabelProvider.GetLabel(key));
+				if (typeCombo != null)
+				{
+					base.SetAttributeValue(typeCombo, 0);
+				}
+			}
+			UpdateControlStates();
+		}
+
+		#endregion
+	}
+}
