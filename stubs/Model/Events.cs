@@ -8,8 +8,9 @@ namespace Tekla.Structures.Model
 {
     /// <summary>
     /// Model events. After Register, SelectionChange is raised whenever the UI selector's Select
-    /// changes the selection, on the thread that called Select. Nothing in the stand-in opens
-    /// another model or exits, so ModelLoad and TeklaStructuresExit are never raised.
+    /// changes the selection, on the thread that called Select, and ModelLoad when another model
+    /// folder is opened, on the thread that opened it. Nothing in the stand-in exits, so
+    /// TeklaStructuresExit is never raised.
     /// </summary>
     public class Events
     {
@@ -27,9 +28,9 @@ namespace Tekla.Structures.Model
 
         public event SelectionChangeDelegate SelectionChange;
 
-#pragma warning disable 0067 // never raised, see above
         public event ModelLoadDelegate ModelLoad;
 
+#pragma warning disable 0067 // never raised, see above
         public event TeklaStructuresExitDelegate TeklaStructuresExit;
 #pragma warning restore 0067
 
@@ -54,11 +55,21 @@ namespace Tekla.Structures.Model
             }
         }
 
-        /// <summary>
-        /// Calls the SelectionChange handlers of every registered object, one after the other. A
-        /// handler that throws is reported on standard error and does not stop the others.
-        /// </summary>
         internal static void RaiseSelectionChange()
+        {
+            Raise(events => events.SelectionChange, "SelectionChange");
+        }
+
+        internal static void RaiseModelLoad()
+        {
+            Raise(events => events.ModelLoad, "ModelLoad");
+        }
+
+        /// <summary>
+        /// Calls the handlers of every registered object, one after the other. A handler that
+        /// throws is reported on standard error and does not stop the others.
+        /// </summary>
+        private static void Raise(Func<Events, Delegate> handlerOf, string name)
         {
             List<Events> receivers;
             lock (Registered)
@@ -67,18 +78,18 @@ namespace Tekla.Structures.Model
             }
             foreach (Events events in receivers)
             {
-                SelectionChangeDelegate handler = events.SelectionChange;
+                Delegate handler = handlerOf(events);
                 if (handler == null)
                 {
                     continue;
                 }
                 try
                 {
-                    handler();
+                    handler.DynamicInvoke();
                 }
                 catch (Exception exception)
                 {
-                    Console.Error.WriteLine("Tekla stand-in: a SelectionChange handler failed: " + exception);
+                    Console.Error.WriteLine("Tekla stand-in: a " + name + " handler failed: " + exception);
                 }
             }
         }

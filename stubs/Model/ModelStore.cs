@@ -50,21 +50,31 @@ namespace Tekla.Structures.Model
         internal List<string> TrailingLines { get; }
 
         /// <summary>
-        /// The shared model. It is read on the first call; while the folder has no model.txt,
-        /// every call tries again.
+        /// The shared model. It is read on the first call and again whenever TEKLA_MODEL_PATH
+        /// names another folder (the host opened another model: ModelLoad is raised); while the
+        /// folder has no model.txt, every call tries again.
         /// </summary>
         internal static ModelStore Open()
         {
+            bool opened = false;
+            ModelStore store;
             lock (OpenLock)
             {
-                if (shared == null || !shared.Connected)
+                string folder = ResolveFolder();
+                if (shared == null || !shared.Connected || shared.Folder != folder)
                 {
-                    ModelStore store = new ModelStore(ResolveFolder());
-                    store.Load();
-                    shared = store;
+                    bool replaced = shared != null && shared.Connected;
+                    shared = new ModelStore(folder);
+                    shared.Load();
+                    opened = replaced && shared.Connected;
                 }
-                return shared;
+                store = shared;
             }
+            if (opened)
+            {
+                Events.RaiseModelLoad();
+            }
+            return store;
         }
 
         /// <summary>The folder named by TEKLA_MODEL_PATH, or the current folder; full, without a trailing separator.</summary>
