@@ -514,7 +514,7 @@ namespace DralaNor
 			folders.Sort();
 			for (int i = 0; i < folders.Count; i++)
 			{
-				if (folders[i] == folders[(i + 1) % folders.Count])
+				if (i + 1 < folders.Count && folders[i] == folders[i + 1])
 				{
 					folders.RemoveAt(i);
 					i--;
@@ -570,7 +570,7 @@ namespace DralaNor
 			names.Sort();
 			for (int k = 0; k < names.Count; k++)
 			{
-				if (names[k] == names[(k + 1) % names.Count])
+				if (k + 1 < names.Count && names[k] == names[k + 1])
 				{
 					names.RemoveAt(k);
 					k--;

@@ -9,30 +9,34 @@ namespace Tekla.Structures.Model
     /// <summary>
     /// The connection to the model. Every instance in a process shares one in-memory model, read
     /// from model.txt in the folder named by TEKLA_MODEL_PATH (the current folder when unset).
+    /// Like a connection to the host, it always works on the model that is open now.
     /// </summary>
     public class Model
     {
-        private readonly ModelStore store;
-
         public Model()
         {
-            store = ModelStore.Open();
+            ModelStore.Open();
+        }
+
+        private static ModelStore Store
+        {
+            get { return ModelStore.Open(); }
         }
 
         /// <summary>True when the model folder holds model.txt and it was read.</summary>
         public bool GetConnectionStatus()
         {
-            return store.Connected;
+            return Store.Connected;
         }
 
         public ModelInfo GetInfo()
         {
-            return new ModelInfo(store.Folder);
+            return new ModelInfo(Store.Folder);
         }
 
         public ModelObjectSelector GetModelObjectSelector()
         {
-            return new ModelObjectSelector(store);
+            return new ModelObjectSelector(Store);
         }
 
         /// <summary>
@@ -41,13 +45,13 @@ namespace Tekla.Structures.Model
         /// </summary>
         public bool CommitChanges()
         {
-            if (!store.Connected)
+            if (!Store.Connected)
             {
                 return false;
             }
             try
             {
-                store.Save();
+                Store.Save();
                 return true;
             }
             catch (Exception exception) when (exception is IOException || exception is UnauthorizedAccessException)

@@ -116,6 +116,27 @@ internal sealed class Harness : IDisposable
         Pump();
     }
 
+    /// <summary>
+    /// The user attribute of object id as model.txt holds it after the last commit: "type value",
+    /// or null when the object has none.
+    /// </summary>
+    public string Attribute(int id, string name)
+    {
+        bool inObject = false;
+        foreach (string line in File.ReadAllLines(ModelFile).Select(l => l.Trim()))
+        {
+            if (!line.StartsWith("ua ") && !line.StartsWith("rp "))
+            {
+                inObject = (line + " ").Contains(" id=" + id + " ");
+            }
+            else if (inObject && line.StartsWith("ua " + name + " "))
+            {
+                return line.Substring(name.Length + 4);
+            }
+        }
+        return null;
+    }
+
     /// <summary>The grid's values of one column, top to bottom.</summary>
     public object[] Column(int column)
     {

@@ -11,7 +11,8 @@ public class JobTests
 {
     /// <summary>
     /// Two assemblies of two beams, a component with a plate, a reference model with one object.
-    /// The report tab's default attribute names: sequence (int), load (double), day (int), date.
+    /// The report tab's default attribute names: sequence (int), load (double), day (int), date
+    /// (int seconds: 1704067200 is 2024-01-01, 1704153600 is 2024-01-02).
     /// </summary>
     internal static readonly string[] Model =
     {
@@ -19,13 +20,19 @@ public class JobTests
         "Beam id=2 name=COLUMN profile=HEA300 class=3 assembly=1 min=0,0,0 max=300,300,3000 selected",
         "  ua ERECTION_SEQUENCE int 3",
         "  ua ERECTION_LOAD double 4",
+        "  ua ERECTION_DAY int 1",
+        "  ua ERECTION_DATE int 1704067200",
         "Beam id=3 name=BRACE profile=L50 class=4 assembly=1 min=0,0,0 max=50,50,1000",
         "  ua ERECTION_SEQUENCE int 1",
         "  ua ERECTION_LOAD double 4",
+        "  ua ERECTION_DAY int 1",
+        "  ua ERECTION_DATE int 1704067200",
         "Assembly id=4 name=A2 main=5",
         "Beam id=5 name=BEAM profile=IPE300 class=5 assembly=4 min=0,0,3000 max=6000,150,3300",
         "  ua ERECTION_SEQUENCE int 4",
         "  ua ERECTION_LOAD double 4",
+        "  ua ERECTION_DAY int 2",
+        "  ua ERECTION_DATE int 1704153600",
         "Component id=6 name=PLATE_COMPONENT",
         "ContourPlate id=7 name=PLATE profile=PL10 class=6 assembly=4 parent=6 min=0,0,0 max=10,10,10",
         "  ua ERECTION_SEQUENCE int 2",
@@ -58,5 +65,337 @@ public class JobTests
             Assert.Equal(new object[] { 0, 1, 2, 3, 4, 5 }, h.Column(0));
             Assert.Equal(new object[] { "site.ifc", "BRACE", "PLATE", "COLUMN", "BEAM", "WALL" }, h.Column(3));
         }
+    }
+
+    [Fact]
+    public void Sort_ByTheClickedColumnsSortIndex()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Raise("dataGrid", "OnColumnHeaderMouseClick", HeaderClick(3));
+            Assert.Equal(new object[] { "BEAM", "BRACE", "COLUMN", "PLATE", "site.ifc", "WALL" }, h.Column(3));
+            // Grid column 8 is sort index 7 (Position); column 7 (Length) does not sort.
+            h.Raise("dataGrid", "OnColumnHeaderMouseClick", HeaderClick(8));
+            Assert.Equal(new object[] { 0, 0, 0, 1, 1, 2 }, h.Column(8));
+            object[] names = h.Column(3);
+            h.Raise("dataGrid", "OnColumnHeaderMouseClick", HeaderClick(7));
+            Assert.Equal(names, h.Column(3));
+        }
+    }
+
+    [Fact]
+    public void EditWeight_GoesBackIntoTheRow()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Grid.Rows[1].Cells[6].Value = "7.5";
+            Assert.Equal(7.5, h.Data.Items[1].Weight);
+        }
+    }
+
+    [Fact]
+    public void CalculateDays_FillsTheDailyCapacity()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Get<NumericUpDown>("countUpDown").Value = 10;
+            h.Click("applyButton");
+            // Loads 0, 4, 4, 4, 4, 0 against 10 a day: the third 4 opens day 2.
+            Assert.Equal(new object[] { 1, 1, 1, 2, 2, 2 }, h.Column(8));
+            Assert.Equal(2m, h.Get<NumericUpDown>("endYearNumeric").Maximum);
+        }
+    }
+
+    [Fact]
+    public void CalculateDates_WithoutAutoUpdateClearsTheDates()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Click("applyButton");
+            h.Get<CheckBox>("autoUpdateCheck").Checked = false;
+            h.Click("browseButton");
+            Assert.All(h.Data.Items, row => Assert.Null(row.Date));
+            Assert.All(h.Column(9), text => Assert.Equal("", text));
+        }
+    }
+
+    [Fact]
+    public void CalculateAll_SchedulesAndWritesDaysAndDates()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Get<NumericUpDown>("countUpDown").Value = 10;
+            h.Get<CheckBox>("autoUpdateCheck").Checked = false;
+            h.Click("resetButton");
+            Assert.Equal("int 2", h.Attribute(2, "ERECTION_DAY"));
+            Assert.Equal("int 1", h.Attribute(3, "ERECTION_DAY"));
+            // The dates were cleared: the epoch is written.
+            Assert.Equal("int 0", h.Attribute(5, "ERECTION_DATE"));
+        }
+    }
+
+    [Fact]
+    public void WriteWeights_IntoTheLoadAttribute()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Grid.Rows[3].Cells[6].Value = "9.5";
+            h.Click("addButton");
+            Assert.Equal("double 9.5", h.Attribute(2, "ERECTION_LOAD"));
+        }
+    }
+
+    [Fact]
+    public void SelectRows_SelectsTheirObjectsInTheModel()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Grid.ClearSelection();
+            h.Grid.Rows[1].Selected = true;
+            h.Grid.Rows[4].Selected = true;
+            h.Raise("dataGrid", "OnMouseCaptureChanged", EventArgs.Empty);
+            Assert.Equal(new[] { 3, 5 }, SelectedIds());
+        }
+    }
+
+    [Fact]
+    public void ModelSelection_SelectsTheMatchingRow()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new System.Collections.ArrayList { h.Data.Items[4].ModelObject });
+            Harness.Pump();
+            Assert.Equal(new[] { 4 }, h.Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+        }
+    }
+
+    [Fact]
+    public void DeleteKey_RemovesTheSelectedRows()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Grid.ClearSelection();
+            h.Grid.Rows[1].Selected = true;
+            h.Grid.Rows[2].Selected = true;
+            h.Raise("dataGrid", "OnKeyUp", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(new object[] { "site.ifc", "COLUMN", "BEAM", "WALL" }, h.Column(3));
+            Assert.Equal(4, h.Data.Items.Count);
+        }
+    }
+
+    [Fact]
+    public void Playback_MarksTheDaysAndRestoresTheAttributes()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Get<NumericUpDown>("durationNumeric").Value = 100;
+            h.Get<NumericUpDown>("rangeStartSpinner").Value = 1;
+            h.Click("refreshButton");
+            Assert.True(h.Get<Timer>("refreshTimer").Enabled);
+            h.Call("OnTimerTick", h.Get<Timer>("refreshTimer"), EventArgs.Empty);
+            Assert.Equal("string #20188", h.Attribute(2, "#20171"));
+            Assert.Equal("string", h.Attribute(5, "#20171"));
+            h.Call("OnTimerTick", h.Get<Timer>("refreshTimer"), EventArgs.Empty);
+            Assert.Equal("string #20194", h.Attribute(2, "#20171"));
+            Assert.Equal("string #20188", h.Attribute(5, "#20171"));
+            h.Click("refreshButton");
+            Assert.False(h.Get<Timer>("refreshTimer").Enabled);
+            Assert.Equal("string", h.Attribute(2, "#20171"));
+        }
+    }
+
+    [Fact]
+    public void PlaybackSettings_IntervalAndDayRange()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Get<NumericUpDown>("durationNumeric").Value = 2.5m;
+            Assert.Equal(2500, h.Get<Timer>("refreshTimer").Interval);
+            h.Get<NumericUpDown>("rangeStartSpinner").Value = 2;
+            h.Click("refreshButton");
+            var groups = h.Get<System.Collections.Generic.List<System.Collections.Generic.List<CalendarRow>>>("calendarRows");
+            Assert.Equal(new[] { 5 }, groups.Single().Select(r => h.Data.Items[r.RowIndex].Id));
+            h.Click("refreshButton");
+        }
+    }
+
+    [Fact]
+    public void Calendar_DateGridEditsAreKept()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            DataGridView skipped = h.Get<DataGridView>("dateListGrid");
+            skipped.Rows.Add(new DateTime(2024, 1, 3));
+            Assert.Contains(new DateTime(2024, 1, 3).ToShortDateString(), Kept(h, skipped));
+            DataGridView extra = h.Get<DataGridView>("dateValueGrid");
+            extra.Rows.Add(new DateTime(2024, 1, 6), 12.5);
+            string kept = Kept(h, extra);
+            Assert.Contains(new DateTime(2024, 1, 6).ToShortDateString(), kept);
+            Assert.Contains(12.5.ToString(), kept);
+        }
+    }
+
+    [Fact]
+    public void SaveAndLoadSettings_RestoresTheControls()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            Tekla.Structures.Dialog.UIControls.SaveLoad bar = h.Get<Tekla.Structures.Dialog.UIControls.SaveLoad>("saveLoad");
+            bar.Save("plan");
+            h.Choose("fontCombo", 0);
+            h.Get<CheckBox>("fridayCheckBox").Checked = false;
+            Assert.True(h.Get<TextBox>("formatTextBox").Enabled);
+            bar.Load("plan");
+            Assert.Equal(6, h.Get<ComboBox>("fontCombo").SelectedIndex);
+            Assert.True(h.Get<CheckBox>("fridayCheckBox").Checked);
+            Assert.False(h.Get<TextBox>("formatTextBox").Enabled);
+        }
+    }
+
+    [Fact]
+    public void Presets_FillTheAttributeNames()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.Choose("fontCombo", 2);
+            Assert.Equal("ERECTION_LOAD_2", h.Get<TextBox>("formatTextBox").Text);
+            Assert.Equal(1, h.Get<ComboBox>("secondaryUnitCombo").SelectedIndex);
+            h.Choose("colorCombo", 0);
+            Assert.True(h.Get<TextBox>("customValueBox").Enabled);
+            h.Get<TextBox>("customValueBox").Text = "OWN";
+            h.Choose("colorCombo", 2);
+            Assert.Equal("ERECTION_SEQUENCE", h.Get<TextBox>("customValueBox").Text);
+            Assert.False(h.Get<TextBox>("customValueBox").Enabled);
+        }
+    }
+
+    [Fact]
+    public void RepresentationSettings_AreWrittenToTheFiles()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.Get<ComboBox>("primaryListCombo").SelectedIndex = 2;
+            Assert.Equal("2", File.ReadAllLines(h.Folder + "#20287#20338")[1]);
+            h.Get<CheckBox>("autoUpdateCheck2").Checked = true;
+            Assert.Equal("True", File.ReadAllLines(h.Folder + "#20287#20380")[2]);
+        }
+    }
+
+    [Fact]
+    public void RemoveFilterFiles_DeletesTheProgramFiles()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.Click("resetAllButton");
+            Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(h.Folder), "model#*"));
+        }
+    }
+
+    [Fact]
+    public void FilterList_IsReadAgainOnClick()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            Directory.CreateDirectory(h.Folder + "#18743");
+            File.WriteAllText(h.Folder + "#18743/columns.#18735", "name = COLUMN\n");
+            h.Click("exportFormatCombo");
+            Assert.Contains(h.Get<ComboBox>("exportFormatCombo").Items.Cast<string>(), name => name.EndsWith("columns"));
+        }
+    }
+
+    [Fact]
+    public void ClearList_EmptiesListAndGrid()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Click("exportButton");
+            Assert.Empty(h.Data.Items);
+            Assert.Equal(0, h.Grid.RowCount);
+        }
+    }
+
+    [Fact]
+    public void Layout_IsKeptBetweenStarts()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.Dialog.Width = 1300;
+            h.Get<DataGridViewColumn>("countColumn").Width = 77;
+        }
+        using (Harness h = new Harness(Model))
+        {
+            Assert.Equal(1300, h.Dialog.Width);
+            Assert.Equal(77, h.Get<DataGridViewColumn>("countColumn").Width);
+        }
+    }
+
+    [Fact]
+    public void Localization_TranslatesTheKnownTexts()
+    {
+        string source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "#20296");
+        File.WriteAllText(source, "#18807=Play\n");
+        try
+        {
+            using (Harness h = new Harness(Model))
+            {
+                Assert.Equal("Play", h.Get<Button>("refreshButton").Text);
+                Assert.Equal("#17535", h.Get<Button>("exportButton").Text);
+                Assert.Equal("#20201", h.Get<HelpProvider>("helpProvider").HelpNamespace);
+            }
+        }
+        finally
+        {
+            File.Delete(source);
+        }
+    }
+
+    [Fact]
+    public void ModelLoad_ReloadsTheFilterList()
+    {
+        using (Harness h = new Harness(Model))
+        using (Harness other = new Harness(Model))
+        {
+            Directory.CreateDirectory(h.Folder + "#18743");
+            File.WriteAllText(h.Folder + "#18743/beams.#18735", "name = BEAM\n");
+            Environment.SetEnvironmentVariable("TEKLA_MODEL_PATH", h.Folder);
+            new Tekla.Structures.Model.Model();
+            Assert.Contains(other.Get<ComboBox>("exportFormatCombo").Items.Cast<string>(), name => name.EndsWith("beams"));
+        }
+    }
+
+    /// <summary>The text the dialog keeps in its attributes for a date grid.</summary>
+    private static string Kept(Harness h, DataGridView grid)
+    {
+        return (string)typeof(Tekla.Structures.Dialog.ApplicationFormBase).GetMethod("GetAttributeValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)
+            .MakeGenericMethod(typeof(string)).Invoke(h.Dialog, new object[] { grid });
+    }
+
+    private static DataGridViewCellMouseEventArgs HeaderClick(int column)
+    {
+        return new DataGridViewCellMouseEventArgs(column, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+    }
+
+    private static int[] SelectedIds()
+    {
+        Tekla.Structures.Model.ModelObjectEnumerator selected = new Tekla.Structures.Model.UI.ModelObjectSelector().GetSelectedObjects();
+        System.Collections.Generic.List<int> ids = new System.Collections.Generic.List<int>();
+        while (selected.MoveNext())
+        {
+            ids.Add(selected.Current.Identifier.ID);
+        }
+        ids.Sort();
+        return ids.ToArray();
     }
 }
