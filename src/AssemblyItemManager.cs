@@ -195,7 +195,7 @@ class AssemblyItemManager
 			switch(timeType)
 			{
 				case DralaNor.UDATYPES.INTEGER:
-					if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, this.phaseList[j].Weight))
+					if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, Convert.ToInt32(this.phaseList[j].Weight)))
                     {
                         isOK = false;
 					}

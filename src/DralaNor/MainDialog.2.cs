@@ -606,7 +606,7 @@ namespace DralaNor
 					// days' capacity therefore advances day by more than one.
 					do
 					{
-						load += capacity;
+						load = capacity < 0 ? -capacity : load;
 						date = ResolveDate(date);
 						capacity = GetDateValue(date) * groupLevel;
 						capacity -= load;
@@ -747,7 +747,7 @@ namespace DralaNor
 
 					do
 					{
-						load += capacity;
+						load = capacity < 0 ? -capacity : load;
 						date = ResolveDate(date);
 						capacity = GetDateValue(date) * groupLevel;
 						capacity -= load;

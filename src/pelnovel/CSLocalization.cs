@@ -35,7 +35,11 @@ namespace pelnovel
         /// </summary>
         public void Localize(Control control)
         {
-            control.Text = GetText(control.Text);
+            string text;
+            if (control.Text != null && texts.TryGetValue(control.Text, out text))
+            {
+                control.Text = text;
+            }
             foreach (Control child in control.Controls)
             {
                 Localize(child);

@@ -166,6 +166,32 @@ public class JobTests
     }
 
     [Fact]
+    public void SelectRows_WithZoomMovesTheCameraToThem()
+    {
+        using (Harness h = new Harness(Model))
+        {
+            h.LoadObjects();
+            h.Get<CheckBox>("applyFilterCheck").Checked = true;
+            h.Get<NumericUpDown>("durationNumeric").Value = 0.1m;
+            h.Grid.ClearSelection();
+            h.Grid.Rows[4].Selected = true;
+            h.Raise("dataGrid", "OnMouseCaptureChanged", EventArgs.Empty);
+            Tekla.Structures.Model.UI.ModelViewEnumerator views = Tekla.Structures.Model.UI.ViewHandler.GetVisibleViews();
+            views.MoveNext();
+            Tekla.Structures.Model.UI.ViewCamera camera = new Tekla.Structures.Model.UI.ViewCamera { View = views.Current };
+            DateTime end = DateTime.Now.AddSeconds(10);
+            do
+            {
+                System.Threading.Thread.Sleep(50);
+                camera.Select();
+            }
+            while (Math.Abs(camera.Location.X - 3000) > 1e-6 && DateTime.Now < end);
+            // The centre of the beam's extent 0,0,3000 .. 6000,150,3300.
+            Assert.Equal(new[] { 3000.0, 75.0, 3150.0 }, new[] { camera.Location.X, camera.Location.Y, camera.Location.Z });
+        }
+    }
+
+    [Fact]
     public void ModelSelection_SelectsTheMatchingRow()
     {
         using (Harness h = new Harness(Model))
