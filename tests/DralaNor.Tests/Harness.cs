@@ -151,10 +151,16 @@ internal sealed class Harness : IDisposable
         }
     }
 
+    /// <summary>
+    /// Closes the dialog. The drawing objects it left are finalized here, while nothing draws:
+    /// Mono's GDI+ may crash when the finalizer frees them during drawing.
+    /// </summary>
     public void Dispose()
     {
         Dialog.Close();
         Dialog.Dispose();
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         Directory.Delete(root, true);
     }
 }

@@ -176,18 +176,16 @@ public class JobTests
             h.Grid.ClearSelection();
             h.Grid.Rows[4].Selected = true;
             h.Raise("dataGrid", "OnMouseCaptureChanged", EventArgs.Empty);
-            Tekla.Structures.Model.UI.ModelViewEnumerator views = Tekla.Structures.Model.UI.ViewHandler.GetVisibleViews();
-            views.MoveNext();
-            Tekla.Structures.Model.UI.ViewCamera camera = new Tekla.Structures.Model.UI.ViewCamera { View = views.Current };
             DateTime end = DateTime.Now.AddSeconds(10);
-            do
+            while (Camera()[0] != 3000 && DateTime.Now < end)
             {
                 System.Threading.Thread.Sleep(50);
-                camera.Select();
             }
-            while (Math.Abs(camera.Location.X - 3000) > 1e-6 && DateTime.Now < end);
             // The centre of the beam's extent 0,0,3000 .. 6000,150,3300.
-            Assert.Equal(new[] { 3000.0, 75.0, 3150.0 }, new[] { camera.Location.X, camera.Location.Y, camera.Location.Z });
+            Assert.Equal(new[] { 3000.0, 75.0, 3150.0 }, Camera());
+            // A click on a row moves the camera to that part at once.
+            h.Raise("dataGrid", "OnCellClick", new DataGridViewCellEventArgs(0, 3));
+            Assert.Equal(new[] { 150.0, 150.0, 1500.0 }, Camera());
         }
     }
 
@@ -358,11 +356,13 @@ public class JobTests
         using (Harness h = new Harness(Model))
         {
             h.Dialog.Width = 1300;
+            h.Dialog.Location = new System.Drawing.Point(40, 50);
             h.Get<DataGridViewColumn>("countColumn").Width = 77;
         }
         using (Harness h = new Harness(Model))
         {
             Assert.Equal(1300, h.Dialog.Width);
+            Assert.Equal(new System.Drawing.Point(40, 50), h.Dialog.Location);
             Assert.Equal(77, h.Get<DataGridViewColumn>("countColumn").Width);
         }
     }
@@ -411,6 +411,16 @@ public class JobTests
     private static DataGridViewCellMouseEventArgs HeaderClick(int column)
     {
         return new DataGridViewCellMouseEventArgs(column, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+    }
+
+    /// <summary>Where the camera of the first visible view is (to a millionth).</summary>
+    private static double[] Camera()
+    {
+        Tekla.Structures.Model.UI.ModelViewEnumerator views = Tekla.Structures.Model.UI.ViewHandler.GetVisibleViews();
+        views.MoveNext();
+        Tekla.Structures.Model.UI.ViewCamera camera = new Tekla.Structures.Model.UI.ViewCamera { View = views.Current };
+        camera.Select();
+        return new[] { Math.Round(camera.Location.X, 6), Math.Round(camera.Location.Y, 6), Math.Round(camera.Location.Z, 6) };
     }
 
     private static int[] SelectedIds()
