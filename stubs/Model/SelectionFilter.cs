@@ -100,15 +100,7 @@ namespace Tekla.Structures.Model
 
         private static string Field(ModelObject modelObject, string field)
         {
-            switch (field)
-            {
-                case "name":
-                    return modelObject.ObjectName;
-                case "profile":
-                    return modelObject.ProfileName;
-                default:
-                    return modelObject.ClassName;
-            }
+            return (string)ReportProperties.Text(modelObject, field.ToUpperInvariant());
         }
     }
 }
