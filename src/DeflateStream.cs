@@ -206,8 +206,8 @@ internal sealed class Inflater
             {
                 if (storedRemaining > 0)
                 {
-                    int chunk = Math.Min(count, storedRemaining);
-                    bits.ReadBytes(buffer, offset, chunk);
+                    // The stream may hand back fewer bytes than asked, so only those are counted.
+                    int chunk = bits.ReadBytes(buffer, offset, Math.Min(count, storedRemaining));
                     window.Write(buffer, offset, chunk);
                     storedRemaining -= chunk;
                     count -= chunk;
@@ -469,11 +469,14 @@ internal sealed class Inflater
             bitBuffer = 0;
         }
 
-        internal void ReadBytes(byte[] buffer, int offset, int count)
+        internal int ReadBytes(byte[] buffer, int offset, int count)
         {
             int read = stream.Read(buffer, offset, count);
             // Position grows by the bytes actually read times 8, keeping it in bits.
             position += read << 3;
+            if (read == 0)
+                throw new InvalidDataException("Unexpected end of compressed data.");
+            return read;
         }
     }
 
@@ -510,8 +513,8 @@ internal sealed class Inflater
             totalWritten += count;
             if (count >= size)
             {
-
-                Array.Copy(data, offset, buffer, 0, size);
+                // Only the last size bytes are kept, as the most recent history.
+                Array.Copy(data, offset + count - size, buffer, 0, size);
                 writePos = 0;
                 return;
             }

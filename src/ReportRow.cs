@@ -38,6 +38,7 @@ internal class ReportRow : IComparable<ReportRow>
         this.Number = other.Number;
         this.ModelObject = other.ModelObject;
         this.Profile = other.Profile;
+        this.Length = other.Length;
         this.Volume = other.Volume;
         this.IncludeVolume = other.IncludeVolume;
         this.IsWeighted = other.IsWeighted;

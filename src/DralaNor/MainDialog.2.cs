@@ -294,8 +294,8 @@ namespace DralaNor
 			{
 				// Fills the whole 171 x 16 bitmap white first so the label is drawn on an opaque
 				// background.
-				g.FillRectangle(new SolidBrush(Color.White), 0, 0, img.Width, img.Height);
-				g.DrawString(ansicht, Font, new SolidBrush(Color.Black), new PointF(0, 0));
+				g.FillRectangle(Brushes.White, 0, 0, img.Width, img.Height);
+				g.DrawString(ansicht, Font, Brushes.Black, new PointF(0, 0));
 			}
 			finally
 			{
@@ -312,20 +312,20 @@ namespace DralaNor
 
 			string directory = modelPath;
 
-			using (var s = File.OpenWrite(directory + StringTable.GetString(20338)))
+			using (var s = File.Create(directory + StringTable.GetString(20338)))
 			{
 				s.Write(DralaNor.Properties.Resources.bad, 0, DralaNor.Properties.Resources.bad.Length);
 			}
-			using (var d = File.OpenWrite(directory + StringTable.GetString(20357)))
+			using (var d = File.Create(directory + StringTable.GetString(20357)))
 			{
 				d.Write(DralaNor.Properties.Resources.bad, 0, DralaNor.Properties.Resources.bad.Length);
 			}
 
-			using (var e = File.OpenWrite(directory + StringTable.GetString(20380)))
+			using (var e = File.Create(directory + StringTable.GetString(20380)))
 			{
 				e.Write(DralaNor.Properties.Resources.bae, 0, DralaNor.Properties.Resources.bae.Length);
 			}
-			using (var m = File.OpenWrite(directory + StringTable.GetString(20407)))
+			using (var m = File.Create(directory + StringTable.GetString(20407)))
 			{
 				m.Write(DralaNor.Properties.Resources.bae, 0, DralaNor.Properties.Resources.bae.Length);
 			}

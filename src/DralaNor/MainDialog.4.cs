@@ -40,17 +40,17 @@ namespace DralaNor
             if (temp1 < list_count && (decimal)activeCellIndex < endYearNumeric.Value)
             {
                 // The timer is stopped while rows are selected, so a slow grid or model update
-                // cannot overlap with the next tick. The finally block restarts it even if
-                // selection throws.
+                // cannot overlap with the next tick. The finally block moves on to the next day and
+                // restarts it even if selection throws.
                 refreshTimer.Stop();
                 try
                 {
                     SelectCurrentRows();
-                    activeCellIndex = activeCellIndex + 1;
                 }
                 catch { }
                 finally
                 {
+                    activeCellIndex = activeCellIndex + 1;
                     refreshTimer.Start();
                 }
                 return;
