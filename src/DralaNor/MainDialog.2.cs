@@ -658,7 +658,7 @@ namespace DralaNor
 			// values.
 			if (!autoUpdate)
 			{
-				foreach (var item in calendarData.SortedItems)
+				foreach (var item in calendarData.Items)
 				{
 					item.Date = null;
 				}

@@ -115,7 +115,7 @@ public class JobTests
         using (Harness h = new Harness(Model))
         {
             h.LoadObjects();
-            h.Click("applyButton");
+            // Before any day pass: the beam's loaded date is cleared too.
             h.Get<CheckBox>("autoUpdateCheck").Checked = false;
             h.Click("browseButton");
             Assert.All(h.Data.Items, row => Assert.Null(row.Date));
