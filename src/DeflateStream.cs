@@ -181,7 +181,7 @@ internal sealed class Inflater
             else if (blockType == FixedBlock)
             {
                 storedRemaining = 0;
-                tables = cm.avw;
+                tables = InflateTables.FixedTables;
                 endOfBlock = false;
             }
             else if (blockType == DynamicBlock)
@@ -190,7 +190,7 @@ internal sealed class Inflater
                 HuffmanEntry[] distanceCodes;
                 ReadDynamicCodes(bits, out literalCodes, out distanceCodes);
                 storedRemaining = 0;
-                tables = cm.awg(literalCodes, distanceCodes);
+                tables = InflateTables.BuildTables(literalCodes, distanceCodes);
                 endOfBlock = false;
             }
 
@@ -282,7 +282,7 @@ internal sealed class Inflater
         {
             byte[] buffer = new byte[1024];
             int read;
-            while (count > 0 && (read = Read(buffer, 0, Math.Min(1024, count))) > 0)
+            while (count > 0 && (read = Read(buffer, 0, Math.Min(buffer.Length, count))) > 0)
                 count -= read;
             return count <= 0;
         }
@@ -290,7 +290,7 @@ internal sealed class Inflater
         public void Drain()
         {
             byte[] buffer = new byte[1024];
-            while (Read(buffer, 0, 1024) > 0)
+            while (Read(buffer, 0, buffer.Length) > 0)
             {
             }
         }
@@ -307,7 +307,7 @@ internal sealed class Inflater
         {
             int length;
             int extraBits;
-            cm.awj(symbol, out length, out extraBits);
+            InflateTables.GetLengthBase(symbol, out length, out extraBits);
             if (extraBits > 0)
                 return length + reader.ReadBits(extraBits);
             return length;
@@ -316,8 +316,8 @@ internal sealed class Inflater
         private static int ReadDistance(BitReader reader, HuffmanNode tree)
         {
             int code = DecodeSymbol(reader, tree);
-            int distance = cm.awa[code];
-            int extraBits = cm.awb[code];
+            int distance = InflateTables.DistanceBase[code];
+            int extraBits = InflateTables.DistanceExtraBits[code];
             if (extraBits > 0)
                 return distance + reader.ReadBits(extraBits);
             return distance;
@@ -330,26 +330,28 @@ internal sealed class Inflater
             int literalCount = reader.ReadBits(5) + 257;
             int distanceCount = reader.ReadBits(5) + 1;
             int codeLengthCount = reader.ReadBits(4) + 4;
-            int[] order = cm.avx;
+            int[] order = InflateTables.CodeLengthOrder;
             int[] codeLengths = new int[19];
 
-            // Code lengths arrive in the order given by cm.avx. Entries that are not read stay 0.
+            // Code lengths arrive in the order given by InflateTables.CodeLengthOrder. Entries that
+            // are not read stay 0.
             for (int i = 0; i < codeLengthCount; i++)
                 codeLengths[order[i]] = reader.ReadBits(3);
 
-            HuffmanNode codeLengthTree = cm.awh(cm.awe(codeLengths));
+            HuffmanNode codeLengthTree = InflateTables.BuildTree(InflateTables.CreateCodes(codeLengths));
             int[] lengths = ReadCodeLengths(reader, codeLengthTree, literalCount + distanceCount);
 
             literalCodes = new HuffmanEntry[literalCount];
-            // The raw bit lengths are placed in Code before cm.awf processes the entries.
+            // The raw bit lengths are placed in Code before InflateTables.AssignCodes processes the
+            // entries.
             for (int i = 0; i < literalCount; i++)
                 literalCodes[i].Code = lengths[i];
-            cm.awf(literalCodes);
+            InflateTables.AssignCodes(literalCodes);
 
             distanceCodes = new HuffmanEntry[distanceCount];
             for (int i = 0; i < distanceCount; i++)
                 distanceCodes[i].Code = lengths[i + literalCount];
-            cm.awf(distanceCodes);
+            InflateTables.AssignCodes(distanceCodes);
         }
 
         private static int[] ReadCodeLengths(BitReader reader, HuffmanNode tree, int count)
