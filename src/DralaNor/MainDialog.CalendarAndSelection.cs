@@ -154,25 +154,25 @@ namespace DralaNor
 				switch (date.DayOfWeek)
 				{
 				case DayOfWeek.Monday:
-					if (includeStartCheck.Checked)
+					if (mondayCheckBox.Checked)
 					{
 						searching = false;
 					}
 					break;
 				case DayOfWeek.Tuesday:
-					if (includeDimensions.Checked)
+					if (tuesdayCheckBox.Checked)
 					{
 						searching = false;
 					}
 					break;
 				case DayOfWeek.Wednesday:
-					if (includeReferences.Checked)
+					if (wednesdayCheckBox.Checked)
 					{
 						searching = false;
 					}
 					break;
 				case DayOfWeek.Thursday:
-					if (includeSecondaries.Checked)
+					if (thursdayCheckBox.Checked)
 					{
 						searching = false;
 					}
@@ -184,13 +184,13 @@ namespace DralaNor
 					}
 					break;
 				case DayOfWeek.Saturday:
-					if (includeAssemblies.Checked)
+					if (saturdayCheckBox.Checked)
 					{
 						searching = false;
 					}
 					break;
 				case DayOfWeek.Sunday:
-					if (includeParts.Checked)
+					if (sundayCheckBox.Checked)
 					{
 						searching = false;
 					}
@@ -221,11 +221,11 @@ namespace DralaNor
 					{
 						return double.Parse(dateValueGrid.Rows[index].Cells[1].Value.ToString());
 					}
-					return (double)countUpDown.Value;
+					return (double)capacityUpDown.Value;
 				}
-				return (double)countUpDown.Value;
+				return (double)capacityUpDown.Value;
 			}
-			return (double)countUpDown.Value;
+			return (double)capacityUpDown.Value;
 		}
 
 		private void SaveDateAttributes()
@@ -307,43 +307,43 @@ namespace DralaNor
 
 		private void UpdateControlStates()
 		{
-			if (colorCombo.SelectedIndex == 0)
+			if (numberPresetCombo.SelectedIndex == 0)
 			{
-				customValueBox.Enabled = true;
-				customUnitCombo.Enabled = true;
+				numberPropertyBox.Enabled = true;
+				numberTypeCombo.Enabled = true;
 			}
 			else
 			{
-				customValueBox.Enabled = false;
-				customUnitCombo.Enabled = false;
+				numberPropertyBox.Enabled = false;
+				numberTypeCombo.Enabled = false;
 			}
-			if (fontCombo.SelectedIndex == 0)
+			if (weightPresetCombo.SelectedIndex == 0)
 			{
-				formatTextBox.Enabled = true;
-				secondaryUnitCombo.Enabled = true;
-			}
-			else
-			{
-				formatTextBox.Enabled = false;
-				secondaryUnitCombo.Enabled = false;
-			}
-			if (alignCombo.SelectedIndex == 0)
-			{
-				firstLabelTextBox.Enabled = true;
-				primaryUnitCombo.Enabled = true;
+				weightPropertyBox.Enabled = true;
+				weightTypeCombo.Enabled = true;
 			}
 			else
 			{
-				firstLabelTextBox.Enabled = false;
-				primaryUnitCombo.Enabled = false;
+				weightPropertyBox.Enabled = false;
+				weightTypeCombo.Enabled = false;
 			}
-			if (anchorCombo.SelectedIndex == 0)
+			if (positionPresetCombo.SelectedIndex == 0)
 			{
-				fixedValueBox.Enabled = true;
+				positionPropertyBox.Enabled = true;
+				positionTypeCombo.Enabled = true;
 			}
 			else
 			{
-				fixedValueBox.Enabled = false;
+				positionPropertyBox.Enabled = false;
+				positionTypeCombo.Enabled = false;
+			}
+			if (datePresetCombo.SelectedIndex == 0)
+			{
+				datePropertyBox.Enabled = true;
+			}
+			else
+			{
+				datePropertyBox.Enabled = false;
 			}
 		}
 
@@ -599,15 +599,15 @@ namespace DralaNor
 				filterNames.AddRange(filterList.Split(';'));
 				filterNames.AddRange(protectedList.Split(';'));
 				filterNames.AddRange(defaultList.Split(';'));
-				exportFormatCombo.Items.Clear();
-				exportFormatCombo.Items.AddRange(GetUniqueFilterNames(filterNames).ToArray());
+				filterCombo.Items.Clear();
+				filterCombo.Items.AddRange(GetUniqueFilterNames(filterNames).ToArray());
 				SelectDefaultFilter();
 			}
 			else
 			{
-				filterText = Convert.ToString(exportFormatCombo.SelectedItem);
-				exportFormatCombo.Items.Clear();
-				exportFormatCombo.Items.AddRange(GetUniqueFilterNames(filterNames).ToArray());
+				filterText = Convert.ToString(filterCombo.SelectedItem);
+				filterCombo.Items.Clear();
+				filterCombo.Items.AddRange(GetUniqueFilterNames(filterNames).ToArray());
 				SelectFilter(filterText);
 			}
 		}
@@ -621,7 +621,7 @@ namespace DralaNor
 		{
 			try
 			{
-				exportFormatCombo.SelectedItem = filterName;
+				filterCombo.SelectedItem = filterName;
 			}
 			catch
 			{
@@ -668,7 +668,7 @@ namespace DralaNor
 						currentObjects.Add(row.ModelObject);
 					}
 				}
-				if (applyFilterCheck.Checked)
+				if (zoomCheck.Checked)
 				{
 					zoomObjects.Add(row.ModelObject);
 				}
@@ -678,7 +678,7 @@ namespace DralaNor
 				box = ComputeBoundingBox(zoomObjects);
 				zoom = true;
 			}
-			if (!isLoaded)
+			if (!playbackStopped)
 			{
 				calendarData.SetPropertiesInParallel(currentObjects, earlierObjects);
 			}
@@ -687,7 +687,7 @@ namespace DralaNor
 				Zoom.GlobarTime = Convert.ToInt32(durationNumeric.Value * new decimal(10)) * 7;
 				Zoom.MoveOnBoundimgBox(box);
 			}
-			if (isLoaded)
+			if (playbackStopped)
 			{
 				modelObjectSelector.Select(arrayList);
 			}
@@ -698,7 +698,7 @@ namespace DralaNor
 		{
 			try
 			{
-				exportFormatCombo.SelectedItem = StringTable.GetString(20192);
+				filterCombo.SelectedItem = StringTable.GetString(20192);
 			}
 			catch
 			{

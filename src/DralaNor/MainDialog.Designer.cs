@@ -34,76 +34,76 @@ namespace DralaNor
             this.filterTab = new System.Windows.Forms.TabPage();
             this.filterLayout = new System.Windows.Forms.TableLayoutPanel();
             this.sortLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.applyFilterCheck = new System.Windows.Forms.CheckBox();
+            this.zoomCheck = new System.Windows.Forms.CheckBox();
             this.progressBar = new System.Windows.Forms.ProgressBar();
             this.progressLayout = new System.Windows.Forms.TableLayoutPanel();
             this.statusLabel = new System.Windows.Forms.Label();
             this.dataGrid = new System.Windows.Forms.DataGridView();
             this.buttonLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.precisionCombo = new System.Windows.Forms.ComboBox();
+            this.objectModeCombo = new System.Windows.Forms.ComboBox();
             this.runButton = new System.Windows.Forms.Button();
-            this.monthCombo = new System.Windows.Forms.ComboBox();
-            this.refreshButton = new System.Windows.Forms.Button();
-            this.exportButton = new System.Windows.Forms.Button();
+            this.sourceCombo = new System.Windows.Forms.ComboBox();
+            this.playButton = new System.Windows.Forms.Button();
+            this.clearButton = new System.Windows.Forms.Button();
             this.columnLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.applyButton = new System.Windows.Forms.Button();
-            this.browseButton = new System.Windows.Forms.Button();
-            this.addButton = new System.Windows.Forms.Button();
-            this.saveButton = new System.Windows.Forms.Button();
-            this.loadButton = new System.Windows.Forms.Button();
-            this.resetButton = new System.Windows.Forms.Button();
+            this.calculateDaysButton = new System.Windows.Forms.Button();
+            this.calculateDatesButton = new System.Windows.Forms.Button();
+            this.writeWeightsButton = new System.Windows.Forms.Button();
+            this.writeDaysButton = new System.Windows.Forms.Button();
+            this.writeDatesButton = new System.Windows.Forms.Button();
+            this.calculateAllButton = new System.Windows.Forms.Button();
             this.mainTabs = new System.Windows.Forms.TabControl();
             this.attributesTab = new System.Windows.Forms.TabPage();
             this.noteLabel = new System.Windows.Forms.Label();
-            this.scaleNumeric = new System.Windows.Forms.NumericUpDown();
+            this.toleranceNumeric = new System.Windows.Forms.NumericUpDown();
             this.sortGroup = new System.Windows.Forms.GroupBox();
             this.dateListGrid = new System.Windows.Forms.DataGridView();
-            this.calendarColumn = new DralaNor.CalendarColumn();
+            this.dateListColumn = new DralaNor.CalendarColumn();
             this.dateValueGrid = new System.Windows.Forms.DataGridView();
-            this.headerColumn = new DralaNor.CalendarColumn();
-            this.spinColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
+            this.dateValueColumn = new DralaNor.CalendarColumn();
+            this.capacityColumn = new DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn();
             this.optionsGroup = new System.Windows.Forms.GroupBox();
-            this.includeParts = new System.Windows.Forms.CheckBox();
-            this.includeAssemblies = new System.Windows.Forms.CheckBox();
+            this.sundayCheckBox = new System.Windows.Forms.CheckBox();
+            this.saturdayCheckBox = new System.Windows.Forms.CheckBox();
             this.fridayCheckBox = new System.Windows.Forms.CheckBox();
-            this.includeSecondaries = new System.Windows.Forms.CheckBox();
-            this.includeReferences = new System.Windows.Forms.CheckBox();
-            this.includeDimensions = new System.Windows.Forms.CheckBox();
-            this.includeStartCheck = new System.Windows.Forms.CheckBox();
+            this.thursdayCheckBox = new System.Windows.Forms.CheckBox();
+            this.wednesdayCheckBox = new System.Windows.Forms.CheckBox();
+            this.tuesdayCheckBox = new System.Windows.Forms.CheckBox();
+            this.mondayCheckBox = new System.Windows.Forms.CheckBox();
             this.reportTab = new System.Windows.Forms.TabPage();
             this.columnGroup = new System.Windows.Forms.GroupBox();
             this.totalLabel = new System.Windows.Forms.Label();
-            this.anchorCombo = new System.Windows.Forms.ComboBox();
-            this.alignCombo = new System.Windows.Forms.ComboBox();
-            this.fontCombo = new System.Windows.Forms.ComboBox();
-            this.colorCombo = new System.Windows.Forms.ComboBox();
-            this.colorLabel = new System.Windows.Forms.Label();
-            this.monthLabel = new System.Windows.Forms.Label();
-            this.dayCombo = new System.Windows.Forms.ComboBox();
-            this.valueLabel = new System.Windows.Forms.Label();
-            this.unitLabel = new System.Windows.Forms.Label();
-            this.prefixLabel = new System.Windows.Forms.Label();
-            this.formatLabel = new System.Windows.Forms.Label();
+            this.datePresetCombo = new System.Windows.Forms.ComboBox();
+            this.positionPresetCombo = new System.Windows.Forms.ComboBox();
+            this.weightPresetCombo = new System.Windows.Forms.ComboBox();
+            this.numberPresetCombo = new System.Windows.Forms.ComboBox();
+            this.presetLabel = new System.Windows.Forms.Label();
+            this.capacityUnitLabel = new System.Windows.Forms.Label();
+            this.capacityUnitCombo = new System.Windows.Forms.ComboBox();
+            this.numberLabel = new System.Windows.Forms.Label();
             this.typeLabel = new System.Windows.Forms.Label();
+            this.prefixLabel = new System.Windows.Forms.Label();
+            this.propertyLabel = new System.Windows.Forms.Label();
+            this.weightLabel = new System.Windows.Forms.Label();
             this.commentLabel = new System.Windows.Forms.Label();
-            this.primaryUnitCombo = new System.Windows.Forms.ComboBox();
-            this.nameLabel = new System.Windows.Forms.Label();
-            this.secondaryUnitCombo = new System.Windows.Forms.ComboBox();
+            this.positionTypeCombo = new System.Windows.Forms.ComboBox();
+            this.positionLabel = new System.Windows.Forms.Label();
+            this.weightTypeCombo = new System.Windows.Forms.ComboBox();
             this.dateLabel = new System.Windows.Forms.Label();
-            this.customUnitCombo = new System.Windows.Forms.ComboBox();
-            this.customValueBox = new System.Windows.Forms.TextBox();
-            this.firstLabelTextBox = new System.Windows.Forms.TextBox();
-            this.formatTextBox = new System.Windows.Forms.TextBox();
-            this.fixedValueBox = new System.Windows.Forms.TextBox();
+            this.numberTypeCombo = new System.Windows.Forms.ComboBox();
+            this.numberPropertyBox = new System.Windows.Forms.TextBox();
+            this.positionPropertyBox = new System.Windows.Forms.TextBox();
+            this.weightPropertyBox = new System.Windows.Forms.TextBox();
+            this.datePropertyBox = new System.Windows.Forms.TextBox();
             this.settingsTab = new System.Windows.Forms.TabPage();
-            this.exportGroup = new System.Windows.Forms.GroupBox();
-            this.exportLabel = new System.Windows.Forms.Label();
-            this.exportFormatCombo = new System.Windows.Forms.ComboBox();
-            this.exportTargetCombo = new System.Windows.Forms.ComboBox();
+            this.filterGroup = new System.Windows.Forms.GroupBox();
+            this.filterLabel = new System.Windows.Forms.Label();
+            this.filterCombo = new System.Windows.Forms.ComboBox();
+            this.selectionModeCombo = new System.Windows.Forms.ComboBox();
             this.inputGroup = new System.Windows.Forms.GroupBox();
             this.imageLabel = new System.Windows.Forms.Label();
-            this.secondaryListCombo = new System.Windows.Forms.ComboBox();
-            this.primaryListCombo = new System.Windows.Forms.ComboBox();
+            this.statusListCombo = new System.Windows.Forms.ComboBox();
+            this.approvalListCombo = new System.Windows.Forms.ComboBox();
             this.autoUpdateCheck2 = new System.Windows.Forms.CheckBox();
             this.captionLabel = new System.Windows.Forms.Label();
             this.hintLabel = new System.Windows.Forms.Label();
@@ -111,46 +111,46 @@ namespace DralaNor
             this.stepLabel = new System.Windows.Forms.Label();
             this.rangeStartSpinner = new System.Windows.Forms.NumericUpDown();
             this.durationNumeric = new System.Windows.Forms.NumericUpDown();
-            this.endYearNumeric = new System.Windows.Forms.NumericUpDown();
-            this.resetAllButton = new System.Windows.Forms.Button();
+            this.rangeEndNumeric = new System.Windows.Forms.NumericUpDown();
+            this.removeFilesButton = new System.Windows.Forms.Button();
             this.attributesLayout = new System.Windows.Forms.TableLayoutPanel();
             this.dateLayout = new System.Windows.Forms.TableLayoutPanel();
             this.datePicker = new System.Windows.Forms.DateTimePicker();
-            this.dateText = new System.Windows.Forms.TextBox();
-            this.countUpDown = new System.Windows.Forms.NumericUpDown();
+            this.startDayText = new System.Windows.Forms.TextBox();
+            this.capacityUpDown = new System.Windows.Forms.NumericUpDown();
             this.autoUpdateCheck = new System.Windows.Forms.CheckBox();
             this.footerLayout = new System.Windows.Forms.TableLayoutPanel();
             this.footerLabel = new System.Windows.Forms.Label();
             this.toolbarLayout = new System.Windows.Forms.TableLayoutPanel();
             this.toolbarLabel = new System.Windows.Forms.Label();
             this.worker = new System.ComponentModel.BackgroundWorker();
-            this.refreshTimer = new System.Windows.Forms.Timer(this.components);
+            this.playbackTimer = new System.Windows.Forms.Timer(this.components);
             this.helpProvider = new System.Windows.Forms.HelpProvider();
             this.primaryImageList = new System.Windows.Forms.ImageList(this.components);
             this.scaledImages = new System.Windows.Forms.ImageList(this.components);
-            this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.typeColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.valueColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.unitColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.formatColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.commentColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.unusedNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.unusedIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.unusedNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.unusedProfileColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.unusedClassColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.unusedWeightColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.unusedPositionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.unusedDateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sourceColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.rowColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sequenceColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dateColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.endColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.countColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.numberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.guidColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.profileColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.classColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.weightColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lengthColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.factorColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.materialColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.endColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.finishColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.gradeColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.flagColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.assemblyColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.positionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dateColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.volumeColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.blankColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.generalTab.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.logoBox)).BeginInit();
             this.filterTab.SuspendLayout();
@@ -162,7 +162,7 @@ namespace DralaNor
             this.columnLayout.SuspendLayout();
             this.mainTabs.SuspendLayout();
             this.attributesTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.scaleNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toleranceNumeric)).BeginInit();
             this.sortGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dateListGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateValueGrid)).BeginInit();
@@ -170,14 +170,14 @@ namespace DralaNor
             this.reportTab.SuspendLayout();
             this.columnGroup.SuspendLayout();
             this.settingsTab.SuspendLayout();
-            this.exportGroup.SuspendLayout();
+            this.filterGroup.SuspendLayout();
             this.inputGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rangeStartSpinner)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.durationNumeric)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.endYearNumeric)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rangeEndNumeric)).BeginInit();
             this.attributesLayout.SuspendLayout();
             this.dateLayout.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.countUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.capacityUpDown)).BeginInit();
             this.footerLayout.SuspendLayout();
             this.toolbarLayout.SuspendLayout();
             this.SuspendLayout();
@@ -314,7 +314,7 @@ namespace DralaNor
             this.sortLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 130F));
             this.sortLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 192F));
             this.sortLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 448F));
-            this.sortLayout.Controls.Add(this.applyFilterCheck, 0, 0);
+            this.sortLayout.Controls.Add(this.zoomCheck, 0, 0);
             this.sortLayout.Controls.Add(this.progressBar, 2, 0);
             this.sortLayout.Controls.Add(this.progressLayout, 1, 0);
             this.sortLayout.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -325,18 +325,18 @@ namespace DralaNor
             this.sortLayout.Size = new System.Drawing.Size(1086, 25);
             this.sortLayout.TabIndex = 22;
             // 
-            // applyFilterCheck
+            // zoomCheck
             // 
-            this.structuresExtender.SetAttributeName(this.applyFilterCheck, StringTable.GetString(18998));
-            this.structuresExtender.SetAttributeTypeName(this.applyFilterCheck, StringTable.GetString(19003));
-            this.applyFilterCheck.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.applyFilterCheck, StringTable.GetString(19011));
-            this.applyFilterCheck.Location = new System.Drawing.Point(3, 3);
-            this.applyFilterCheck.Name = StringTable.GetString(19019);
-            this.applyFilterCheck.Size = new System.Drawing.Size(128, 17);
-            this.applyFilterCheck.TabIndex = 0;
-            this.applyFilterCheck.Text = StringTable.GetString(19028);
-            this.applyFilterCheck.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.zoomCheck, StringTable.GetString(18998));
+            this.structuresExtender.SetAttributeTypeName(this.zoomCheck, StringTable.GetString(19003));
+            this.zoomCheck.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.zoomCheck, StringTable.GetString(19011));
+            this.zoomCheck.Location = new System.Drawing.Point(3, 3);
+            this.zoomCheck.Name = StringTable.GetString(19019);
+            this.zoomCheck.Size = new System.Drawing.Size(128, 17);
+            this.zoomCheck.TabIndex = 0;
+            this.zoomCheck.Text = StringTable.GetString(19028);
+            this.zoomCheck.UseVisualStyleBackColor = true;
             // 
             // progressBar
             // 
@@ -392,18 +392,18 @@ namespace DralaNor
             this.structuresExtender.SetBindPropertyName(this.dataGrid, null);
             this.dataGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dataGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dateColumn2,
-            this.endColumn,
-            this.countColumn,
+            this.numberColumn,
+            this.guidColumn,
+            this.idColumn,
+            this.nameColumn,
+            this.profileColumn,
+            this.classColumn,
+            this.weightColumn,
             this.lengthColumn,
-            this.factorColumn,
-            this.materialColumn,
-            this.endColumn2,
-            this.finishColumn,
-            this.gradeColumn,
-            this.flagColumn,
-            this.assemblyColumn,
-            this.positionColumn});
+            this.positionColumn,
+            this.dateColumn,
+            this.volumeColumn,
+            this.blankColumn});
             this.dataGrid.Cursor = System.Windows.Forms.Cursors.Default;
             this.dataGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGrid.Location = new System.Drawing.Point(3, 34);
@@ -431,11 +431,11 @@ namespace DralaNor
             this.buttonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.95176F));
             this.buttonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20.59369F));
             this.buttonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 17.62523F));
-            this.buttonLayout.Controls.Add(this.precisionCombo, 2, 0);
+            this.buttonLayout.Controls.Add(this.objectModeCombo, 2, 0);
             this.buttonLayout.Controls.Add(this.runButton, 0, 0);
-            this.buttonLayout.Controls.Add(this.monthCombo, 1, 0);
-            this.buttonLayout.Controls.Add(this.refreshButton, 4, 0);
-            this.buttonLayout.Controls.Add(this.exportButton, 3, 0);
+            this.buttonLayout.Controls.Add(this.sourceCombo, 1, 0);
+            this.buttonLayout.Controls.Add(this.playButton, 4, 0);
+            this.buttonLayout.Controls.Add(this.clearButton, 3, 0);
             this.buttonLayout.Dock = System.Windows.Forms.DockStyle.Fill;
             this.buttonLayout.Location = new System.Drawing.Point(3, 289);
             this.buttonLayout.Name = StringTable.GetString(19129);
@@ -444,25 +444,25 @@ namespace DralaNor
             this.buttonLayout.Size = new System.Drawing.Size(1086, 29);
             this.buttonLayout.TabIndex = 22;
             // 
-            // precisionCombo
+            // objectModeCombo
             // 
-            this.structuresExtender.SetAttributeName(this.precisionCombo, StringTable.GetString(19151));
-            this.structuresExtender.SetAttributeTypeName(this.precisionCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.precisionCombo, StringTable.GetString(20454));
-            this.precisionCombo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.precisionCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.precisionCombo.FormattingEnabled = true;
-            this.precisionCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.objectModeCombo, StringTable.GetString(19151));
+            this.structuresExtender.SetAttributeTypeName(this.objectModeCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.objectModeCombo, StringTable.GetString(20454));
+            this.objectModeCombo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.objectModeCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.objectModeCombo.FormattingEnabled = true;
+            this.objectModeCombo.Items.AddRange(new object[] {
             StringTable.GetString(19163),
             StringTable.GetString(19205),
             StringTable.GetString(19221),
             StringTable.GetString(19279),
             StringTable.GetString(19303),
             StringTable.GetString(19374)});
-            this.precisionCombo.Location = new System.Drawing.Point(305, 3);
-            this.precisionCombo.Name = StringTable.GetString(19415);
-            this.precisionCombo.Size = new System.Drawing.Size(362, 21);
-            this.precisionCombo.TabIndex = 4;
+            this.objectModeCombo.Location = new System.Drawing.Point(305, 3);
+            this.objectModeCombo.Name = StringTable.GetString(19415);
+            this.objectModeCombo.Size = new System.Drawing.Size(362, 21);
+            this.objectModeCombo.TabIndex = 4;
             // 
             // runButton
             // 
@@ -478,49 +478,49 @@ namespace DralaNor
             this.runButton.UseVisualStyleBackColor = true;
             this.runButton.Click += new System.EventHandler(this.buttonConvertDayToDuration_Click);
             // 
-            // monthCombo
+            // sourceCombo
             // 
-            this.structuresExtender.SetAttributeName(this.monthCombo, StringTable.GetString(17423));
-            this.structuresExtender.SetAttributeTypeName(this.monthCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.monthCombo, StringTable.GetString(20454));
-            this.monthCombo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.monthCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.monthCombo.FormattingEnabled = true;
-            this.monthCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.sourceCombo, StringTable.GetString(17423));
+            this.structuresExtender.SetAttributeTypeName(this.sourceCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.sourceCombo, StringTable.GetString(20454));
+            this.sourceCombo.Dock = System.Windows.Forms.DockStyle.Top;
+            this.sourceCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.sourceCombo.FormattingEnabled = true;
+            this.sourceCombo.Items.AddRange(new object[] {
             StringTable.GetString(17436),
             StringTable.GetString(17455)});
-            this.monthCombo.Location = new System.Drawing.Point(155, 3);
-            this.monthCombo.Name = StringTable.GetString(17475);
-            this.monthCombo.Size = new System.Drawing.Size(144, 21);
-            this.monthCombo.TabIndex = 3;
+            this.sourceCombo.Location = new System.Drawing.Point(155, 3);
+            this.sourceCombo.Name = StringTable.GetString(17475);
+            this.sourceCombo.Size = new System.Drawing.Size(144, 21);
+            this.sourceCombo.TabIndex = 3;
             // 
-            // refreshButton
+            // playButton
             // 
-            this.structuresExtender.SetAttributeName(this.refreshButton, null);
-            this.structuresExtender.SetAttributeTypeName(this.refreshButton, null);
-            this.structuresExtender.SetBindPropertyName(this.refreshButton, null);
-            this.refreshButton.Dock = System.Windows.Forms.DockStyle.Top;
-            this.refreshButton.Location = new System.Drawing.Point(896, 3);
-            this.refreshButton.Name = StringTable.GetString(17493);
-            this.refreshButton.Size = new System.Drawing.Size(187, 24);
-            this.refreshButton.TabIndex = 6;
-            this.refreshButton.Text = StringTable.GetString(18807);
-            this.refreshButton.UseVisualStyleBackColor = true;
-            this.refreshButton.Click += new System.EventHandler(this.OnRefreshClick);
+            this.structuresExtender.SetAttributeName(this.playButton, null);
+            this.structuresExtender.SetAttributeTypeName(this.playButton, null);
+            this.structuresExtender.SetBindPropertyName(this.playButton, null);
+            this.playButton.Dock = System.Windows.Forms.DockStyle.Top;
+            this.playButton.Location = new System.Drawing.Point(896, 3);
+            this.playButton.Name = StringTable.GetString(17493);
+            this.playButton.Size = new System.Drawing.Size(187, 24);
+            this.playButton.TabIndex = 6;
+            this.playButton.Text = StringTable.GetString(18807);
+            this.playButton.UseVisualStyleBackColor = true;
+            this.playButton.Click += new System.EventHandler(this.OnRefreshClick);
             // 
-            // exportButton
+            // clearButton
             // 
-            this.structuresExtender.SetAttributeName(this.exportButton, null);
-            this.structuresExtender.SetAttributeTypeName(this.exportButton, null);
-            this.structuresExtender.SetBindPropertyName(this.exportButton, null);
-            this.exportButton.Dock = System.Windows.Forms.DockStyle.Top;
-            this.exportButton.Location = new System.Drawing.Point(673, 3);
-            this.exportButton.Name = StringTable.GetString(17511);
-            this.exportButton.Size = new System.Drawing.Size(217, 23);
-            this.exportButton.TabIndex = 5;
-            this.exportButton.Text = StringTable.GetString(17535);
-            this.exportButton.UseVisualStyleBackColor = true;
-            this.exportButton.Click += new System.EventHandler(this.button11_Click);
+            this.structuresExtender.SetAttributeName(this.clearButton, null);
+            this.structuresExtender.SetAttributeTypeName(this.clearButton, null);
+            this.structuresExtender.SetBindPropertyName(this.clearButton, null);
+            this.clearButton.Dock = System.Windows.Forms.DockStyle.Top;
+            this.clearButton.Location = new System.Drawing.Point(673, 3);
+            this.clearButton.Name = StringTable.GetString(17511);
+            this.clearButton.Size = new System.Drawing.Size(217, 23);
+            this.clearButton.TabIndex = 5;
+            this.clearButton.Text = StringTable.GetString(17535);
+            this.clearButton.UseVisualStyleBackColor = true;
+            this.clearButton.Click += new System.EventHandler(this.button11_Click);
             // 
             // columnLayout
             // 
@@ -534,12 +534,12 @@ namespace DralaNor
             this.columnLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 19.96303F));
             this.columnLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20.60998F));
             this.columnLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 17.33068F));
-            this.columnLayout.Controls.Add(this.applyButton, 0, 0);
-            this.columnLayout.Controls.Add(this.browseButton, 1, 0);
-            this.columnLayout.Controls.Add(this.addButton, 5, 0);
-            this.columnLayout.Controls.Add(this.saveButton, 2, 0);
-            this.columnLayout.Controls.Add(this.loadButton, 3, 0);
-            this.columnLayout.Controls.Add(this.resetButton, 4, 0);
+            this.columnLayout.Controls.Add(this.calculateDaysButton, 0, 0);
+            this.columnLayout.Controls.Add(this.calculateDatesButton, 1, 0);
+            this.columnLayout.Controls.Add(this.writeWeightsButton, 5, 0);
+            this.columnLayout.Controls.Add(this.writeDaysButton, 2, 0);
+            this.columnLayout.Controls.Add(this.writeDatesButton, 3, 0);
+            this.columnLayout.Controls.Add(this.calculateAllButton, 4, 0);
             this.columnLayout.Dock = System.Windows.Forms.DockStyle.Fill;
             this.columnLayout.Location = new System.Drawing.Point(3, 324);
             this.columnLayout.Name = StringTable.GetString(17556);
@@ -548,89 +548,89 @@ namespace DralaNor
             this.columnLayout.Size = new System.Drawing.Size(1086, 29);
             this.columnLayout.TabIndex = 23;
             // 
-            // applyButton
+            // calculateDaysButton
             // 
-            this.structuresExtender.SetAttributeName(this.applyButton, null);
-            this.structuresExtender.SetAttributeTypeName(this.applyButton, null);
-            this.structuresExtender.SetBindPropertyName(this.applyButton, null);
-            this.applyButton.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.applyButton.Location = new System.Drawing.Point(3, 3);
-            this.applyButton.Name = StringTable.GetString(17578);
-            this.applyButton.Size = new System.Drawing.Size(147, 23);
-            this.applyButton.TabIndex = 7;
-            this.applyButton.Text = StringTable.GetString(17596);
-            this.applyButton.UseVisualStyleBackColor = true;
-            this.applyButton.Click += new System.EventHandler(this.CalculateDayBasedSchedule);
+            this.structuresExtender.SetAttributeName(this.calculateDaysButton, null);
+            this.structuresExtender.SetAttributeTypeName(this.calculateDaysButton, null);
+            this.structuresExtender.SetBindPropertyName(this.calculateDaysButton, null);
+            this.calculateDaysButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.calculateDaysButton.Location = new System.Drawing.Point(3, 3);
+            this.calculateDaysButton.Name = StringTable.GetString(17578);
+            this.calculateDaysButton.Size = new System.Drawing.Size(147, 23);
+            this.calculateDaysButton.TabIndex = 7;
+            this.calculateDaysButton.Text = StringTable.GetString(17596);
+            this.calculateDaysButton.UseVisualStyleBackColor = true;
+            this.calculateDaysButton.Click += new System.EventHandler(this.CalculateDayBasedSchedule);
             // 
-            // browseButton
+            // calculateDatesButton
             // 
-            this.structuresExtender.SetAttributeName(this.browseButton, null);
-            this.structuresExtender.SetAttributeTypeName(this.browseButton, null);
-            this.structuresExtender.SetBindPropertyName(this.browseButton, null);
-            this.browseButton.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.browseButton.Location = new System.Drawing.Point(156, 3);
-            this.browseButton.Name = StringTable.GetString(17620);
-            this.browseButton.Size = new System.Drawing.Size(143, 23);
-            this.browseButton.TabIndex = 8;
-            this.browseButton.Text = StringTable.GetString(17640);
-            this.browseButton.UseVisualStyleBackColor = true;
-            this.browseButton.Click += new System.EventHandler(this.CalculateDateBasedSchedule);
+            this.structuresExtender.SetAttributeName(this.calculateDatesButton, null);
+            this.structuresExtender.SetAttributeTypeName(this.calculateDatesButton, null);
+            this.structuresExtender.SetBindPropertyName(this.calculateDatesButton, null);
+            this.calculateDatesButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.calculateDatesButton.Location = new System.Drawing.Point(156, 3);
+            this.calculateDatesButton.Name = StringTable.GetString(17620);
+            this.calculateDatesButton.Size = new System.Drawing.Size(143, 23);
+            this.calculateDatesButton.TabIndex = 8;
+            this.calculateDatesButton.Text = StringTable.GetString(17640);
+            this.calculateDatesButton.UseVisualStyleBackColor = true;
+            this.calculateDatesButton.Click += new System.EventHandler(this.CalculateDateBasedSchedule);
             // 
-            // addButton
+            // writeWeightsButton
             // 
-            this.structuresExtender.SetAttributeName(this.addButton, null);
-            this.structuresExtender.SetAttributeTypeName(this.addButton, null);
-            this.structuresExtender.SetBindPropertyName(this.addButton, null);
-            this.addButton.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.addButton.Location = new System.Drawing.Point(899, 3);
-            this.addButton.Name = StringTable.GetString(17660);
-            this.addButton.Size = new System.Drawing.Size(184, 23);
-            this.addButton.TabIndex = 12;
-            this.addButton.Text = StringTable.GetString(17673);
-            this.addButton.UseVisualStyleBackColor = true;
-            this.addButton.Click += new System.EventHandler(this._Button4_Click);
+            this.structuresExtender.SetAttributeName(this.writeWeightsButton, null);
+            this.structuresExtender.SetAttributeTypeName(this.writeWeightsButton, null);
+            this.structuresExtender.SetBindPropertyName(this.writeWeightsButton, null);
+            this.writeWeightsButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.writeWeightsButton.Location = new System.Drawing.Point(899, 3);
+            this.writeWeightsButton.Name = StringTable.GetString(17660);
+            this.writeWeightsButton.Size = new System.Drawing.Size(184, 23);
+            this.writeWeightsButton.TabIndex = 12;
+            this.writeWeightsButton.Text = StringTable.GetString(17673);
+            this.writeWeightsButton.UseVisualStyleBackColor = true;
+            this.writeWeightsButton.Click += new System.EventHandler(this._Button4_Click);
             // 
-            // saveButton
+            // writeDaysButton
             // 
-            this.structuresExtender.SetAttributeName(this.saveButton, null);
-            this.structuresExtender.SetAttributeTypeName(this.saveButton, null);
-            this.structuresExtender.SetBindPropertyName(this.saveButton, null);
-            this.saveButton.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.saveButton.Location = new System.Drawing.Point(305, 3);
-            this.saveButton.Name = StringTable.GetString(17685);
-            this.saveButton.Size = new System.Drawing.Size(147, 23);
-            this.saveButton.TabIndex = 9;
-            this.saveButton.Text = StringTable.GetString(17707);
-            this.saveButton.UseVisualStyleBackColor = true;
-            this.saveButton.Click += new System.EventHandler(this._Button2_Click);
+            this.structuresExtender.SetAttributeName(this.writeDaysButton, null);
+            this.structuresExtender.SetAttributeTypeName(this.writeDaysButton, null);
+            this.structuresExtender.SetBindPropertyName(this.writeDaysButton, null);
+            this.writeDaysButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.writeDaysButton.Location = new System.Drawing.Point(305, 3);
+            this.writeDaysButton.Name = StringTable.GetString(17685);
+            this.writeDaysButton.Size = new System.Drawing.Size(147, 23);
+            this.writeDaysButton.TabIndex = 9;
+            this.writeDaysButton.Text = StringTable.GetString(17707);
+            this.writeDaysButton.UseVisualStyleBackColor = true;
+            this.writeDaysButton.Click += new System.EventHandler(this._Button2_Click);
             // 
-            // loadButton
+            // writeDatesButton
             // 
-            this.structuresExtender.SetAttributeName(this.loadButton, null);
-            this.structuresExtender.SetAttributeTypeName(this.loadButton, null);
-            this.structuresExtender.SetBindPropertyName(this.loadButton, null);
-            this.loadButton.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.loadButton.Location = new System.Drawing.Point(458, 3);
-            this.loadButton.Name = StringTable.GetString(17726);
-            this.loadButton.Size = new System.Drawing.Size(211, 23);
-            this.loadButton.TabIndex = 10;
-            this.loadButton.Text = StringTable.GetString(17750);
-            this.loadButton.UseVisualStyleBackColor = true;
-            this.loadButton.Click += new System.EventHandler(this._Button1_Click);
+            this.structuresExtender.SetAttributeName(this.writeDatesButton, null);
+            this.structuresExtender.SetAttributeTypeName(this.writeDatesButton, null);
+            this.structuresExtender.SetBindPropertyName(this.writeDatesButton, null);
+            this.writeDatesButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.writeDatesButton.Location = new System.Drawing.Point(458, 3);
+            this.writeDatesButton.Name = StringTable.GetString(17726);
+            this.writeDatesButton.Size = new System.Drawing.Size(211, 23);
+            this.writeDatesButton.TabIndex = 10;
+            this.writeDatesButton.Text = StringTable.GetString(17750);
+            this.writeDatesButton.UseVisualStyleBackColor = true;
+            this.writeDatesButton.Click += new System.EventHandler(this._Button1_Click);
             // 
-            // resetButton
+            // calculateAllButton
             // 
-            this.structuresExtender.SetAttributeName(this.resetButton, null);
-            this.structuresExtender.SetAttributeTypeName(this.resetButton, null);
-            this.structuresExtender.SetBindPropertyName(this.resetButton, null);
-            this.resetButton.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.resetButton.Location = new System.Drawing.Point(675, 3);
-            this.resetButton.Name = StringTable.GetString(17775);
-            this.resetButton.Size = new System.Drawing.Size(218, 23);
-            this.resetButton.TabIndex = 11;
-            this.resetButton.Text = StringTable.GetString(17802);
-            this.resetButton.UseVisualStyleBackColor = true;
-            this.resetButton.Click += new System.EventHandler(this.OnCalculateClick);
+            this.structuresExtender.SetAttributeName(this.calculateAllButton, null);
+            this.structuresExtender.SetAttributeTypeName(this.calculateAllButton, null);
+            this.structuresExtender.SetBindPropertyName(this.calculateAllButton, null);
+            this.calculateAllButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.calculateAllButton.Location = new System.Drawing.Point(675, 3);
+            this.calculateAllButton.Name = StringTable.GetString(17775);
+            this.calculateAllButton.Size = new System.Drawing.Size(218, 23);
+            this.calculateAllButton.TabIndex = 11;
+            this.calculateAllButton.Text = StringTable.GetString(17802);
+            this.calculateAllButton.UseVisualStyleBackColor = true;
+            this.calculateAllButton.Click += new System.EventHandler(this.OnCalculateClick);
             // 
             // mainTabs
             // 
@@ -655,7 +655,7 @@ namespace DralaNor
             this.structuresExtender.SetAttributeTypeName(this.attributesTab, null);
             this.structuresExtender.SetBindPropertyName(this.attributesTab, null);
             this.attributesTab.Controls.Add(this.noteLabel);
-            this.attributesTab.Controls.Add(this.scaleNumeric);
+            this.attributesTab.Controls.Add(this.toleranceNumeric);
             this.attributesTab.Controls.Add(this.sortGroup);
             this.attributesTab.Controls.Add(this.optionsGroup);
             this.attributesTab.Location = new System.Drawing.Point(4, 22);
@@ -678,16 +678,16 @@ namespace DralaNor
             this.noteLabel.TabIndex = 7;
             this.noteLabel.Text = StringTable.GetString(17875);
             // 
-            // scaleNumeric
+            // toleranceNumeric
             // 
-            this.structuresExtender.SetAttributeName(this.scaleNumeric, StringTable.GetString(17890));
-            this.structuresExtender.SetAttributeTypeName(this.scaleNumeric, StringTable.GetString(17899));
-            this.structuresExtender.SetBindPropertyName(this.scaleNumeric, StringTable.GetString(17906));
-            this.scaleNumeric.Location = new System.Drawing.Point(174, 251);
-            this.scaleNumeric.Name = StringTable.GetString(17890);
-            this.scaleNumeric.Size = new System.Drawing.Size(103, 20);
-            this.scaleNumeric.TabIndex = 6;
-            this.scaleNumeric.Value = new decimal(new int[] {
+            this.structuresExtender.SetAttributeName(this.toleranceNumeric, StringTable.GetString(17890));
+            this.structuresExtender.SetAttributeTypeName(this.toleranceNumeric, StringTable.GetString(17899));
+            this.structuresExtender.SetBindPropertyName(this.toleranceNumeric, StringTable.GetString(17906));
+            this.toleranceNumeric.Location = new System.Drawing.Point(174, 251);
+            this.toleranceNumeric.Name = StringTable.GetString(17890);
+            this.toleranceNumeric.Size = new System.Drawing.Size(103, 20);
+            this.toleranceNumeric.TabIndex = 6;
+            this.toleranceNumeric.Value = new decimal(new int[] {
             20,
             0,
             0,
@@ -718,7 +718,7 @@ namespace DralaNor
             this.structuresExtender.SetBindPropertyName(this.dateListGrid, StringTable.GetString(17967));
             this.dateListGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dateListGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.calendarColumn});
+            this.dateListColumn});
             this.dateListGrid.Location = new System.Drawing.Point(31, 21);
             this.dateListGrid.MinimumSize = new System.Drawing.Size(167, 150);
             this.dateListGrid.Name = StringTable.GetString(17968);
@@ -729,12 +729,12 @@ namespace DralaNor
             this.dateListGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.workingday_CellValueChanged);
             this.dateListGrid.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.workingday_RowsRemoved);
             // 
-            // calendarColumn
+            // dateListColumn
             // 
-            this.calendarColumn.HeaderText = StringTable.GetString(17999);
-            this.calendarColumn.Name = StringTable.GetString(18017);
-            this.calendarColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.calendarColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.dateListColumn.HeaderText = StringTable.GetString(17999);
+            this.dateListColumn.Name = StringTable.GetString(18017);
+            this.dateListColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.dateListColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             // 
             // dateValueGrid
             // 
@@ -747,8 +747,8 @@ namespace DralaNor
             this.structuresExtender.SetBindPropertyName(this.dateValueGrid, StringTable.GetString(17906));
             this.dateValueGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dateValueGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.headerColumn,
-            this.spinColumn});
+            this.dateValueColumn,
+            this.capacityColumn});
             this.dateValueGrid.Location = new System.Drawing.Point(225, 21);
             this.dateValueGrid.Name = StringTable.GetString(18050);
             this.dateValueGrid.RowHeadersVisible = false;
@@ -759,41 +759,41 @@ namespace DralaNor
             this.dateValueGrid.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this._non_working_day_RowsAdded);
             this.dateValueGrid.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this._non_working_day_RowsRemoved);
             // 
-            // headerColumn
+            // dateValueColumn
             // 
-            this.headerColumn.HeaderText = StringTable.GetString(18074);
-            this.headerColumn.Name = StringTable.GetString(18088);
-            this.headerColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.headerColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.dateValueColumn.HeaderText = StringTable.GetString(18074);
+            this.dateValueColumn.Name = StringTable.GetString(18088);
+            this.dateValueColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.dateValueColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             // 
-            // spinColumn
+            // capacityColumn
             // 
-            this.spinColumn.DecimalPlaces = 2;
-            this.spinColumn.HeaderText = StringTable.GetString(18100);
-            this.spinColumn.Increment = new decimal(new int[] {
+            this.capacityColumn.DecimalPlaces = 2;
+            this.capacityColumn.HeaderText = StringTable.GetString(18100);
+            this.capacityColumn.Increment = new decimal(new int[] {
             1,
             0,
             0,
             131072});
-            this.spinColumn.Maximum = new decimal(new int[] {
+            this.capacityColumn.Maximum = new decimal(new int[] {
             1000,
             0,
             0,
             0});
-            this.spinColumn.Name = StringTable.GetString(18123);
+            this.capacityColumn.Name = StringTable.GetString(18123);
             // 
             // optionsGroup
             // 
             this.structuresExtender.SetAttributeName(this.optionsGroup, null);
             this.structuresExtender.SetAttributeTypeName(this.optionsGroup, null);
             this.structuresExtender.SetBindPropertyName(this.optionsGroup, null);
-            this.optionsGroup.Controls.Add(this.includeParts);
-            this.optionsGroup.Controls.Add(this.includeAssemblies);
+            this.optionsGroup.Controls.Add(this.sundayCheckBox);
+            this.optionsGroup.Controls.Add(this.saturdayCheckBox);
             this.optionsGroup.Controls.Add(this.fridayCheckBox);
-            this.optionsGroup.Controls.Add(this.includeSecondaries);
-            this.optionsGroup.Controls.Add(this.includeReferences);
-            this.optionsGroup.Controls.Add(this.includeDimensions);
-            this.optionsGroup.Controls.Add(this.includeStartCheck);
+            this.optionsGroup.Controls.Add(this.thursdayCheckBox);
+            this.optionsGroup.Controls.Add(this.wednesdayCheckBox);
+            this.optionsGroup.Controls.Add(this.tuesdayCheckBox);
+            this.optionsGroup.Controls.Add(this.mondayCheckBox);
             this.optionsGroup.Location = new System.Drawing.Point(27, 22);
             this.optionsGroup.Name = StringTable.GetString(18137);
             this.optionsGroup.Size = new System.Drawing.Size(176, 215);
@@ -801,31 +801,31 @@ namespace DralaNor
             this.optionsGroup.TabStop = false;
             this.optionsGroup.Text = StringTable.GetString(18151);
             // 
-            // includeParts
+            // sundayCheckBox
             // 
-            this.structuresExtender.SetAttributeName(this.includeParts, StringTable.GetString(18165));
-            this.structuresExtender.SetAttributeTypeName(this.includeParts, StringTable.GetString(19003));
-            this.includeParts.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.includeParts, StringTable.GetString(19011));
-            this.includeParts.Location = new System.Drawing.Point(6, 177);
-            this.includeParts.Name = StringTable.GetString(18188);
-            this.includeParts.Size = new System.Drawing.Size(84, 17);
-            this.includeParts.TabIndex = 7;
-            this.includeParts.Text = StringTable.GetString(18218);
-            this.includeParts.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.sundayCheckBox, StringTable.GetString(18165));
+            this.structuresExtender.SetAttributeTypeName(this.sundayCheckBox, StringTable.GetString(19003));
+            this.sundayCheckBox.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.sundayCheckBox, StringTable.GetString(19011));
+            this.sundayCheckBox.Location = new System.Drawing.Point(6, 177);
+            this.sundayCheckBox.Name = StringTable.GetString(18188);
+            this.sundayCheckBox.Size = new System.Drawing.Size(84, 17);
+            this.sundayCheckBox.TabIndex = 7;
+            this.sundayCheckBox.Text = StringTable.GetString(18218);
+            this.sundayCheckBox.UseVisualStyleBackColor = true;
             // 
-            // includeAssemblies
+            // saturdayCheckBox
             // 
-            this.structuresExtender.SetAttributeName(this.includeAssemblies, StringTable.GetString(18230));
-            this.structuresExtender.SetAttributeTypeName(this.includeAssemblies, StringTable.GetString(19003));
-            this.includeAssemblies.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.includeAssemblies, StringTable.GetString(19011));
-            this.includeAssemblies.Location = new System.Drawing.Point(6, 151);
-            this.includeAssemblies.Name = StringTable.GetString(18255);
-            this.includeAssemblies.Size = new System.Drawing.Size(90, 17);
-            this.includeAssemblies.TabIndex = 6;
-            this.includeAssemblies.Text = StringTable.GetString(18283);
-            this.includeAssemblies.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.saturdayCheckBox, StringTable.GetString(18230));
+            this.structuresExtender.SetAttributeTypeName(this.saturdayCheckBox, StringTable.GetString(19003));
+            this.saturdayCheckBox.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.saturdayCheckBox, StringTable.GetString(19011));
+            this.saturdayCheckBox.Location = new System.Drawing.Point(6, 151);
+            this.saturdayCheckBox.Name = StringTable.GetString(18255);
+            this.saturdayCheckBox.Size = new System.Drawing.Size(90, 17);
+            this.saturdayCheckBox.TabIndex = 6;
+            this.saturdayCheckBox.Text = StringTable.GetString(18283);
+            this.saturdayCheckBox.UseVisualStyleBackColor = true;
             // 
             // fridayCheckBox
             // 
@@ -840,57 +840,57 @@ namespace DralaNor
             this.fridayCheckBox.Text = StringTable.GetString(18346);
             this.fridayCheckBox.UseVisualStyleBackColor = true;
             // 
-            // includeSecondaries
+            // thursdayCheckBox
             // 
-            this.structuresExtender.SetAttributeName(this.includeSecondaries, StringTable.GetString(18358));
-            this.structuresExtender.SetAttributeTypeName(this.includeSecondaries, StringTable.GetString(19003));
-            this.includeSecondaries.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.includeSecondaries, StringTable.GetString(19011));
-            this.includeSecondaries.Location = new System.Drawing.Point(6, 99);
-            this.includeSecondaries.Name = StringTable.GetString(18383);
-            this.includeSecondaries.Size = new System.Drawing.Size(92, 17);
-            this.includeSecondaries.TabIndex = 4;
-            this.includeSecondaries.Text = StringTable.GetString(18411);
-            this.includeSecondaries.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.thursdayCheckBox, StringTable.GetString(18358));
+            this.structuresExtender.SetAttributeTypeName(this.thursdayCheckBox, StringTable.GetString(19003));
+            this.thursdayCheckBox.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.thursdayCheckBox, StringTable.GetString(19011));
+            this.thursdayCheckBox.Location = new System.Drawing.Point(6, 99);
+            this.thursdayCheckBox.Name = StringTable.GetString(18383);
+            this.thursdayCheckBox.Size = new System.Drawing.Size(92, 17);
+            this.thursdayCheckBox.TabIndex = 4;
+            this.thursdayCheckBox.Text = StringTable.GetString(18411);
+            this.thursdayCheckBox.UseVisualStyleBackColor = true;
             // 
-            // includeReferences
+            // wednesdayCheckBox
             // 
-            this.structuresExtender.SetAttributeName(this.includeReferences, StringTable.GetString(18421));
-            this.structuresExtender.SetAttributeTypeName(this.includeReferences, StringTable.GetString(19003));
-            this.includeReferences.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.includeReferences, StringTable.GetString(19011));
-            this.includeReferences.Location = new System.Drawing.Point(6, 73);
-            this.includeReferences.Name = StringTable.GetString(16397);
-            this.includeReferences.Size = new System.Drawing.Size(105, 17);
-            this.includeReferences.TabIndex = 3;
-            this.includeReferences.Text = StringTable.GetString(16430);
-            this.includeReferences.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.wednesdayCheckBox, StringTable.GetString(18421));
+            this.structuresExtender.SetAttributeTypeName(this.wednesdayCheckBox, StringTable.GetString(19003));
+            this.wednesdayCheckBox.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.wednesdayCheckBox, StringTable.GetString(19011));
+            this.wednesdayCheckBox.Location = new System.Drawing.Point(6, 73);
+            this.wednesdayCheckBox.Name = StringTable.GetString(16397);
+            this.wednesdayCheckBox.Size = new System.Drawing.Size(105, 17);
+            this.wednesdayCheckBox.TabIndex = 3;
+            this.wednesdayCheckBox.Text = StringTable.GetString(16430);
+            this.wednesdayCheckBox.UseVisualStyleBackColor = true;
             // 
-            // includeDimensions
+            // tuesdayCheckBox
             // 
-            this.structuresExtender.SetAttributeName(this.includeDimensions, StringTable.GetString(16441));
-            this.structuresExtender.SetAttributeTypeName(this.includeDimensions, StringTable.GetString(19003));
-            this.includeDimensions.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.includeDimensions, StringTable.GetString(19011));
-            this.includeDimensions.Location = new System.Drawing.Point(6, 47);
-            this.includeDimensions.Name = StringTable.GetString(16465);
-            this.includeDimensions.Size = new System.Drawing.Size(89, 17);
-            this.includeDimensions.TabIndex = 2;
-            this.includeDimensions.Text = StringTable.GetString(16492);
-            this.includeDimensions.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.tuesdayCheckBox, StringTable.GetString(16441));
+            this.structuresExtender.SetAttributeTypeName(this.tuesdayCheckBox, StringTable.GetString(19003));
+            this.tuesdayCheckBox.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.tuesdayCheckBox, StringTable.GetString(19011));
+            this.tuesdayCheckBox.Location = new System.Drawing.Point(6, 47);
+            this.tuesdayCheckBox.Name = StringTable.GetString(16465);
+            this.tuesdayCheckBox.Size = new System.Drawing.Size(89, 17);
+            this.tuesdayCheckBox.TabIndex = 2;
+            this.tuesdayCheckBox.Text = StringTable.GetString(16492);
+            this.tuesdayCheckBox.UseVisualStyleBackColor = true;
             // 
-            // includeStartCheck
+            // mondayCheckBox
             // 
-            this.structuresExtender.SetAttributeName(this.includeStartCheck, StringTable.GetString(16505));
-            this.structuresExtender.SetAttributeTypeName(this.includeStartCheck, StringTable.GetString(19003));
-            this.includeStartCheck.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.includeStartCheck, StringTable.GetString(19011));
-            this.includeStartCheck.Location = new System.Drawing.Point(6, 21);
-            this.includeStartCheck.Name = StringTable.GetString(16528);
-            this.includeStartCheck.Size = new System.Drawing.Size(86, 17);
-            this.includeStartCheck.TabIndex = 1;
-            this.includeStartCheck.Text = StringTable.GetString(16558);
-            this.includeStartCheck.UseVisualStyleBackColor = true;
+            this.structuresExtender.SetAttributeName(this.mondayCheckBox, StringTable.GetString(16505));
+            this.structuresExtender.SetAttributeTypeName(this.mondayCheckBox, StringTable.GetString(19003));
+            this.mondayCheckBox.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.mondayCheckBox, StringTable.GetString(19011));
+            this.mondayCheckBox.Location = new System.Drawing.Point(6, 21);
+            this.mondayCheckBox.Name = StringTable.GetString(16528);
+            this.mondayCheckBox.Size = new System.Drawing.Size(86, 17);
+            this.mondayCheckBox.TabIndex = 1;
+            this.mondayCheckBox.Text = StringTable.GetString(16558);
+            this.mondayCheckBox.UseVisualStyleBackColor = true;
             // 
             // reportTab
             // 
@@ -912,28 +912,28 @@ namespace DralaNor
             this.structuresExtender.SetAttributeTypeName(this.columnGroup, null);
             this.structuresExtender.SetBindPropertyName(this.columnGroup, null);
             this.columnGroup.Controls.Add(this.totalLabel);
-            this.columnGroup.Controls.Add(this.anchorCombo);
-            this.columnGroup.Controls.Add(this.alignCombo);
-            this.columnGroup.Controls.Add(this.fontCombo);
-            this.columnGroup.Controls.Add(this.colorCombo);
-            this.columnGroup.Controls.Add(this.colorLabel);
-            this.columnGroup.Controls.Add(this.monthLabel);
-            this.columnGroup.Controls.Add(this.dayCombo);
-            this.columnGroup.Controls.Add(this.valueLabel);
-            this.columnGroup.Controls.Add(this.unitLabel);
-            this.columnGroup.Controls.Add(this.prefixLabel);
-            this.columnGroup.Controls.Add(this.formatLabel);
+            this.columnGroup.Controls.Add(this.datePresetCombo);
+            this.columnGroup.Controls.Add(this.positionPresetCombo);
+            this.columnGroup.Controls.Add(this.weightPresetCombo);
+            this.columnGroup.Controls.Add(this.numberPresetCombo);
+            this.columnGroup.Controls.Add(this.presetLabel);
+            this.columnGroup.Controls.Add(this.capacityUnitLabel);
+            this.columnGroup.Controls.Add(this.capacityUnitCombo);
+            this.columnGroup.Controls.Add(this.numberLabel);
             this.columnGroup.Controls.Add(this.typeLabel);
+            this.columnGroup.Controls.Add(this.prefixLabel);
+            this.columnGroup.Controls.Add(this.propertyLabel);
+            this.columnGroup.Controls.Add(this.weightLabel);
             this.columnGroup.Controls.Add(this.commentLabel);
-            this.columnGroup.Controls.Add(this.primaryUnitCombo);
-            this.columnGroup.Controls.Add(this.nameLabel);
-            this.columnGroup.Controls.Add(this.secondaryUnitCombo);
+            this.columnGroup.Controls.Add(this.positionTypeCombo);
+            this.columnGroup.Controls.Add(this.positionLabel);
+            this.columnGroup.Controls.Add(this.weightTypeCombo);
             this.columnGroup.Controls.Add(this.dateLabel);
-            this.columnGroup.Controls.Add(this.customUnitCombo);
-            this.columnGroup.Controls.Add(this.customValueBox);
-            this.columnGroup.Controls.Add(this.firstLabelTextBox);
-            this.columnGroup.Controls.Add(this.formatTextBox);
-            this.columnGroup.Controls.Add(this.fixedValueBox);
+            this.columnGroup.Controls.Add(this.numberTypeCombo);
+            this.columnGroup.Controls.Add(this.numberPropertyBox);
+            this.columnGroup.Controls.Add(this.positionPropertyBox);
+            this.columnGroup.Controls.Add(this.weightPropertyBox);
+            this.columnGroup.Controls.Add(this.datePropertyBox);
             this.columnGroup.Location = new System.Drawing.Point(21, 28);
             this.columnGroup.Name = StringTable.GetString(16590);
             this.columnGroup.Size = new System.Drawing.Size(887, 213);
@@ -952,14 +952,14 @@ namespace DralaNor
             this.totalLabel.Size = new System.Drawing.Size(850, 2);
             this.totalLabel.TabIndex = 19;
             // 
-            // anchorCombo
+            // datePresetCombo
             // 
-            this.structuresExtender.SetAttributeName(this.anchorCombo, StringTable.GetString(16624));
-            this.structuresExtender.SetAttributeTypeName(this.anchorCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.anchorCombo, StringTable.GetString(20454));
-            this.anchorCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.anchorCombo.FormattingEnabled = true;
-            this.anchorCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.datePresetCombo, StringTable.GetString(16624));
+            this.structuresExtender.SetAttributeTypeName(this.datePresetCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.datePresetCombo, StringTable.GetString(20454));
+            this.datePresetCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.datePresetCombo.FormattingEnabled = true;
+            this.datePresetCombo.Items.AddRange(new object[] {
             StringTable.GetString(16577),
             StringTable.GetString(16646),
             StringTable.GetString(16672),
@@ -971,20 +971,20 @@ namespace DralaNor
             StringTable.GetString(16840),
             StringTable.GetString(16870),
             StringTable.GetString(16893)});
-            this.anchorCombo.Location = new System.Drawing.Point(208, 178);
-            this.anchorCombo.Name = StringTable.GetString(16923);
-            this.anchorCombo.Size = new System.Drawing.Size(211, 21);
-            this.anchorCombo.TabIndex = 11;
-            this.anchorCombo.SelectionChangeCommitted += new System.EventHandler(this._formatCumulNumber_SelectionChangeCommitted);
+            this.datePresetCombo.Location = new System.Drawing.Point(208, 178);
+            this.datePresetCombo.Name = StringTable.GetString(16923);
+            this.datePresetCombo.Size = new System.Drawing.Size(211, 21);
+            this.datePresetCombo.TabIndex = 11;
+            this.datePresetCombo.SelectionChangeCommitted += new System.EventHandler(this._formatCumulNumber_SelectionChangeCommitted);
             // 
-            // alignCombo
+            // positionPresetCombo
             // 
-            this.structuresExtender.SetAttributeName(this.alignCombo, StringTable.GetString(16940));
-            this.structuresExtender.SetAttributeTypeName(this.alignCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.alignCombo, StringTable.GetString(20454));
-            this.alignCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.alignCombo.FormattingEnabled = true;
-            this.alignCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.positionPresetCombo, StringTable.GetString(16940));
+            this.structuresExtender.SetAttributeTypeName(this.positionPresetCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.positionPresetCombo, StringTable.GetString(20454));
+            this.positionPresetCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.positionPresetCombo.FormattingEnabled = true;
+            this.positionPresetCombo.Items.AddRange(new object[] {
             StringTable.GetString(16577),
             StringTable.GetString(16956),
             StringTable.GetString(16980),
@@ -992,20 +992,20 @@ namespace DralaNor
             StringTable.GetString(17027),
             StringTable.GetString(17050),
             StringTable.GetString(17071)});
-            this.alignCombo.Location = new System.Drawing.Point(208, 143);
-            this.alignCombo.Name = StringTable.GetString(17088);
-            this.alignCombo.Size = new System.Drawing.Size(211, 21);
-            this.alignCombo.TabIndex = 8;
-            this.alignCombo.SelectionChangeCommitted += new System.EventHandler(this._formatCumulTime_SelectionChangeCommitted);
+            this.positionPresetCombo.Location = new System.Drawing.Point(208, 143);
+            this.positionPresetCombo.Name = StringTable.GetString(17088);
+            this.positionPresetCombo.Size = new System.Drawing.Size(211, 21);
+            this.positionPresetCombo.TabIndex = 8;
+            this.positionPresetCombo.SelectionChangeCommitted += new System.EventHandler(this._formatCumulTime_SelectionChangeCommitted);
             // 
-            // fontCombo
+            // weightPresetCombo
             // 
-            this.structuresExtender.SetAttributeName(this.fontCombo, StringTable.GetString(17111));
-            this.structuresExtender.SetAttributeTypeName(this.fontCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.fontCombo, StringTable.GetString(20454));
-            this.fontCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.fontCombo.FormattingEnabled = true;
-            this.fontCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.weightPresetCombo, StringTable.GetString(17111));
+            this.structuresExtender.SetAttributeTypeName(this.weightPresetCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.weightPresetCombo, StringTable.GetString(20454));
+            this.weightPresetCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.weightPresetCombo.FormattingEnabled = true;
+            this.weightPresetCombo.Items.AddRange(new object[] {
             StringTable.GetString(16577),
             StringTable.GetString(17125),
             StringTable.GetString(17151),
@@ -1013,91 +1013,91 @@ namespace DralaNor
             StringTable.GetString(17190),
             StringTable.GetString(17211),
             StringTable.GetString(17230)});
-            this.fontCombo.Location = new System.Drawing.Point(208, 107);
-            this.fontCombo.Name = StringTable.GetString(17245);
-            this.fontCombo.Size = new System.Drawing.Size(211, 21);
-            this.fontCombo.TabIndex = 4;
-            this.fontCombo.SelectionChangeCommitted += new System.EventHandler(this.OnModeChanged);
+            this.weightPresetCombo.Location = new System.Drawing.Point(208, 107);
+            this.weightPresetCombo.Name = StringTable.GetString(17245);
+            this.weightPresetCombo.Size = new System.Drawing.Size(211, 21);
+            this.weightPresetCombo.TabIndex = 4;
+            this.weightPresetCombo.SelectionChangeCommitted += new System.EventHandler(this.OnModeChanged);
             // 
-            // colorCombo
+            // numberPresetCombo
             // 
-            this.structuresExtender.SetAttributeName(this.colorCombo, StringTable.GetString(17270));
-            this.structuresExtender.SetAttributeTypeName(this.colorCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.colorCombo, StringTable.GetString(20454));
-            this.colorCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.colorCombo.FormattingEnabled = true;
-            this.colorCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.numberPresetCombo, StringTable.GetString(17270));
+            this.structuresExtender.SetAttributeTypeName(this.numberPresetCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.numberPresetCombo, StringTable.GetString(20454));
+            this.numberPresetCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.numberPresetCombo.FormattingEnabled = true;
+            this.numberPresetCombo.Items.AddRange(new object[] {
             StringTable.GetString(16577),
             StringTable.GetString(17287),
             StringTable.GetString(17292)});
-            this.colorCombo.Location = new System.Drawing.Point(208, 72);
-            this.colorCombo.Name = StringTable.GetString(17305);
-            this.colorCombo.Size = new System.Drawing.Size(211, 21);
-            this.colorCombo.TabIndex = 1;
-            this.colorCombo.SelectionChangeCommitted += new System.EventHandler(this._formatCumulDate_SelectionChangeCommitted);
+            this.numberPresetCombo.Location = new System.Drawing.Point(208, 72);
+            this.numberPresetCombo.Name = StringTable.GetString(17305);
+            this.numberPresetCombo.Size = new System.Drawing.Size(211, 21);
+            this.numberPresetCombo.TabIndex = 1;
+            this.numberPresetCombo.SelectionChangeCommitted += new System.EventHandler(this._formatCumulDate_SelectionChangeCommitted);
             // 
-            // colorLabel
+            // presetLabel
             // 
-            this.structuresExtender.SetAttributeName(this.colorLabel, null);
-            this.structuresExtender.SetAttributeTypeName(this.colorLabel, null);
-            this.colorLabel.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.colorLabel, null);
-            this.colorLabel.Location = new System.Drawing.Point(205, 27);
-            this.colorLabel.Name = StringTable.GetString(17325);
-            this.colorLabel.Size = new System.Drawing.Size(90, 13);
-            this.colorLabel.TabIndex = 18;
-            this.colorLabel.Text = StringTable.GetString(17333);
+            this.structuresExtender.SetAttributeName(this.presetLabel, null);
+            this.structuresExtender.SetAttributeTypeName(this.presetLabel, null);
+            this.presetLabel.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.presetLabel, null);
+            this.presetLabel.Location = new System.Drawing.Point(205, 27);
+            this.presetLabel.Name = StringTable.GetString(17325);
+            this.presetLabel.Size = new System.Drawing.Size(90, 13);
+            this.presetLabel.TabIndex = 18;
+            this.presetLabel.Text = StringTable.GetString(17333);
             // 
-            // monthLabel
+            // capacityUnitLabel
             // 
-            this.structuresExtender.SetAttributeName(this.monthLabel, null);
-            this.structuresExtender.SetAttributeTypeName(this.monthLabel, null);
-            this.monthLabel.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.monthLabel, null);
-            this.monthLabel.Location = new System.Drawing.Point(773, 27);
-            this.monthLabel.Name = StringTable.GetString(17349);
-            this.monthLabel.Size = new System.Drawing.Size(48, 13);
-            this.monthLabel.TabIndex = 16;
-            this.monthLabel.Text = StringTable.GetString(17356);
+            this.structuresExtender.SetAttributeName(this.capacityUnitLabel, null);
+            this.structuresExtender.SetAttributeTypeName(this.capacityUnitLabel, null);
+            this.capacityUnitLabel.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.capacityUnitLabel, null);
+            this.capacityUnitLabel.Location = new System.Drawing.Point(773, 27);
+            this.capacityUnitLabel.Name = StringTable.GetString(17349);
+            this.capacityUnitLabel.Size = new System.Drawing.Size(48, 13);
+            this.capacityUnitLabel.TabIndex = 16;
+            this.capacityUnitLabel.Text = StringTable.GetString(17356);
             // 
-            // dayCombo
+            // capacityUnitCombo
             // 
-            this.structuresExtender.SetAttributeName(this.dayCombo, StringTable.GetString(17370));
-            this.structuresExtender.SetAttributeTypeName(this.dayCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.dayCombo, StringTable.GetString(20454));
-            this.dayCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.dayCombo.FormattingEnabled = true;
-            this.dayCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.capacityUnitCombo, StringTable.GetString(17370));
+            this.structuresExtender.SetAttributeTypeName(this.capacityUnitCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.capacityUnitCombo, StringTable.GetString(20454));
+            this.capacityUnitCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.capacityUnitCombo.FormattingEnabled = true;
+            this.capacityUnitCombo.Items.AddRange(new object[] {
             StringTable.GetString(17381),
             StringTable.GetString(17398)});
-            this.dayCombo.Location = new System.Drawing.Point(776, 107);
-            this.dayCombo.Name = StringTable.GetString(17405);
-            this.dayCombo.Size = new System.Drawing.Size(89, 21);
-            this.dayCombo.TabIndex = 7;
+            this.capacityUnitCombo.Location = new System.Drawing.Point(776, 107);
+            this.capacityUnitCombo.Name = StringTable.GetString(17405);
+            this.capacityUnitCombo.Size = new System.Drawing.Size(89, 21);
+            this.capacityUnitCombo.TabIndex = 7;
             // 
-            // valueLabel
+            // numberLabel
             // 
-            this.structuresExtender.SetAttributeName(this.valueLabel, null);
-            this.structuresExtender.SetAttributeTypeName(this.valueLabel, null);
-            this.valueLabel.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.valueLabel, null);
-            this.valueLabel.Location = new System.Drawing.Point(30, 75);
-            this.valueLabel.Name = StringTable.GetString(23566);
-            this.valueLabel.Size = new System.Drawing.Size(96, 13);
-            this.valueLabel.TabIndex = 3;
-            this.valueLabel.Text = StringTable.GetString(23569);
+            this.structuresExtender.SetAttributeName(this.numberLabel, null);
+            this.structuresExtender.SetAttributeTypeName(this.numberLabel, null);
+            this.numberLabel.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.numberLabel, null);
+            this.numberLabel.Location = new System.Drawing.Point(30, 75);
+            this.numberLabel.Name = StringTable.GetString(23566);
+            this.numberLabel.Size = new System.Drawing.Size(96, 13);
+            this.numberLabel.TabIndex = 3;
+            this.numberLabel.Text = StringTable.GetString(23569);
             // 
-            // unitLabel
+            // typeLabel
             // 
-            this.structuresExtender.SetAttributeName(this.unitLabel, null);
-            this.structuresExtender.SetAttributeTypeName(this.unitLabel, null);
-            this.unitLabel.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.unitLabel, null);
-            this.unitLabel.Location = new System.Drawing.Point(656, 27);
-            this.unitLabel.Name = StringTable.GetString(23591);
-            this.unitLabel.Size = new System.Drawing.Size(78, 13);
-            this.unitLabel.TabIndex = 2;
-            this.unitLabel.Text = StringTable.GetString(23598);
+            this.structuresExtender.SetAttributeName(this.typeLabel, null);
+            this.structuresExtender.SetAttributeTypeName(this.typeLabel, null);
+            this.typeLabel.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.typeLabel, null);
+            this.typeLabel.Location = new System.Drawing.Point(656, 27);
+            this.typeLabel.Name = StringTable.GetString(23591);
+            this.typeLabel.Size = new System.Drawing.Size(78, 13);
+            this.typeLabel.TabIndex = 2;
+            this.typeLabel.Text = StringTable.GetString(23598);
             // 
             // prefixLabel
             // 
@@ -1111,29 +1111,29 @@ namespace DralaNor
             this.prefixLabel.TabIndex = 14;
             this.prefixLabel.Text = StringTable.GetString(18924);
             // 
-            // formatLabel
+            // propertyLabel
             // 
-            this.structuresExtender.SetAttributeName(this.formatLabel, null);
-            this.structuresExtender.SetAttributeTypeName(this.formatLabel, null);
-            this.formatLabel.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.formatLabel, null);
-            this.formatLabel.Location = new System.Drawing.Point(448, 27);
-            this.formatLabel.Name = StringTable.GetString(23616);
-            this.formatLabel.Size = new System.Drawing.Size(84, 13);
-            this.formatLabel.TabIndex = 1;
-            this.formatLabel.Text = StringTable.GetString(23627);
+            this.structuresExtender.SetAttributeName(this.propertyLabel, null);
+            this.structuresExtender.SetAttributeTypeName(this.propertyLabel, null);
+            this.propertyLabel.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.propertyLabel, null);
+            this.propertyLabel.Location = new System.Drawing.Point(448, 27);
+            this.propertyLabel.Name = StringTable.GetString(23616);
+            this.propertyLabel.Size = new System.Drawing.Size(84, 13);
+            this.propertyLabel.TabIndex = 1;
+            this.propertyLabel.Text = StringTable.GetString(23627);
             // 
-            // typeLabel
+            // weightLabel
             // 
-            this.structuresExtender.SetAttributeName(this.typeLabel, null);
-            this.structuresExtender.SetAttributeTypeName(this.typeLabel, null);
-            this.typeLabel.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.typeLabel, null);
-            this.typeLabel.Location = new System.Drawing.Point(30, 110);
-            this.typeLabel.Name = StringTable.GetString(23637);
-            this.typeLabel.Size = new System.Drawing.Size(98, 13);
-            this.typeLabel.TabIndex = 4;
-            this.typeLabel.Text = StringTable.GetString(17171);
+            this.structuresExtender.SetAttributeName(this.weightLabel, null);
+            this.structuresExtender.SetAttributeTypeName(this.weightLabel, null);
+            this.weightLabel.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.weightLabel, null);
+            this.weightLabel.Location = new System.Drawing.Point(30, 110);
+            this.weightLabel.Name = StringTable.GetString(23637);
+            this.weightLabel.Size = new System.Drawing.Size(98, 13);
+            this.weightLabel.TabIndex = 4;
+            this.weightLabel.Text = StringTable.GetString(17171);
             // 
             // commentLabel
             // 
@@ -1147,49 +1147,49 @@ namespace DralaNor
             this.commentLabel.TabIndex = 0;
             this.commentLabel.Text = StringTable.GetString(23652);
             // 
-            // primaryUnitCombo
+            // positionTypeCombo
             // 
-            this.structuresExtender.SetAttributeName(this.primaryUnitCombo, StringTable.GetString(23678));
-            this.structuresExtender.SetAttributeTypeName(this.primaryUnitCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.primaryUnitCombo, StringTable.GetString(20454));
-            this.primaryUnitCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.primaryUnitCombo.FormattingEnabled = true;
-            this.primaryUnitCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.positionTypeCombo, StringTable.GetString(23678));
+            this.structuresExtender.SetAttributeTypeName(this.positionTypeCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.positionTypeCombo, StringTable.GetString(20454));
+            this.positionTypeCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.positionTypeCombo.FormattingEnabled = true;
+            this.positionTypeCombo.Items.AddRange(new object[] {
             StringTable.GetString(23693),
             StringTable.GetString(23710),
             StringTable.GetString(23716)});
-            this.primaryUnitCombo.Location = new System.Drawing.Point(659, 140);
-            this.primaryUnitCombo.Name = StringTable.GetString(23730);
-            this.primaryUnitCombo.Size = new System.Drawing.Size(95, 21);
-            this.primaryUnitCombo.TabIndex = 10;
+            this.positionTypeCombo.Location = new System.Drawing.Point(659, 140);
+            this.positionTypeCombo.Name = StringTable.GetString(23730);
+            this.positionTypeCombo.Size = new System.Drawing.Size(95, 21);
+            this.positionTypeCombo.TabIndex = 10;
             // 
-            // nameLabel
+            // positionLabel
             // 
-            this.structuresExtender.SetAttributeName(this.nameLabel, null);
-            this.structuresExtender.SetAttributeTypeName(this.nameLabel, null);
-            this.nameLabel.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.nameLabel, null);
-            this.nameLabel.Location = new System.Drawing.Point(30, 143);
-            this.nameLabel.Name = StringTable.GetString(23748);
-            this.nameLabel.Size = new System.Drawing.Size(94, 13);
-            this.nameLabel.TabIndex = 5;
-            this.nameLabel.Text = StringTable.GetString(23756);
+            this.structuresExtender.SetAttributeName(this.positionLabel, null);
+            this.structuresExtender.SetAttributeTypeName(this.positionLabel, null);
+            this.positionLabel.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.positionLabel, null);
+            this.positionLabel.Location = new System.Drawing.Point(30, 143);
+            this.positionLabel.Name = StringTable.GetString(23748);
+            this.positionLabel.Size = new System.Drawing.Size(94, 13);
+            this.positionLabel.TabIndex = 5;
+            this.positionLabel.Text = StringTable.GetString(23756);
             // 
-            // secondaryUnitCombo
+            // weightTypeCombo
             // 
-            this.structuresExtender.SetAttributeName(this.secondaryUnitCombo, StringTable.GetString(23773));
-            this.structuresExtender.SetAttributeTypeName(this.secondaryUnitCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.secondaryUnitCombo, StringTable.GetString(20454));
-            this.secondaryUnitCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.secondaryUnitCombo.FormattingEnabled = true;
-            this.secondaryUnitCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.weightTypeCombo, StringTable.GetString(23773));
+            this.structuresExtender.SetAttributeTypeName(this.weightTypeCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.weightTypeCombo, StringTable.GetString(20454));
+            this.weightTypeCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.weightTypeCombo.FormattingEnabled = true;
+            this.weightTypeCombo.Items.AddRange(new object[] {
             StringTable.GetString(23693),
             StringTable.GetString(23710),
             StringTable.GetString(23716)});
-            this.secondaryUnitCombo.Location = new System.Drawing.Point(659, 107);
-            this.secondaryUnitCombo.Name = StringTable.GetString(23798);
-            this.secondaryUnitCombo.Size = new System.Drawing.Size(95, 21);
-            this.secondaryUnitCombo.TabIndex = 6;
+            this.weightTypeCombo.Location = new System.Drawing.Point(659, 107);
+            this.weightTypeCombo.Name = StringTable.GetString(23798);
+            this.weightTypeCombo.Size = new System.Drawing.Size(95, 21);
+            this.weightTypeCombo.TabIndex = 6;
             // 
             // dateLabel
             // 
@@ -1203,70 +1203,70 @@ namespace DralaNor
             this.dateLabel.TabIndex = 6;
             this.dateLabel.Text = StringTable.GetString(23830);
             // 
-            // customUnitCombo
+            // numberTypeCombo
             // 
-            this.structuresExtender.SetAttributeName(this.customUnitCombo, StringTable.GetString(23845));
-            this.structuresExtender.SetAttributeTypeName(this.customUnitCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.customUnitCombo, StringTable.GetString(20454));
-            this.customUnitCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.customUnitCombo.FormattingEnabled = true;
-            this.customUnitCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.numberTypeCombo, StringTable.GetString(23845));
+            this.structuresExtender.SetAttributeTypeName(this.numberTypeCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.numberTypeCombo, StringTable.GetString(20454));
+            this.numberTypeCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.numberTypeCombo.FormattingEnabled = true;
+            this.numberTypeCombo.Items.AddRange(new object[] {
             StringTable.GetString(23693),
             StringTable.GetString(23710),
             StringTable.GetString(23716)});
-            this.customUnitCombo.Location = new System.Drawing.Point(659, 69);
-            this.customUnitCombo.Name = StringTable.GetString(23865);
-            this.customUnitCombo.Size = new System.Drawing.Size(95, 21);
-            this.customUnitCombo.TabIndex = 3;
+            this.numberTypeCombo.Location = new System.Drawing.Point(659, 69);
+            this.numberTypeCombo.Name = StringTable.GetString(23865);
+            this.numberTypeCombo.Size = new System.Drawing.Size(95, 21);
+            this.numberTypeCombo.TabIndex = 3;
             // 
-            // customValueBox
+            // numberPropertyBox
             // 
-            this.structuresExtender.SetAttributeName(this.customValueBox, StringTable.GetString(23888));
-            this.structuresExtender.SetAttributeTypeName(this.customValueBox, StringTable.GetString(17956));
-            this.structuresExtender.SetBindPropertyName(this.customValueBox, StringTable.GetString(17906));
-            this.customValueBox.Location = new System.Drawing.Point(451, 72);
-            this.customValueBox.Name = StringTable.GetString(23907);
-            this.customValueBox.Size = new System.Drawing.Size(187, 20);
-            this.customValueBox.TabIndex = 2;
+            this.structuresExtender.SetAttributeName(this.numberPropertyBox, StringTable.GetString(23888));
+            this.structuresExtender.SetAttributeTypeName(this.numberPropertyBox, StringTable.GetString(17956));
+            this.structuresExtender.SetBindPropertyName(this.numberPropertyBox, StringTable.GetString(17906));
+            this.numberPropertyBox.Location = new System.Drawing.Point(451, 72);
+            this.numberPropertyBox.Name = StringTable.GetString(23907);
+            this.numberPropertyBox.Size = new System.Drawing.Size(187, 20);
+            this.numberPropertyBox.TabIndex = 2;
             // 
-            // firstLabelTextBox
+            // positionPropertyBox
             // 
-            this.structuresExtender.SetAttributeName(this.firstLabelTextBox, StringTable.GetString(23925));
-            this.structuresExtender.SetAttributeTypeName(this.firstLabelTextBox, StringTable.GetString(17956));
-            this.structuresExtender.SetBindPropertyName(this.firstLabelTextBox, StringTable.GetString(17906));
-            this.firstLabelTextBox.Location = new System.Drawing.Point(451, 143);
-            this.firstLabelTextBox.Name = StringTable.GetString(23943);
-            this.firstLabelTextBox.Size = new System.Drawing.Size(187, 20);
-            this.firstLabelTextBox.TabIndex = 9;
+            this.structuresExtender.SetAttributeName(this.positionPropertyBox, StringTable.GetString(23925));
+            this.structuresExtender.SetAttributeTypeName(this.positionPropertyBox, StringTable.GetString(17956));
+            this.structuresExtender.SetBindPropertyName(this.positionPropertyBox, StringTable.GetString(17906));
+            this.positionPropertyBox.Location = new System.Drawing.Point(451, 143);
+            this.positionPropertyBox.Name = StringTable.GetString(23943);
+            this.positionPropertyBox.Size = new System.Drawing.Size(187, 20);
+            this.positionPropertyBox.TabIndex = 9;
             // 
-            // formatTextBox
+            // weightPropertyBox
             // 
-            this.structuresExtender.SetAttributeName(this.formatTextBox, StringTable.GetString(23960));
-            this.structuresExtender.SetAttributeTypeName(this.formatTextBox, StringTable.GetString(17956));
-            this.structuresExtender.SetBindPropertyName(this.formatTextBox, StringTable.GetString(17906));
-            this.formatTextBox.Location = new System.Drawing.Point(451, 110);
-            this.formatTextBox.Name = StringTable.GetString(23976);
-            this.formatTextBox.Size = new System.Drawing.Size(187, 20);
-            this.formatTextBox.TabIndex = 5;
+            this.structuresExtender.SetAttributeName(this.weightPropertyBox, StringTable.GetString(23960));
+            this.structuresExtender.SetAttributeTypeName(this.weightPropertyBox, StringTable.GetString(17956));
+            this.structuresExtender.SetBindPropertyName(this.weightPropertyBox, StringTable.GetString(17906));
+            this.weightPropertyBox.Location = new System.Drawing.Point(451, 110);
+            this.weightPropertyBox.Name = StringTable.GetString(23976);
+            this.weightPropertyBox.Size = new System.Drawing.Size(187, 20);
+            this.weightPropertyBox.TabIndex = 5;
             // 
-            // fixedValueBox
+            // datePropertyBox
             // 
-            this.structuresExtender.SetAttributeName(this.fixedValueBox, StringTable.GetString(24002));
-            this.structuresExtender.SetAttributeTypeName(this.fixedValueBox, StringTable.GetString(17956));
-            this.structuresExtender.SetBindPropertyName(this.fixedValueBox, StringTable.GetString(17906));
-            this.fixedValueBox.Location = new System.Drawing.Point(451, 181);
-            this.fixedValueBox.Name = StringTable.GetString(24013);
-            this.fixedValueBox.Size = new System.Drawing.Size(187, 20);
-            this.fixedValueBox.TabIndex = 12;
+            this.structuresExtender.SetAttributeName(this.datePropertyBox, StringTable.GetString(24002));
+            this.structuresExtender.SetAttributeTypeName(this.datePropertyBox, StringTable.GetString(17956));
+            this.structuresExtender.SetBindPropertyName(this.datePropertyBox, StringTable.GetString(17906));
+            this.datePropertyBox.Location = new System.Drawing.Point(451, 181);
+            this.datePropertyBox.Name = StringTable.GetString(24013);
+            this.datePropertyBox.Size = new System.Drawing.Size(187, 20);
+            this.datePropertyBox.TabIndex = 12;
             // 
             // settingsTab
             // 
             this.structuresExtender.SetAttributeName(this.settingsTab, null);
             this.structuresExtender.SetAttributeTypeName(this.settingsTab, null);
             this.structuresExtender.SetBindPropertyName(this.settingsTab, null);
-            this.settingsTab.Controls.Add(this.exportGroup);
+            this.settingsTab.Controls.Add(this.filterGroup);
             this.settingsTab.Controls.Add(this.inputGroup);
-            this.settingsTab.Controls.Add(this.resetAllButton);
+            this.settingsTab.Controls.Add(this.removeFilesButton);
             this.settingsTab.Location = new System.Drawing.Point(4, 22);
             this.settingsTab.Name = StringTable.GetString(24036);
             this.settingsTab.Padding = new System.Windows.Forms.Padding(3);
@@ -1275,62 +1275,62 @@ namespace DralaNor
             this.settingsTab.Text = StringTable.GetString(24052);
             this.settingsTab.UseVisualStyleBackColor = true;
             // 
-            // exportGroup
+            // filterGroup
             // 
-            this.structuresExtender.SetAttributeName(this.exportGroup, null);
-            this.structuresExtender.SetAttributeTypeName(this.exportGroup, null);
-            this.structuresExtender.SetBindPropertyName(this.exportGroup, null);
-            this.exportGroup.Controls.Add(this.exportLabel);
-            this.exportGroup.Controls.Add(this.exportFormatCombo);
-            this.exportGroup.Controls.Add(this.exportTargetCombo);
-            this.exportGroup.Location = new System.Drawing.Point(19, 272);
-            this.exportGroup.Name = StringTable.GetString(24070);
-            this.exportGroup.Size = new System.Drawing.Size(569, 59);
-            this.exportGroup.TabIndex = 6;
-            this.exportGroup.TabStop = false;
-            this.exportGroup.Text = StringTable.GetString(24076);
+            this.structuresExtender.SetAttributeName(this.filterGroup, null);
+            this.structuresExtender.SetAttributeTypeName(this.filterGroup, null);
+            this.structuresExtender.SetBindPropertyName(this.filterGroup, null);
+            this.filterGroup.Controls.Add(this.filterLabel);
+            this.filterGroup.Controls.Add(this.filterCombo);
+            this.filterGroup.Controls.Add(this.selectionModeCombo);
+            this.filterGroup.Location = new System.Drawing.Point(19, 272);
+            this.filterGroup.Name = StringTable.GetString(24070);
+            this.filterGroup.Size = new System.Drawing.Size(569, 59);
+            this.filterGroup.TabIndex = 6;
+            this.filterGroup.TabStop = false;
+            this.filterGroup.Text = StringTable.GetString(24076);
             // 
-            // exportLabel
+            // filterLabel
             // 
-            this.structuresExtender.SetAttributeName(this.exportLabel, null);
-            this.structuresExtender.SetAttributeTypeName(this.exportLabel, null);
-            this.exportLabel.AutoSize = true;
-            this.structuresExtender.SetBindPropertyName(this.exportLabel, null);
-            this.exportLabel.Location = new System.Drawing.Point(233, 24);
-            this.exportLabel.Name = StringTable.GetString(24089);
-            this.exportLabel.Size = new System.Drawing.Size(51, 13);
-            this.exportLabel.TabIndex = 4;
-            this.exportLabel.Text = StringTable.GetString(24097);
+            this.structuresExtender.SetAttributeName(this.filterLabel, null);
+            this.structuresExtender.SetAttributeTypeName(this.filterLabel, null);
+            this.filterLabel.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.filterLabel, null);
+            this.filterLabel.Location = new System.Drawing.Point(233, 24);
+            this.filterLabel.Name = StringTable.GetString(24089);
+            this.filterLabel.Size = new System.Drawing.Size(51, 13);
+            this.filterLabel.TabIndex = 4;
+            this.filterLabel.Text = StringTable.GetString(24097);
             // 
-            // exportFormatCombo
+            // filterCombo
             // 
-            this.structuresExtender.SetAttributeName(this.exportFormatCombo, null);
-            this.structuresExtender.SetAttributeTypeName(this.exportFormatCombo, null);
-            this.structuresExtender.SetBindPropertyName(this.exportFormatCombo, null);
-            this.exportFormatCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.exportFormatCombo.FormattingEnabled = true;
-            this.exportFormatCombo.Location = new System.Drawing.Point(307, 21);
-            this.exportFormatCombo.Name = StringTable.GetString(24109);
-            this.exportFormatCombo.Size = new System.Drawing.Size(177, 21);
-            this.exportFormatCombo.TabIndex = 8;
-            this.exportFormatCombo.Click += new System.EventHandler(this._choiceGraphic_Click);
+            this.structuresExtender.SetAttributeName(this.filterCombo, null);
+            this.structuresExtender.SetAttributeTypeName(this.filterCombo, null);
+            this.structuresExtender.SetBindPropertyName(this.filterCombo, null);
+            this.filterCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.filterCombo.FormattingEnabled = true;
+            this.filterCombo.Location = new System.Drawing.Point(307, 21);
+            this.filterCombo.Name = StringTable.GetString(24109);
+            this.filterCombo.Size = new System.Drawing.Size(177, 21);
+            this.filterCombo.TabIndex = 8;
+            this.filterCombo.Click += new System.EventHandler(this._choiceGraphic_Click);
             // 
-            // exportTargetCombo
+            // selectionModeCombo
             // 
-            this.structuresExtender.SetAttributeName(this.exportTargetCombo, StringTable.GetString(24124));
-            this.structuresExtender.SetAttributeTypeName(this.exportTargetCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.exportTargetCombo, StringTable.GetString(20454));
-            this.exportTargetCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.exportTargetCombo.FormattingEnabled = true;
-            this.exportTargetCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.selectionModeCombo, StringTable.GetString(24124));
+            this.structuresExtender.SetAttributeTypeName(this.selectionModeCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.selectionModeCombo, StringTable.GetString(20454));
+            this.selectionModeCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.selectionModeCombo.FormattingEnabled = true;
+            this.selectionModeCombo.Items.AddRange(new object[] {
             StringTable.GetString(24140),
             StringTable.GetString(24159),
             StringTable.GetString(24176)});
-            this.exportTargetCombo.Location = new System.Drawing.Point(20, 21);
-            this.exportTargetCombo.Name = StringTable.GetString(24203);
-            this.exportTargetCombo.Size = new System.Drawing.Size(167, 21);
-            this.exportTargetCombo.TabIndex = 7;
-            this.exportTargetCombo.SelectedIndexChanged += new System.EventHandler(this._logTextFormat_SelectedIndexChanged);
+            this.selectionModeCombo.Location = new System.Drawing.Point(20, 21);
+            this.selectionModeCombo.Name = StringTable.GetString(24203);
+            this.selectionModeCombo.Size = new System.Drawing.Size(167, 21);
+            this.selectionModeCombo.TabIndex = 7;
+            this.selectionModeCombo.SelectedIndexChanged += new System.EventHandler(this._logTextFormat_SelectedIndexChanged);
             // 
             // inputGroup
             // 
@@ -1338,8 +1338,8 @@ namespace DralaNor
             this.structuresExtender.SetAttributeTypeName(this.inputGroup, null);
             this.structuresExtender.SetBindPropertyName(this.inputGroup, null);
             this.inputGroup.Controls.Add(this.imageLabel);
-            this.inputGroup.Controls.Add(this.secondaryListCombo);
-            this.inputGroup.Controls.Add(this.primaryListCombo);
+            this.inputGroup.Controls.Add(this.statusListCombo);
+            this.inputGroup.Controls.Add(this.approvalListCombo);
             this.inputGroup.Controls.Add(this.autoUpdateCheck2);
             this.inputGroup.Controls.Add(this.captionLabel);
             this.inputGroup.Controls.Add(this.hintLabel);
@@ -1347,7 +1347,7 @@ namespace DralaNor
             this.inputGroup.Controls.Add(this.stepLabel);
             this.inputGroup.Controls.Add(this.rangeStartSpinner);
             this.inputGroup.Controls.Add(this.durationNumeric);
-            this.inputGroup.Controls.Add(this.endYearNumeric);
+            this.inputGroup.Controls.Add(this.rangeEndNumeric);
             this.inputGroup.Location = new System.Drawing.Point(19, 32);
             this.inputGroup.Name = StringTable.GetString(24222);
             this.inputGroup.Size = new System.Drawing.Size(769, 218);
@@ -1367,41 +1367,41 @@ namespace DralaNor
             this.imageLabel.TabIndex = 21;
             this.imageLabel.Text = StringTable.GetString(24257);
             // 
-            // secondaryListCombo
+            // statusListCombo
             // 
-            this.structuresExtender.SetAttributeName(this.secondaryListCombo, StringTable.GetString(24279));
-            this.structuresExtender.SetAttributeTypeName(this.secondaryListCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.secondaryListCombo, StringTable.GetString(20454));
-            this.secondaryListCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.secondaryListCombo.FormattingEnabled = true;
-            this.secondaryListCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.statusListCombo, StringTable.GetString(24279));
+            this.structuresExtender.SetAttributeTypeName(this.statusListCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.statusListCombo, StringTable.GetString(20454));
+            this.statusListCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.statusListCombo.FormattingEnabled = true;
+            this.statusListCombo.Items.AddRange(new object[] {
             StringTable.GetString(24298),
             StringTable.GetString(24311),
             StringTable.GetString(24331),
             StringTable.GetString(24351),
             StringTable.GetString(24371)});
-            this.secondaryListCombo.Location = new System.Drawing.Point(481, 166);
-            this.secondaryListCombo.Name = StringTable.GetString(24383);
-            this.secondaryListCombo.Size = new System.Drawing.Size(167, 21);
-            this.secondaryListCombo.TabIndex = 9;
+            this.statusListCombo.Location = new System.Drawing.Point(481, 166);
+            this.statusListCombo.Name = StringTable.GetString(24383);
+            this.statusListCombo.Size = new System.Drawing.Size(167, 21);
+            this.statusListCombo.TabIndex = 9;
             // 
-            // primaryListCombo
+            // approvalListCombo
             // 
-            this.structuresExtender.SetAttributeName(this.primaryListCombo, StringTable.GetString(24399));
-            this.structuresExtender.SetAttributeTypeName(this.primaryListCombo, StringTable.GetString(20446));
-            this.structuresExtender.SetBindPropertyName(this.primaryListCombo, StringTable.GetString(20454));
-            this.primaryListCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.primaryListCombo.FormattingEnabled = true;
-            this.primaryListCombo.Items.AddRange(new object[] {
+            this.structuresExtender.SetAttributeName(this.approvalListCombo, StringTable.GetString(24399));
+            this.structuresExtender.SetAttributeTypeName(this.approvalListCombo, StringTable.GetString(20446));
+            this.structuresExtender.SetBindPropertyName(this.approvalListCombo, StringTable.GetString(20454));
+            this.approvalListCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.approvalListCombo.FormattingEnabled = true;
+            this.approvalListCombo.Items.AddRange(new object[] {
             StringTable.GetString(24298),
             StringTable.GetString(24311),
             StringTable.GetString(24331),
             StringTable.GetString(24351),
             StringTable.GetString(24371)});
-            this.primaryListCombo.Location = new System.Drawing.Point(481, 120);
-            this.primaryListCombo.Name = StringTable.GetString(24412);
-            this.primaryListCombo.Size = new System.Drawing.Size(167, 21);
-            this.primaryListCombo.TabIndex = 6;
+            this.approvalListCombo.Location = new System.Drawing.Point(481, 120);
+            this.approvalListCombo.Name = StringTable.GetString(24412);
+            this.approvalListCombo.Size = new System.Drawing.Size(167, 21);
+            this.approvalListCombo.TabIndex = 6;
             // 
             // autoUpdateCheck2
             // 
@@ -1521,38 +1521,38 @@ namespace DralaNor
             0});
             this.durationNumeric.ValueChanged += new System.EventHandler(this.OnIntervalChanged);
             // 
-            // endYearNumeric
+            // rangeEndNumeric
             // 
-            this.structuresExtender.SetAttributeName(this.endYearNumeric, null);
-            this.structuresExtender.SetAttributeTypeName(this.endYearNumeric, null);
-            this.structuresExtender.SetBindPropertyName(this.endYearNumeric, null);
-            this.endYearNumeric.Location = new System.Drawing.Point(178, 81);
-            this.endYearNumeric.Minimum = new decimal(new int[] {
+            this.structuresExtender.SetAttributeName(this.rangeEndNumeric, null);
+            this.structuresExtender.SetAttributeTypeName(this.rangeEndNumeric, null);
+            this.structuresExtender.SetBindPropertyName(this.rangeEndNumeric, null);
+            this.rangeEndNumeric.Location = new System.Drawing.Point(178, 81);
+            this.rangeEndNumeric.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.endYearNumeric.Name = StringTable.GetString(22611);
-            this.endYearNumeric.Size = new System.Drawing.Size(90, 20);
-            this.endYearNumeric.TabIndex = 4;
-            this.endYearNumeric.Value = new decimal(new int[] {
+            this.rangeEndNumeric.Name = StringTable.GetString(22611);
+            this.rangeEndNumeric.Size = new System.Drawing.Size(90, 20);
+            this.rangeEndNumeric.TabIndex = 4;
+            this.rangeEndNumeric.Value = new decimal(new int[] {
             1,
             0,
             0,
             0});
             // 
-            // resetAllButton
+            // removeFilesButton
             // 
-            this.structuresExtender.SetAttributeName(this.resetAllButton, null);
-            this.structuresExtender.SetAttributeTypeName(this.resetAllButton, null);
-            this.structuresExtender.SetBindPropertyName(this.resetAllButton, null);
-            this.resetAllButton.Location = new System.Drawing.Point(609, 308);
-            this.resetAllButton.Name = StringTable.GetString(22627);
-            this.resetAllButton.Size = new System.Drawing.Size(179, 23);
-            this.resetAllButton.TabIndex = 9;
-            this.resetAllButton.Text = StringTable.GetString(22640);
-            this.resetAllButton.UseVisualStyleBackColor = true;
-            this.resetAllButton.Click += new System.EventHandler(this._ButtonEnregistrer_Click);
+            this.structuresExtender.SetAttributeName(this.removeFilesButton, null);
+            this.structuresExtender.SetAttributeTypeName(this.removeFilesButton, null);
+            this.structuresExtender.SetBindPropertyName(this.removeFilesButton, null);
+            this.removeFilesButton.Location = new System.Drawing.Point(609, 308);
+            this.removeFilesButton.Name = StringTable.GetString(22627);
+            this.removeFilesButton.Size = new System.Drawing.Size(179, 23);
+            this.removeFilesButton.TabIndex = 9;
+            this.removeFilesButton.Text = StringTable.GetString(22640);
+            this.removeFilesButton.UseVisualStyleBackColor = true;
+            this.removeFilesButton.Click += new System.EventHandler(this._ButtonEnregistrer_Click);
             // 
             // attributesLayout
             // 
@@ -1590,8 +1590,8 @@ namespace DralaNor
             this.dateLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 560F));
             this.dateLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             this.dateLayout.Controls.Add(this.datePicker, 6, 0);
-            this.dateLayout.Controls.Add(this.dateText, 3, 0);
-            this.dateLayout.Controls.Add(this.countUpDown, 1, 0);
+            this.dateLayout.Controls.Add(this.startDayText, 3, 0);
+            this.dateLayout.Controls.Add(this.capacityUpDown, 1, 0);
             this.dateLayout.Controls.Add(this.autoUpdateCheck, 5, 0);
             this.dateLayout.Controls.Add(this.footerLayout, 0, 0);
             this.dateLayout.Controls.Add(this.toolbarLayout, 2, 0);
@@ -1617,44 +1617,44 @@ namespace DralaNor
             this.datePicker.TabIndex = 4;
             this.datePicker.Value = new System.DateTime(2015, 4, 22, 0, 0, 0, 0);
             // 
-            // dateText
+            // startDayText
             // 
-            this.structuresExtender.SetAttributeName(this.dateText, StringTable.GetString(22725));
-            this.structuresExtender.SetAttributeTypeName(this.dateText, StringTable.GetString(17956));
-            this.structuresExtender.SetBindPropertyName(this.dateText, StringTable.GetString(17906));
-            this.dateText.Dock = System.Windows.Forms.DockStyle.Left;
-            this.dateText.Location = new System.Drawing.Point(380, 3);
-            this.dateText.Name = StringTable.GetString(22744);
-            this.dateText.Size = new System.Drawing.Size(100, 20);
-            this.dateText.TabIndex = 2;
+            this.structuresExtender.SetAttributeName(this.startDayText, StringTable.GetString(22725));
+            this.structuresExtender.SetAttributeTypeName(this.startDayText, StringTable.GetString(17956));
+            this.structuresExtender.SetBindPropertyName(this.startDayText, StringTable.GetString(17906));
+            this.startDayText.Dock = System.Windows.Forms.DockStyle.Left;
+            this.startDayText.Location = new System.Drawing.Point(380, 3);
+            this.startDayText.Name = StringTable.GetString(22744);
+            this.startDayText.Size = new System.Drawing.Size(100, 20);
+            this.startDayText.TabIndex = 2;
             // 
-            // countUpDown
+            // capacityUpDown
             // 
-            this.structuresExtender.SetAttributeName(this.countUpDown, StringTable.GetString(22759));
-            this.structuresExtender.SetAttributeTypeName(this.countUpDown, StringTable.GetString(17956));
-            this.structuresExtender.SetBindPropertyName(this.countUpDown, StringTable.GetString(17906));
-            this.countUpDown.DecimalPlaces = 2;
-            this.countUpDown.Dock = System.Windows.Forms.DockStyle.Left;
-            this.countUpDown.Increment = new decimal(new int[] {
+            this.structuresExtender.SetAttributeName(this.capacityUpDown, StringTable.GetString(22759));
+            this.structuresExtender.SetAttributeTypeName(this.capacityUpDown, StringTable.GetString(17956));
+            this.structuresExtender.SetBindPropertyName(this.capacityUpDown, StringTable.GetString(17906));
+            this.capacityUpDown.DecimalPlaces = 2;
+            this.capacityUpDown.Dock = System.Windows.Forms.DockStyle.Left;
+            this.capacityUpDown.Increment = new decimal(new int[] {
             1,
             0,
             0,
             131072});
-            this.countUpDown.Location = new System.Drawing.Point(150, 3);
-            this.countUpDown.Maximum = new decimal(new int[] {
+            this.capacityUpDown.Location = new System.Drawing.Point(150, 3);
+            this.capacityUpDown.Maximum = new decimal(new int[] {
             1000,
             0,
             0,
             0});
-            this.countUpDown.Minimum = new decimal(new int[] {
+            this.capacityUpDown.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             131072});
-            this.countUpDown.Name = StringTable.GetString(22774);
-            this.countUpDown.Size = new System.Drawing.Size(70, 20);
-            this.countUpDown.TabIndex = 1;
-            this.countUpDown.Value = new decimal(new int[] {
+            this.capacityUpDown.Name = StringTable.GetString(22774);
+            this.capacityUpDown.Size = new System.Drawing.Size(70, 20);
+            this.capacityUpDown.TabIndex = 1;
+            this.capacityUpDown.Value = new decimal(new int[] {
             1,
             0,
             0,
@@ -1738,10 +1738,10 @@ namespace DralaNor
             this.worker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.OnWorkProgress);
             this.worker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnWorkCompleted);
             // 
-            // refreshTimer
+            // playbackTimer
             // 
-            this.refreshTimer.Interval = 1000;
-            this.refreshTimer.Tick += new System.EventHandler(this.OnTimerTick);
+            this.playbackTimer.Interval = 1000;
+            this.playbackTimer.Tick += new System.EventHandler(this.OnTimerTick);
             // 
             // helpProvider
             // 
@@ -1773,74 +1773,74 @@ namespace DralaNor
             this.scaledImages.ImageSize = new System.Drawing.Size(171, 16);
             this.scaledImages.TransparentColor = System.Drawing.Color.Transparent;
             // 
-            // idColumn
+            // unusedNumberColumn
             // 
             dataGridViewCellStyle1.Font = new System.Drawing.Font(StringTable.GetString(23197), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.idColumn.DefaultCellStyle = dataGridViewCellStyle1;
-            this.idColumn.HeaderText = StringTable.GetString(23222);
-            this.idColumn.Name = StringTable.GetString(23229);
-            this.idColumn.ReadOnly = true;
-            this.idColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.idColumn.Width = 119;
+            this.unusedNumberColumn.DefaultCellStyle = dataGridViewCellStyle1;
+            this.unusedNumberColumn.HeaderText = StringTable.GetString(23222);
+            this.unusedNumberColumn.Name = StringTable.GetString(23229);
+            this.unusedNumberColumn.ReadOnly = true;
+            this.unusedNumberColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.unusedNumberColumn.Width = 119;
             // 
-            // nameColumn
+            // unusedIdColumn
             // 
-            this.nameColumn.HeaderText = StringTable.GetString(23256);
-            this.nameColumn.Name = StringTable.GetString(23264);
-            this.nameColumn.ReadOnly = true;
-            this.nameColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.nameColumn.Width = 120;
+            this.unusedIdColumn.HeaderText = StringTable.GetString(23256);
+            this.unusedIdColumn.Name = StringTable.GetString(23264);
+            this.unusedIdColumn.ReadOnly = true;
+            this.unusedIdColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.unusedIdColumn.Width = 120;
             // 
-            // dateColumn
+            // unusedNameColumn
             // 
-            this.dateColumn.HeaderText = StringTable.GetString(23295);
-            this.dateColumn.Name = StringTable.GetString(23301);
-            this.dateColumn.ReadOnly = true;
-            this.dateColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.dateColumn.Width = 119;
+            this.unusedNameColumn.HeaderText = StringTable.GetString(23295);
+            this.unusedNameColumn.Name = StringTable.GetString(23301);
+            this.unusedNameColumn.ReadOnly = true;
+            this.unusedNameColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.unusedNameColumn.Width = 119;
             // 
-            // typeColumn
+            // unusedProfileColumn
             // 
-            this.typeColumn.HeaderText = StringTable.GetString(23328);
-            this.typeColumn.Name = StringTable.GetString(23341);
-            this.typeColumn.ReadOnly = true;
-            this.typeColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.typeColumn.Width = 120;
+            this.unusedProfileColumn.HeaderText = StringTable.GetString(23328);
+            this.unusedProfileColumn.Name = StringTable.GetString(23341);
+            this.unusedProfileColumn.ReadOnly = true;
+            this.unusedProfileColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.unusedProfileColumn.Width = 120;
             // 
-            // valueColumn
+            // unusedClassColumn
             // 
-            this.valueColumn.HeaderText = StringTable.GetString(23368);
-            this.valueColumn.Name = StringTable.GetString(23383);
-            this.valueColumn.ReadOnly = true;
-            this.valueColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.valueColumn.Width = 119;
+            this.unusedClassColumn.HeaderText = StringTable.GetString(23368);
+            this.unusedClassColumn.Name = StringTable.GetString(23383);
+            this.unusedClassColumn.ReadOnly = true;
+            this.unusedClassColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.unusedClassColumn.Width = 119;
             // 
-            // unitColumn
+            // unusedWeightColumn
             // 
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.Format = StringTable.GetString(23410);
-            this.unitColumn.DefaultCellStyle = dataGridViewCellStyle2;
-            this.unitColumn.HeaderText = StringTable.GetString(23409);
-            this.unitColumn.Name = StringTable.GetString(23428);
-            this.unitColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.unitColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.unitColumn.Width = 120;
+            this.unusedWeightColumn.DefaultCellStyle = dataGridViewCellStyle2;
+            this.unusedWeightColumn.HeaderText = StringTable.GetString(23409);
+            this.unusedWeightColumn.Name = StringTable.GetString(23428);
+            this.unusedWeightColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.unusedWeightColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.unusedWeightColumn.Width = 120;
             // 
-            // formatColumn
+            // unusedPositionColumn
             // 
-            this.formatColumn.HeaderText = StringTable.GetString(23459);
-            this.formatColumn.Name = StringTable.GetString(23471);
-            this.formatColumn.ReadOnly = true;
-            this.formatColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.formatColumn.Width = 119;
+            this.unusedPositionColumn.HeaderText = StringTable.GetString(23459);
+            this.unusedPositionColumn.Name = StringTable.GetString(23471);
+            this.unusedPositionColumn.ReadOnly = true;
+            this.unusedPositionColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.unusedPositionColumn.Width = 119;
             // 
-            // commentColumn
+            // unusedDateColumn
             // 
-            this.commentColumn.HeaderText = StringTable.GetString(23498);
-            this.commentColumn.Name = StringTable.GetString(23512);
-            this.commentColumn.ReadOnly = true;
-            this.commentColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.commentColumn.Width = 120;
+            this.unusedDateColumn.HeaderText = StringTable.GetString(23498);
+            this.unusedDateColumn.Name = StringTable.GetString(23512);
+            this.unusedDateColumn.ReadOnly = true;
+            this.unusedDateColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.unusedDateColumn.Width = 120;
             // 
             // sourceColumn
             // 
@@ -1866,93 +1866,93 @@ namespace DralaNor
             this.sequenceColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.sequenceColumn.Width = 98;
             // 
-            // dateColumn2
+            // numberColumn
             // 
             dataGridViewCellStyle3.Font = new System.Drawing.Font(StringTable.GetString(23197), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.dateColumn2.DefaultCellStyle = dataGridViewCellStyle3;
-            this.dateColumn2.HeaderText = StringTable.GetString(23222);
-            this.dateColumn2.Name = StringTable.GetString(21578);
-            this.dateColumn2.ReadOnly = true;
-            this.dateColumn2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.numberColumn.DefaultCellStyle = dataGridViewCellStyle3;
+            this.numberColumn.HeaderText = StringTable.GetString(23222);
+            this.numberColumn.Name = StringTable.GetString(21578);
+            this.numberColumn.ReadOnly = true;
+            this.numberColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             // 
-            // endColumn
+            // guidColumn
             // 
-            this.endColumn.HeaderText = StringTable.GetString(21580);
-            this.endColumn.Name = StringTable.GetString(21594);
-            this.endColumn.ReadOnly = true;
-            this.endColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.guidColumn.HeaderText = StringTable.GetString(21580);
+            this.guidColumn.Name = StringTable.GetString(21594);
+            this.guidColumn.ReadOnly = true;
+            this.guidColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             // 
-            // countColumn
+            // idColumn
             // 
-            this.countColumn.HeaderText = StringTable.GetString(23256);
-            this.countColumn.Name = StringTable.GetString(21599);
-            this.countColumn.ReadOnly = true;
-            this.countColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.idColumn.HeaderText = StringTable.GetString(23256);
+            this.idColumn.Name = StringTable.GetString(21599);
+            this.idColumn.ReadOnly = true;
+            this.idColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             // 
-            // lengthColumn
+            // nameColumn
             // 
-            this.lengthColumn.HeaderText = StringTable.GetString(23295);
-            this.lengthColumn.Name = StringTable.GetString(21602);
-            this.lengthColumn.ReadOnly = true;
-            this.lengthColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.nameColumn.HeaderText = StringTable.GetString(23295);
+            this.nameColumn.Name = StringTable.GetString(21602);
+            this.nameColumn.ReadOnly = true;
+            this.nameColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             // 
-            // factorColumn
+            // profileColumn
             // 
-            this.factorColumn.HeaderText = StringTable.GetString(23328);
-            this.factorColumn.Name = StringTable.GetString(21607);
-            this.factorColumn.ReadOnly = true;
-            this.factorColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.profileColumn.HeaderText = StringTable.GetString(23328);
+            this.profileColumn.Name = StringTable.GetString(21607);
+            this.profileColumn.ReadOnly = true;
+            this.profileColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             // 
-            // materialColumn
+            // classColumn
             // 
-            this.materialColumn.HeaderText = StringTable.GetString(23368);
-            this.materialColumn.Name = StringTable.GetString(21615);
-            this.materialColumn.ReadOnly = true;
-            this.materialColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.classColumn.HeaderText = StringTable.GetString(23368);
+            this.classColumn.Name = StringTable.GetString(21615);
+            this.classColumn.ReadOnly = true;
+            this.classColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             // 
-            // endColumn2
+            // weightColumn
             // 
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.Format = StringTable.GetString(23410);
-            this.endColumn2.DefaultCellStyle = dataGridViewCellStyle4;
-            this.endColumn2.HeaderText = StringTable.GetString(23409);
-            this.endColumn2.Name = StringTable.GetString(21617);
-            this.endColumn2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.weightColumn.DefaultCellStyle = dataGridViewCellStyle4;
+            this.weightColumn.HeaderText = StringTable.GetString(23409);
+            this.weightColumn.Name = StringTable.GetString(21617);
+            this.weightColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
             // 
-            // finishColumn
+            // lengthColumn
             // 
-            this.finishColumn.HeaderText = StringTable.GetString(21634);
-            this.finishColumn.Name = StringTable.GetString(21646);
-            this.finishColumn.ReadOnly = true;
-            this.finishColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            // 
-            // gradeColumn
-            // 
-            this.gradeColumn.HeaderText = StringTable.GetString(23459);
-            this.gradeColumn.Name = StringTable.GetString(21649);
-            this.gradeColumn.ReadOnly = true;
-            this.gradeColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            // 
-            // flagColumn
-            // 
-            this.flagColumn.HeaderText = StringTable.GetString(23498);
-            this.flagColumn.Name = StringTable.GetString(21661);
-            this.flagColumn.ReadOnly = true;
-            this.flagColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            // 
-            // assemblyColumn
-            // 
-            this.assemblyColumn.HeaderText = StringTable.GetString(21673);
-            this.assemblyColumn.Name = StringTable.GetString(21687);
-            this.assemblyColumn.ReadOnly = true;
-            this.assemblyColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.lengthColumn.HeaderText = StringTable.GetString(21634);
+            this.lengthColumn.Name = StringTable.GetString(21646);
+            this.lengthColumn.ReadOnly = true;
+            this.lengthColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // positionColumn
             // 
-            this.positionColumn.HeaderText = "";
-            this.positionColumn.Name = StringTable.GetString(21698);
+            this.positionColumn.HeaderText = StringTable.GetString(23459);
+            this.positionColumn.Name = StringTable.GetString(21649);
             this.positionColumn.ReadOnly = true;
-            this.positionColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.positionColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            // 
+            // dateColumn
+            // 
+            this.dateColumn.HeaderText = StringTable.GetString(23498);
+            this.dateColumn.Name = StringTable.GetString(21661);
+            this.dateColumn.ReadOnly = true;
+            this.dateColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            // 
+            // volumeColumn
+            // 
+            this.volumeColumn.HeaderText = StringTable.GetString(21673);
+            this.volumeColumn.Name = StringTable.GetString(21687);
+            this.volumeColumn.ReadOnly = true;
+            this.volumeColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // blankColumn
+            // 
+            this.blankColumn.HeaderText = "";
+            this.blankColumn.Name = StringTable.GetString(21698);
+            this.blankColumn.ReadOnly = true;
+            this.blankColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // MainDialog
             // 
@@ -1988,7 +1988,7 @@ namespace DralaNor
             this.mainTabs.ResumeLayout(false);
             this.attributesTab.ResumeLayout(false);
             this.attributesTab.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.scaleNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.toleranceNumeric)).EndInit();
             this.sortGroup.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dateListGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateValueGrid)).EndInit();
@@ -1998,17 +1998,17 @@ namespace DralaNor
             this.columnGroup.ResumeLayout(false);
             this.columnGroup.PerformLayout();
             this.settingsTab.ResumeLayout(false);
-            this.exportGroup.ResumeLayout(false);
-            this.exportGroup.PerformLayout();
+            this.filterGroup.ResumeLayout(false);
+            this.filterGroup.PerformLayout();
             this.inputGroup.ResumeLayout(false);
             this.inputGroup.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.rangeStartSpinner)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.durationNumeric)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.endYearNumeric)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rangeEndNumeric)).EndInit();
             this.attributesLayout.ResumeLayout(false);
             this.dateLayout.ResumeLayout(false);
             this.dateLayout.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.countUpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.capacityUpDown)).EndInit();
             this.footerLayout.ResumeLayout(false);
             this.footerLayout.PerformLayout();
             this.toolbarLayout.ResumeLayout(false);

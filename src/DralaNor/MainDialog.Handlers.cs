@@ -18,16 +18,16 @@ namespace DralaNor
 			if (worker.IsBusy)
 				return;
 
-			selectionSource = monthCombo.SelectedIndex;
-			operationMode = precisionCombo.SelectedIndex;
-			filterText = Convert.ToString(exportFormatCombo.SelectedItem);
-			secondaryValue = customValueBox.Text;
-			secondaryType = (UDATYPES)customUnitCombo.SelectedIndex;
-			tertiaryValue = formatTextBox.Text;
-			tertiaryType = (UDATYPES)secondaryUnitCombo.SelectedIndex;
-			attributeName = firstLabelTextBox.Text;
-			primaryType = (UDATYPES)primaryUnitCombo.SelectedIndex;
-			primaryValue = fixedValueBox.Text;
+			selectionSource = sourceCombo.SelectedIndex;
+			operationMode = objectModeCombo.SelectedIndex;
+			filterText = Convert.ToString(filterCombo.SelectedItem);
+			numberProperty = numberPropertyBox.Text;
+			numberType = (UDATYPES)numberTypeCombo.SelectedIndex;
+			weightProperty = weightPropertyBox.Text;
+			weightType = (UDATYPES)weightTypeCombo.SelectedIndex;
+			positionProperty = positionPropertyBox.Text;
+			positionType = (UDATYPES)positionTypeCombo.SelectedIndex;
+			dateProperty = datePropertyBox.Text;
 
 			dataGrid.Rows.Clear();
 			SetRunningState(true);
@@ -75,9 +75,9 @@ namespace DralaNor
 		/// </summary>
 		private void workerBar_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			int sortIndex = e.ColumnIndex < finishColumn.Index ? e.ColumnIndex
-				: e.ColumnIndex == gradeColumn.Index ? 7
-				: e.ColumnIndex == flagColumn.Index ? 8 : -1;
+			int sortIndex = e.ColumnIndex < lengthColumn.Index ? e.ColumnIndex
+				: e.ColumnIndex == positionColumn.Index ? 7
+				: e.ColumnIndex == dateColumn.Index ? 8 : -1;
 			if (sortIndex < 0)
 				return;
 
@@ -92,7 +92,7 @@ namespace DralaNor
 
 		private void _workerBar_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.RowIndex >= 0 && applyFilterCheck.Checked)
+			if (e.RowIndex >= 0 && zoomCheck.Checked)
 			{
 				Zoom.MoveOnPart(calendarData.Items[e.RowIndex].ModelObject);
 			}
@@ -104,7 +104,7 @@ namespace DralaNor
 		private void _workerBar_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
 			double weight;
-			if (e.RowIndex >= 0 && e.ColumnIndex == endColumn2.Index
+			if (e.RowIndex >= 0 && e.ColumnIndex == weightColumn.Index
 				&& double.TryParse(Convert.ToString(dataGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value), out weight))
 			{
 				calendarData.Items[e.RowIndex].Weight = weight;
@@ -179,7 +179,7 @@ namespace DralaNor
 		/// </summary>
 		private void OnCellValueChanged(object sender, EventArgs e)
 		{
-			calendarData.WriteKeyProperties(attributeName, primaryType);
+			calendarData.WriteKeyProperties(positionProperty, positionType);
 		}
 
 		private void _Button1_Click(object sender, EventArgs e)
@@ -192,7 +192,7 @@ namespace DralaNor
 		/// </summary>
 		private void ChangeTimeDate(object sender, EventArgs e)
 		{
-			calendarData.WriteDateProperty(primaryValue);
+			calendarData.WriteDateProperty(dateProperty);
 		}
 
 		/// <summary>
@@ -200,7 +200,7 @@ namespace DralaNor
 		/// </summary>
 		private void _Button4_Click(object sender, EventArgs e)
 		{
-			calendarData.WriteValueProperties(tertiaryValue, tertiaryType);
+			calendarData.WriteValueProperties(weightProperty, weightType);
 		}
 
 		#endregion
@@ -251,7 +251,7 @@ namespace DralaNor
 
 		private void _logTextFormat_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			selectionMode = exportTargetCombo.SelectedIndex > 0 ? (SelectionMode)exportTargetCombo.SelectedIndex : SelectionMode.None;
+			selectionMode = selectionModeCombo.SelectedIndex > 0 ? (SelectionMode)selectionModeCombo.SelectedIndex : SelectionMode.None;
 		}
 
 		/// <summary>
@@ -259,7 +259,7 @@ namespace DralaNor
 		/// </summary>
 		private void _formatCumulDate_SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			ApplyPreset(colorCombo, customValueBox, customUnitCombo, LabelKey.CustomValue);
+			ApplyPreset(numberPresetCombo, numberPropertyBox, numberTypeCombo, LabelKey.CustomValue);
 		}
 
 		/// <summary>
@@ -267,7 +267,7 @@ namespace DralaNor
 		/// </summary>
 		private void _formatCumulTime_SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			ApplyPreset(alignCombo, firstLabelTextBox, primaryUnitCombo, LabelKey.FirstLabel);
+			ApplyPreset(positionPresetCombo, positionPropertyBox, positionTypeCombo, LabelKey.FirstLabel);
 		}
 
 		/// <summary>
@@ -275,7 +275,7 @@ namespace DralaNor
 		/// </summary>
 		private void _formatCumulNumber_SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			ApplyPreset(anchorCombo, fixedValueBox, null, LabelKey.FixedValue);
+			ApplyPreset(datePresetCombo, datePropertyBox, null, LabelKey.FixedValue);
 		}
 
 		private void ApplyPreset(ComboBox presetCombo, TextBox nameBox, ComboBox typeCombo, LabelKey key)

@@ -16,33 +16,33 @@ namespace DralaNor
             ResetView();
             double speed = (double)durationNumeric.Value;
             // Seconds are converted to timer milliseconds, so 1.5 becomes 1500.
-            refreshTimer.Interval = (int)Math.Round(speed * 1000, 0);
+            playbackTimer.Interval = (int)Math.Round(speed * 1000, 0);
         }
 
         private void SetNumericLimits(int minValue, int maxValue)
         {
             rangeStartSpinner.Minimum = (decimal)minValue;
-                endYearNumeric.Minimum = (decimal)minValue;
+                rangeEndNumeric.Minimum = (decimal)minValue;
 
                 rangeStartSpinner.Maximum = (decimal)maxValue;
-                endYearNumeric.Maximum = (decimal)maxValue;
+                rangeEndNumeric.Maximum = (decimal)maxValue;
                 // The end value moves to the new maximum, so playback covers the whole range by
                 // default.
-                endYearNumeric.Value = (decimal)maxValue;         
+                rangeEndNumeric.Value = (decimal)maxValue;         
         }
 
         private void OnTimerTick(Object Sender, EventArgs e)
         {
-            int temp1 = activeCellIndex;
+            int temp1 = playbackIndex;
             int list_count = calendarRows.Count;
             // Playback stops when the index reaches either the number of day groups or the end
             // value; after that the view is reset.
-            if (temp1 < list_count && (decimal)activeCellIndex < endYearNumeric.Value)
+            if (temp1 < list_count && (decimal)playbackIndex < rangeEndNumeric.Value)
             {
                 // The timer is stopped while rows are selected, so a slow grid or model update
                 // cannot overlap with the next tick. The finally block moves on to the next day and
                 // restarts it even if selection throws.
-                refreshTimer.Stop();
+                playbackTimer.Stop();
                 try
                 {
                     SelectCurrentRows();
@@ -50,8 +50,8 @@ namespace DralaNor
                 catch { }
                 finally
                 {
-                    activeCellIndex = activeCellIndex + 1;
-                    refreshTimer.Start();
+                    playbackIndex = playbackIndex + 1;
+                    playbackTimer.Start();
                 }
                 return;
             }
@@ -61,7 +61,7 @@ namespace DralaNor
 
         private void SelectCurrentRows()
         {
-            for (int i = 0; i < activeCellIndex; i++)
+            for (int i = 0; i < playbackIndex; i++)
             {
                 foreach (CalendarRow item in calendarRows[i])
                 {
@@ -71,7 +71,7 @@ namespace DralaNor
                 }
             }
 
-            foreach (CalendarRow item in calendarRows[activeCellIndex])
+            foreach (CalendarRow item in calendarRows[playbackIndex])
             {
                 DataGridViewRow row = dataGrid.Rows[item.RowIndex];
                 row.Selected = true;
@@ -87,7 +87,7 @@ namespace DralaNor
                     scrollEnabled = false;
                     // This reads the first row of the current group, so it throws on an empty
                     // group. The catch then skips the view update for that tick.
-                    dataGrid.FirstDisplayedScrollingRowIndex = calendarRows[activeCellIndex][0].RowIndex;
+                    dataGrid.FirstDisplayedScrollingRowIndex = calendarRows[playbackIndex][0].RowIndex;
                     UpdateView();
                     ApplyDateSelection();
                     return;
@@ -176,14 +176,14 @@ namespace DralaNor
 
         private void ResetView()
         {
-            refreshTimer.Stop();
-            refreshButton.Text = localization.GetText(StringTable.GetString(18807));
+            playbackTimer.Stop();
+            playButton.Text = localization.GetText(StringTable.GetString(18807));
 
             // The filter view is restored and the model is written back only once, on the first
             // reset after playback has run.
-            if (!isLoaded)
+            if (!playbackStopped)
             {
-                isLoaded = true;
+                playbackStopped = true;
                 ViewHandler.SetRepresentation(NameOfFilterView);
                 calendarData.SwapAllForward();
                 model.CommitChanges();

@@ -172,25 +172,25 @@ namespace DralaNor
 		private void ApplyImageLists()
 		{
 			FillImageLists();
-			firstImageCombo.ImageList = primaryImageList;
-			secondImageCombo.ImageList = scaledImages;
+			approvalImageCombo.ImageList = primaryImageList;
+			statusImageCombo.ImageList = scaledImages;
 		}
 
 		private void SaveLayoutOnClose(object sender, FormClosingEventArgs e)
 		{
 			layout.WindowWidth.Value = this.Width;
 			layout.WindowHeight.Value = this.Height;
-			layout.DateColumnWidth.Value = dateColumn2.Width;
-			layout.EndColumnWidth.Value = endColumn.Width;
-			layout.CountColumnWidth.Value = countColumn.Width;
-			layout.LengthColumnWidth.Value = lengthColumn.Width;
-			layout.FactorColumnWidth.Value = factorColumn.Width;
-			layout.MaterialColumnWidth.Value = materialColumn.Width;
-			layout.SecondEndColumnWidth.Value = endColumn2.Width;
-			layout.GradeColumnWidth.Value = gradeColumn.Width;
-			layout.FlagColumnWidth.Value = flagColumn.Width;
-			layout.AssemblyColumnWidth.Value = assemblyColumn.Width;
-			layout.FinishColumnWidth.Value = finishColumn.Width;
+			layout.DateColumnWidth.Value = numberColumn.Width;
+			layout.EndColumnWidth.Value = guidColumn.Width;
+			layout.CountColumnWidth.Value = idColumn.Width;
+			layout.LengthColumnWidth.Value = nameColumn.Width;
+			layout.FactorColumnWidth.Value = profileColumn.Width;
+			layout.MaterialColumnWidth.Value = classColumn.Width;
+			layout.SecondEndColumnWidth.Value = weightColumn.Width;
+			layout.GradeColumnWidth.Value = positionColumn.Width;
+			layout.FlagColumnWidth.Value = dateColumn.Width;
+			layout.AssemblyColumnWidth.Value = volumeColumn.Width;
+			layout.FinishColumnWidth.Value = lengthColumn.Width;
 			layout.Save();
 
 			// Only unregisters model events when they were registered, so closing before
@@ -207,37 +207,37 @@ namespace DralaNor
 
 			string a;
 			a = LabelProvider.GetLabel(LabelKey.CustomValue);
-			base.SetAttributeValue(customValueBox, a);
+			base.SetAttributeValue(numberPropertyBox, a);
 			a = LabelProvider.GetLabel(LabelKey.Format);
-			base.SetAttributeValue(formatTextBox, a);
-			base.SetAttributeValue(firstLabelTextBox, LabelProvider.GetLabel(LabelKey.FirstLabel));
-			base.SetAttributeValue(fixedValueBox, LabelProvider.GetLabel(LabelKey.FixedValue));
-			base.SetAttributeValue(customUnitCombo, 0);
-			base.SetAttributeValue(colorCombo, 1);
-			base.SetAttributeValue(secondaryUnitCombo, 1);
-			base.SetAttributeValue(fontCombo, 6);
-			base.SetAttributeValue(primaryUnitCombo, 0);
-			base.SetAttributeValue(alignCombo, 6);
-			base.SetAttributeValue(anchorCombo, 9);
+			base.SetAttributeValue(weightPropertyBox, a);
+			base.SetAttributeValue(positionPropertyBox, LabelProvider.GetLabel(LabelKey.FirstLabel));
+			base.SetAttributeValue(datePropertyBox, LabelProvider.GetLabel(LabelKey.FixedValue));
+			base.SetAttributeValue(numberTypeCombo, 0);
+			base.SetAttributeValue(numberPresetCombo, 1);
+			base.SetAttributeValue(weightTypeCombo, 1);
+			base.SetAttributeValue(weightPresetCombo, 6);
+			base.SetAttributeValue(positionTypeCombo, 0);
+			base.SetAttributeValue(positionPresetCombo, 6);
+			base.SetAttributeValue(datePresetCombo, 9);
 			base.SetAttributeValue(durationNumeric, StringTable.GetString(18467));
-			base.SetAttributeValue(includeStartCheck, true);
-			base.SetAttributeValue(includeDimensions, true);
-			base.SetAttributeValue(includeReferences, true);
-			base.SetAttributeValue(includeSecondaries, true);
+			base.SetAttributeValue(mondayCheckBox, true);
+			base.SetAttributeValue(tuesdayCheckBox, true);
+			base.SetAttributeValue(wednesdayCheckBox, true);
+			base.SetAttributeValue(thursdayCheckBox, true);
 			base.SetAttributeValue(fridayCheckBox, true);
-			base.SetAttributeValue(includeAssemblies, false);
-			base.SetAttributeValue(includeParts, false);
-			base.SetAttributeValue(precisionCombo, 3);
-			base.SetAttributeValue(monthCombo, 0);
-			base.SetAttributeValue(countUpDown, StringTable.GetString(18471));
-			base.SetAttributeValue(dateText, StringTable.GetString(20188));
+			base.SetAttributeValue(saturdayCheckBox, false);
+			base.SetAttributeValue(sundayCheckBox, false);
+			base.SetAttributeValue(objectModeCombo, 3);
+			base.SetAttributeValue(sourceCombo, 0);
+			base.SetAttributeValue(capacityUpDown, StringTable.GetString(18471));
+			base.SetAttributeValue(startDayText, StringTable.GetString(20188));
 			base.SetAttributeValue(autoUpdateCheck, true);
 			base.SetAttributeValue(autoUpdateCheck2, false);
-			base.SetAttributeValue(primaryListCombo, 0);
-			base.SetAttributeValue(secondaryListCombo, 0);
-			base.SetAttributeValue(firstImageCombo, 0);
-			base.SetAttributeValue(secondImageCombo, 15);
-			base.SetAttributeValue(scaleNumeric, 0);
+			base.SetAttributeValue(approvalListCombo, 0);
+			base.SetAttributeValue(statusListCombo, 0);
+			base.SetAttributeValue(approvalImageCombo, 0);
+			base.SetAttributeValue(statusImageCombo, 15);
+			base.SetAttributeValue(toleranceNumeric, 0);
 
 			// Selecting each tab once before returning to the first forces all tab pages to be
 			// created before defaults and widths are applied.
@@ -246,7 +246,7 @@ namespace DralaNor
 			mainTabs.SelectedIndex = 3;
 			mainTabs.SelectedIndex = 0;
 			rangeStartSpinner.Maximum = 0;
-			endYearNumeric.Maximum = 0;
+			rangeEndNumeric.Maximum = 0;
 			datePicker.Value = DateTime.Now;
 			UpdateControlStates();
 			//Dynamische MainWindow-size
@@ -262,17 +262,17 @@ namespace DralaNor
 				this.Location.X < (Screen.PrimaryScreen.WorkingArea.Left))
 				this.Location = new System.Drawing.Point(0, 0);
 
-			dateColumn2.Width = layout.DateColumnWidth.Value;
-			endColumn.Width = layout.EndColumnWidth.Value;
-			countColumn.Width = layout.CountColumnWidth.Value;
-			lengthColumn.Width = layout.LengthColumnWidth.Value;
-			factorColumn.Width = layout.FactorColumnWidth.Value;
-			materialColumn.Width = layout.MaterialColumnWidth.Value;
-			endColumn2.Width = layout.SecondEndColumnWidth.Value;
-			gradeColumn.Width = layout.GradeColumnWidth.Value;
-			flagColumn.Width = layout.FlagColumnWidth.Value;
-			assemblyColumn.Width = layout.AssemblyColumnWidth.Value;
-			finishColumn.Width = layout.FinishColumnWidth.Value;
+			numberColumn.Width = layout.DateColumnWidth.Value;
+			guidColumn.Width = layout.EndColumnWidth.Value;
+			idColumn.Width = layout.CountColumnWidth.Value;
+			nameColumn.Width = layout.LengthColumnWidth.Value;
+			profileColumn.Width = layout.FactorColumnWidth.Value;
+			classColumn.Width = layout.MaterialColumnWidth.Value;
+			weightColumn.Width = layout.SecondEndColumnWidth.Value;
+			positionColumn.Width = layout.GradeColumnWidth.Value;
+			dateColumn.Width = layout.FlagColumnWidth.Value;
+			volumeColumn.Width = layout.AssemblyColumnWidth.Value;
+			lengthColumn.Width = layout.FinishColumnWidth.Value;
 
 			WriteResourceFiles();
 		}
@@ -346,13 +346,13 @@ namespace DralaNor
 
 		private void RefreshImageLists()
 		{
-			int bytes = firstImageCombo.SelectedIndex;
-			int check = secondImageCombo.SelectedIndex;
+			int bytes = approvalImageCombo.SelectedIndex;
+			int check = statusImageCombo.SelectedIndex;
 
 			// Handlers are detached while the image lists are rebuilt so restoring the saved
 			// indexes does not fire OnSettingChanged.
-			firstImageCombo.ImageListComboBoxSelectedIndexChanged -= OnSettingChanged;
-			secondImageCombo.ImageListComboBoxSelectedIndexChanged -= OnSettingChanged;
+			approvalImageCombo.ImageListComboBoxSelectedIndexChanged -= OnSettingChanged;
+			statusImageCombo.ImageListComboBoxSelectedIndexChanged -= OnSettingChanged;
 
 			// Each list ends with four label bitmaps; the last four are removed and redrawn so
 			// earlier images keep their indexes.
@@ -374,20 +374,20 @@ namespace DralaNor
 			scaledImages.Images.Add(CreateLabelBitmap(StringTable.GetString(18514)));
 			scaledImages.Images.Add(CreateLabelBitmap(StringTable.GetString(18534)));
 
-			firstImageCombo.ImageList = primaryImageList;
-			secondImageCombo.ImageList = scaledImages;
+			approvalImageCombo.ImageList = primaryImageList;
+			statusImageCombo.ImageList = scaledImages;
 
-			firstImageCombo.SelectedIndex = bytes;
-			secondImageCombo.SelectedIndex = check;
+			approvalImageCombo.SelectedIndex = bytes;
+			statusImageCombo.SelectedIndex = check;
 
-			firstImageCombo.ImageListComboBoxSelectedIndexChanged += OnSettingChanged;
-			secondImageCombo.ImageListComboBoxSelectedIndexChanged += OnSettingChanged;
+			approvalImageCombo.ImageListComboBoxSelectedIndexChanged += OnSettingChanged;
+			statusImageCombo.ImageListComboBoxSelectedIndexChanged += OnSettingChanged;
 		}
 
 		private void OnRefreshClick(object sender, EventArgs e)
 		{
 			// A second click while the timer runs only resets the view.
-			if (refreshTimer.Enabled)
+			if (playbackTimer.Enabled)
 			{
 				ResetView();
 				return;
@@ -402,91 +402,91 @@ namespace DralaNor
 
 			Tekla.Structures.Model.UI.ViewHandler.SetRepresentation(StringTable.GetString(18562));
 			new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new System.Collections.ArrayList());
-			activeCellIndex = 0;
+			playbackIndex = 0;
 			MouseEventArgs me = new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0);
-			DataGridViewCellMouseEventArgs de = new DataGridViewCellMouseEventArgs(gradeColumn.DisplayIndex, 0, 0, 0, me);
+			DataGridViewCellMouseEventArgs de = new DataGridViewCellMouseEventArgs(positionColumn.DisplayIndex, 0, 0, 0, me);
 			SelectionModus(this, de);
-			isLoaded = false;
+			playbackStopped = false;
 
-			calendarRows = calendarData.GroupItemsInRange((int)rangeStartSpinner.Value, (int)endYearNumeric.Value);
-			refreshButton.Text = localization.GetText(StringTable.GetString(18569));
-			refreshTimer.Start();
+			calendarRows = calendarData.GroupItemsInRange((int)rangeStartSpinner.Value, (int)rangeEndNumeric.Value);
+			playButton.Text = localization.GetText(StringTable.GetString(18569));
+			playbackTimer.Start();
 		}
 
 		private void OnModeChanged(object sender, EventArgs e)
 		{
-			int index = fontCombo.SelectedIndex;
+			int index = weightPresetCombo.SelectedIndex;
 
 			switch (index)
 			{
 				case 0:
-					base.SetAttributeValue(fontCombo, 0);
-					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Custom);
-					formatTextBox.Enabled = true;
-					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Custom));
-					secondaryUnitCombo.SelectedIndex = 0;
-					base.SetAttributeValue(secondaryUnitCombo, 0);
-					secondaryUnitCombo.Enabled = true;
+					base.SetAttributeValue(weightPresetCombo, 0);
+					weightPropertyBox.Text = LabelProvider.GetLabel(ModeKey.Custom);
+					weightPropertyBox.Enabled = true;
+					base.SetAttributeValue(weightPropertyBox, LabelProvider.GetLabel(ModeKey.Custom));
+					weightTypeCombo.SelectedIndex = 0;
+					base.SetAttributeValue(weightTypeCombo, 0);
+					weightTypeCombo.Enabled = true;
 					break;
 
 				case 1:
-					base.SetAttributeValue(fontCombo, 1);
-					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset1);
-					formatTextBox.Enabled = false;
-					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset1));
-					secondaryUnitCombo.SelectedIndex = 1;
-					base.SetAttributeValue(secondaryUnitCombo, 1);
-					secondaryUnitCombo.Enabled = false;
+					base.SetAttributeValue(weightPresetCombo, 1);
+					weightPropertyBox.Text = LabelProvider.GetLabel(ModeKey.Preset1);
+					weightPropertyBox.Enabled = false;
+					base.SetAttributeValue(weightPropertyBox, LabelProvider.GetLabel(ModeKey.Preset1));
+					weightTypeCombo.SelectedIndex = 1;
+					base.SetAttributeValue(weightTypeCombo, 1);
+					weightTypeCombo.Enabled = false;
 					break;
 
 				case 2:
-					base.SetAttributeValue(fontCombo, 2);
-					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset2);
-					formatTextBox.Enabled = false;
-					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset2));
-					secondaryUnitCombo.SelectedIndex = 1;
-					base.SetAttributeValue(secondaryUnitCombo, 1);
-					secondaryUnitCombo.Enabled = false;
+					base.SetAttributeValue(weightPresetCombo, 2);
+					weightPropertyBox.Text = LabelProvider.GetLabel(ModeKey.Preset2);
+					weightPropertyBox.Enabled = false;
+					base.SetAttributeValue(weightPropertyBox, LabelProvider.GetLabel(ModeKey.Preset2));
+					weightTypeCombo.SelectedIndex = 1;
+					base.SetAttributeValue(weightTypeCombo, 1);
+					weightTypeCombo.Enabled = false;
 					break;
 
 				case 3:
-					base.SetAttributeValue(fontCombo, 3);
-					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset3);
-					formatTextBox.Enabled = false;
-					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset3));
-					secondaryUnitCombo.SelectedIndex = 1;
-					base.SetAttributeValue(secondaryUnitCombo, 1);
-					secondaryUnitCombo.Enabled = false;
+					base.SetAttributeValue(weightPresetCombo, 3);
+					weightPropertyBox.Text = LabelProvider.GetLabel(ModeKey.Preset3);
+					weightPropertyBox.Enabled = false;
+					base.SetAttributeValue(weightPropertyBox, LabelProvider.GetLabel(ModeKey.Preset3));
+					weightTypeCombo.SelectedIndex = 1;
+					base.SetAttributeValue(weightTypeCombo, 1);
+					weightTypeCombo.Enabled = false;
 					break;
 
 				case 4:
-					base.SetAttributeValue(fontCombo, 4);
-					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset4);
-					formatTextBox.Enabled = false;
-					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset4));
-					secondaryUnitCombo.SelectedIndex = 1;
-					base.SetAttributeValue(secondaryUnitCombo, 1);
-					secondaryUnitCombo.Enabled = false;
+					base.SetAttributeValue(weightPresetCombo, 4);
+					weightPropertyBox.Text = LabelProvider.GetLabel(ModeKey.Preset4);
+					weightPropertyBox.Enabled = false;
+					base.SetAttributeValue(weightPropertyBox, LabelProvider.GetLabel(ModeKey.Preset4));
+					weightTypeCombo.SelectedIndex = 1;
+					base.SetAttributeValue(weightTypeCombo, 1);
+					weightTypeCombo.Enabled = false;
 					break;
 
 				case 5:
-					base.SetAttributeValue(fontCombo, 5);
-					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset5);
-					formatTextBox.Enabled = false;
-					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset5));
-					secondaryUnitCombo.SelectedIndex = 1;
-					base.SetAttributeValue(secondaryUnitCombo, 1);
-					secondaryUnitCombo.Enabled = false;
+					base.SetAttributeValue(weightPresetCombo, 5);
+					weightPropertyBox.Text = LabelProvider.GetLabel(ModeKey.Preset5);
+					weightPropertyBox.Enabled = false;
+					base.SetAttributeValue(weightPropertyBox, LabelProvider.GetLabel(ModeKey.Preset5));
+					weightTypeCombo.SelectedIndex = 1;
+					base.SetAttributeValue(weightTypeCombo, 1);
+					weightTypeCombo.Enabled = false;
 					break;
 
 				case 6:
-					base.SetAttributeValue(fontCombo, 6);
-					formatTextBox.Text = LabelProvider.GetLabel(ModeKey.Preset6);
-					formatTextBox.Enabled = false;
-					base.SetAttributeValue(formatTextBox, LabelProvider.GetLabel(ModeKey.Preset6));
-					secondaryUnitCombo.SelectedIndex = 1;
-					base.SetAttributeValue(secondaryUnitCombo, 1);
-					secondaryUnitCombo.Enabled = false;
+					base.SetAttributeValue(weightPresetCombo, 6);
+					weightPropertyBox.Text = LabelProvider.GetLabel(ModeKey.Preset6);
+					weightPropertyBox.Enabled = false;
+					base.SetAttributeValue(weightPropertyBox, LabelProvider.GetLabel(ModeKey.Preset6));
+					weightTypeCombo.SelectedIndex = 1;
+					base.SetAttributeValue(weightTypeCombo, 1);
+					weightTypeCombo.Enabled = false;
 					break;
 			}
 		}
@@ -517,34 +517,34 @@ namespace DralaNor
 			ResetView();
 			calendarData.CopyAndSortItems();
 
-			double tolerance = Convert.ToDouble(scaleNumeric.Value);
+			double tolerance = Convert.ToDouble(toleranceNumeric.Value);
 
-			if (dayCombo.SelectedIndex == 0)
+			if (capacityUnitCombo.SelectedIndex == 0)
 			{
 				// Index 0 scales the calendar value by 60 and any other index by 1; both schedule
 				// methods must use the same factor or days and dates drift apart.
-				groupLevel = 60;
+				capacityFactor = 60;
 			}
 			else
 			{
-				groupLevel = 1;
+				capacityFactor = 1;
 			}
 
 			int day = 0;
 			try
 			{
-				day = int.Parse(dateText.Text);
+				day = int.Parse(startDayText.Text);
 			}
 			catch
 			{
 				day = 1;
-				dateText.Text = StringTable.GetString(20188);
+				startDayText.Text = StringTable.GetString(20188);
 			}
 			// Day must be at least 1; zero or a non-number resets the text box to the default.
 			if (day <= 0)
 			{
 				day = 1;
-				dateText.Text = StringTable.GetString(20188);
+				startDayText.Text = StringTable.GetString(20188);
 			}
 			int startDay = day;
 
@@ -559,9 +559,9 @@ namespace DralaNor
 			// forward, so the first working day is chosen by ResolveDate and not by a plain add.
 			date = ResolveDate(date.AddDays(-2));
 
-			// Daily capacity is the calendar value for the date times groupLevel, so with dayCombo
-			// at index 0 a value of 8 becomes 480.
-			double capacity = GetDateValue(date) * groupLevel;
+			// Daily capacity is the calendar value for the date times capacityFactor, so with
+			// capacityUnitCombo at index 0 a value of 8 becomes 480.
+			double capacity = GetDateValue(date) * capacityFactor;
 			double load = 0;
 
 			foreach (var item in calendarData.SortedItems)
@@ -578,7 +578,7 @@ namespace DralaNor
 
 				capacity -= load;
 
-				// The tolerance from scaleNumeric lets capacity go slightly negative before a part
+				// The tolerance from toleranceNumeric lets capacity go slightly negative before a part
 				// spills over. Example: capacity 100, load 103, tolerance 5 gives -3 + 5 = 2, so
 				// the part still fits today.
 				if (pelnovel.Compare.LT(capacity + tolerance, 0))
@@ -608,7 +608,7 @@ namespace DralaNor
 					{
 						load = capacity < 0 ? -capacity : load;
 						date = ResolveDate(date);
-						capacity = GetDateValue(date) * groupLevel;
+						capacity = GetDateValue(date) * capacityFactor;
 						capacity -= load;
 						day++;
 					} while (pelnovel.Compare.LT(capacity + tolerance, 0));
@@ -668,7 +668,7 @@ namespace DralaNor
 
 			calendarData.CopyAndSortItems();
 
-			double tolerance = Convert.ToDouble(scaleNumeric.Value);
+			double tolerance = Convert.ToDouble(toleranceNumeric.Value);
 
 			// Runs the day-based pass first when it is still pending, so Position and Date come
 			// from the same sorted order.
@@ -677,13 +677,13 @@ namespace DralaNor
 				CalculateDayBasedSchedule(sender, e);
 			}
 
-			if (dayCombo.SelectedIndex == 0)
+			if (capacityUnitCombo.SelectedIndex == 0)
 			{
-				groupLevel = 60;
+				capacityFactor = 60;
 			}
 			else
 			{
-				groupLevel = 1;
+				capacityFactor = 1;
 			}
 
 			DateTime date = default(DateTime);
@@ -694,25 +694,25 @@ namespace DralaNor
 			int day;
 			try
 			{
-				day = int.Parse(dateText.Text);
+				day = int.Parse(startDayText.Text);
 			}
 			catch
 			{
 				day = 1;
-				dateText.Text = StringTable.GetString(20188);
+				startDayText.Text = StringTable.GetString(20188);
 			}
 			// Unlike the day-based pass, zero is accepted here, so a start value of 0 can give a
 			// different date than day 1 there.
 			if (day < 0)
 			{
 				day = 1;
-				dateText.Text = StringTable.GetString(20188);
+				startDayText.Text = StringTable.GetString(20188);
 			}
 
 			date = date.AddDays(day);
 			date = ResolveDate(date.AddDays(-2));
 
-			double capacity = GetDateValue(date) * groupLevel;
+			double capacity = GetDateValue(date) * capacityFactor;
 			double load = 0;
 
 			foreach (var item in calendarData.SortedItems)
@@ -749,7 +749,7 @@ namespace DralaNor
 					{
 						load = capacity < 0 ? -capacity : load;
 						date = ResolveDate(date);
-						capacity = GetDateValue(date) * groupLevel;
+						capacity = GetDateValue(date) * capacityFactor;
 						capacity -= load;
 					} while (pelnovel.Compare.LT(capacity + tolerance, 0));
 

@@ -22,7 +22,7 @@ namespace DralaNor
     public partial class MainDialog : ApplicationFormBase
     {
         private const string AttributesPath = "\\attributes\\";
-        private ImageListComboBox firstImageCombo;
+        private ImageListComboBox approvalImageCombo;
         private List<List<CalendarRow>> calendarRows;
         private LayoutSettings layout;
         private Boolean eventsRegistered;
@@ -30,27 +30,27 @@ namespace DralaNor
         private Boolean filterPending;
         private String filterText;
         private RefreshHandler refreshHandler;
-        private int activeCellIndex;
+        private int playbackIndex;
         private Boolean isInitialized;
         private Boolean scrollEnabled;
         private Boolean recalcPending;
-        private int groupLevel;
+        private int capacityFactor;
         private Model model;
         private List<String> filterNames;
-        private ImageListComboBox secondImageCombo;
-        private Boolean isLoaded;
+        private ImageListComboBox statusImageCombo;
+        private Boolean playbackStopped;
         private List<int> selectedIds;
         private ProgressDelegate progressCallback;
         private SelectionMode selectionMode;
         private int selectionSource;
         private int operationMode;
-        private String attributeName;
-        private UDATYPES primaryType;
-        private String primaryValue;
-        private String secondaryValue;
-        private UDATYPES secondaryType;
-        private String tertiaryValue;
-        private UDATYPES tertiaryType;
+        private String positionProperty;
+        private UDATYPES positionType;
+        private String dateProperty;
+        private String numberProperty;
+        private UDATYPES numberType;
+        private String weightProperty;
+        private UDATYPES weightType;
         private FilterSync filterSync;
         private cscl localization;
         private String filterView;
@@ -69,7 +69,7 @@ namespace DralaNor
         private TableLayoutPanel filterLayout;
         private TableLayoutPanel sortLayout;
         private TableLayoutPanel buttonLayout;
-        private CheckBox applyFilterCheck;
+        private CheckBox zoomCheck;
         private System.ComponentModel.BackgroundWorker worker;
         private System.Windows.Forms.ProgressBar progressBar;
         private TableLayoutPanel progressLayout;
@@ -77,54 +77,54 @@ namespace DralaNor
         private Button runButton;
         private TabPage reportTab;
         private Label dateLabel;
-        private Label nameLabel;
+        private Label positionLabel;
+        private Label weightLabel;
+        private Label numberLabel;
         private Label typeLabel;
-        private Label valueLabel;
-        private Label unitLabel;
-        private Label formatLabel;
+        private Label propertyLabel;
         private Label commentLabel;
-        private ComboBox primaryUnitCombo;
-        private ComboBox secondaryUnitCombo;
-        private ComboBox customUnitCombo;
-        private TextBox firstLabelTextBox;
-        private TextBox fixedValueBox;
-        private TextBox formatTextBox;
-        private TextBox customValueBox;
+        private ComboBox positionTypeCombo;
+        private ComboBox weightTypeCombo;
+        private ComboBox numberTypeCombo;
+        private TextBox positionPropertyBox;
+        private TextBox datePropertyBox;
+        private TextBox weightPropertyBox;
+        private TextBox numberPropertyBox;
         private Label prefixLabel;
         private GroupBox optionsGroup;
-        private CheckBox includeParts;
-        private CheckBox includeAssemblies;
+        private CheckBox sundayCheckBox;
+        private CheckBox saturdayCheckBox;
         private CheckBox fridayCheckBox;
-        private CheckBox includeSecondaries;
-        private CheckBox includeReferences;
-        private CheckBox includeDimensions;
-        private CheckBox includeStartCheck;
+        private CheckBox thursdayCheckBox;
+        private CheckBox wednesdayCheckBox;
+        private CheckBox tuesdayCheckBox;
+        private CheckBox mondayCheckBox;
         private DataGridView dateListGrid;
         private DataGridView dateValueGrid;
-        private Button applyButton;
+        private Button calculateDaysButton;
         private TableLayoutPanel dateLayout;
-        private TextBox dateText;
+        private TextBox startDayText;
         private DateTimePicker datePicker;
-        private NumericUpDown countUpDown;
+        private NumericUpDown capacityUpDown;
         private CheckBox autoUpdateCheck;
-        private Button browseButton;
+        private Button calculateDatesButton;
         private TableLayoutPanel footerLayout;
         private Label footerLabel;
-        private Button saveButton;
-        private Button loadButton;
-        private Button resetButton;
+        private Button writeDaysButton;
+        private Button writeDatesButton;
+        private Button calculateAllButton;
         private TableLayoutPanel toolbarLayout;
         private Label toolbarLabel;
         private GroupBox sortGroup;
         private GroupBox columnGroup;
-        private CalendarColumn calendarColumn;
+        private CalendarColumn dateListColumn;
         private TableLayoutPanel columnLayout;
-        private ComboBox precisionCombo;
-        private Button addButton;
-        private ComboBox monthCombo;
-        private ComboBox dayCombo;
-        private Label monthLabel;
-        private Button refreshButton;
+        private ComboBox objectModeCombo;
+        private Button writeWeightsButton;
+        private ComboBox sourceCombo;
+        private ComboBox capacityUnitCombo;
+        private Label capacityUnitLabel;
+        private Button playButton;
         private TabPage settingsTab;
         private GroupBox inputGroup;
         private Label captionLabel;
@@ -133,59 +133,59 @@ namespace DralaNor
         private Label stepLabel;
         private NumericUpDown rangeStartSpinner;
         private NumericUpDown durationNumeric;
-        private NumericUpDown endYearNumeric;
-        private Button resetAllButton;
-        private System.Windows.Forms.Timer refreshTimer;
-        private ComboBox anchorCombo;
-        private ComboBox alignCombo;
-        private ComboBox fontCombo;
-        private ComboBox colorCombo;
-        private Label colorLabel;
-        private CalendarColumn headerColumn;
-        private DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn spinColumn;
-        private Button exportButton;
-        private GroupBox exportGroup;
-        private Label exportLabel;
-        private ComboBox exportFormatCombo;
-        private ComboBox exportTargetCombo;
+        private NumericUpDown rangeEndNumeric;
+        private Button removeFilesButton;
+        private System.Windows.Forms.Timer playbackTimer;
+        private ComboBox datePresetCombo;
+        private ComboBox positionPresetCombo;
+        private ComboBox weightPresetCombo;
+        private ComboBox numberPresetCombo;
+        private Label presetLabel;
+        private CalendarColumn dateValueColumn;
+        private DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn capacityColumn;
+        private Button clearButton;
+        private GroupBox filterGroup;
+        private Label filterLabel;
+        private ComboBox filterCombo;
+        private ComboBox selectionModeCombo;
         private HelpProvider helpProvider;
-        private DataGridViewTextBoxColumn idColumn;
-        private DataGridViewTextBoxColumn nameColumn;
-        private DataGridViewTextBoxColumn dateColumn;
-        private DataGridViewTextBoxColumn typeColumn;
-        private DataGridViewTextBoxColumn valueColumn;
-        private DataGridViewTextBoxColumn unitColumn;
-        private DataGridViewTextBoxColumn formatColumn;
-        private DataGridViewTextBoxColumn commentColumn;
+        private DataGridViewTextBoxColumn unusedNumberColumn;
+        private DataGridViewTextBoxColumn unusedIdColumn;
+        private DataGridViewTextBoxColumn unusedNameColumn;
+        private DataGridViewTextBoxColumn unusedProfileColumn;
+        private DataGridViewTextBoxColumn unusedClassColumn;
+        private DataGridViewTextBoxColumn unusedWeightColumn;
+        private DataGridViewTextBoxColumn unusedPositionColumn;
+        private DataGridViewTextBoxColumn unusedDateColumn;
         private DataGridViewTextBoxColumn sourceColumn;
         private ImageList primaryImageList;
         private ImageList scaledImages;
         private Label imageLabel;
-        private ComboBox secondaryListCombo;
-        private ComboBox primaryListCombo;
+        private ComboBox statusListCombo;
+        private ComboBox approvalListCombo;
         private CheckBox autoUpdateCheck2;
         private Label versionLabel;
         private Label noteLabel;
-        private NumericUpDown scaleNumeric;
+        private NumericUpDown toleranceNumeric;
         private DataGridViewTextBoxColumn rowColumn;
         private DataGridViewTextBoxColumn sequenceColumn;
         private Label totalLabel;
-        private DataGridViewTextBoxColumn dateColumn2;
-        private DataGridViewTextBoxColumn endColumn;
-        private DataGridViewTextBoxColumn countColumn;
+        private DataGridViewTextBoxColumn numberColumn;
+        private DataGridViewTextBoxColumn guidColumn;
+        private DataGridViewTextBoxColumn idColumn;
+        private DataGridViewTextBoxColumn nameColumn;
+        private DataGridViewTextBoxColumn profileColumn;
+        private DataGridViewTextBoxColumn classColumn;
+        private DataGridViewTextBoxColumn weightColumn;
         private DataGridViewTextBoxColumn lengthColumn;
-        private DataGridViewTextBoxColumn factorColumn;
-        private DataGridViewTextBoxColumn materialColumn;
-        private DataGridViewTextBoxColumn endColumn2;
-        private DataGridViewTextBoxColumn finishColumn;
-        private DataGridViewTextBoxColumn gradeColumn;
-        private DataGridViewTextBoxColumn flagColumn;
-        private DataGridViewTextBoxColumn assemblyColumn;
         private DataGridViewTextBoxColumn positionColumn;
+        private DataGridViewTextBoxColumn dateColumn;
+        private DataGridViewTextBoxColumn volumeColumn;
+        private DataGridViewTextBoxColumn blankColumn;
         public MainDialog()
             : base()
         {
-            isLoaded = true;
+            playbackStopped = true;
             // A placeholder view name is set before the controls are built. The real active view
             // name replaces it once the form is initialized.
             NameOfFilterView = StringTable.GetString(20192);
@@ -205,7 +205,7 @@ namespace DralaNor
 
             isInitialized = true;
             recalcPending = false;
-            groupLevel = 1;
+            capacityFactor = 1;
             filterNames = new List<String>();
             selectionMode = default(SelectionMode);
             filterText = String.Empty;
@@ -224,8 +224,8 @@ namespace DralaNor
             }
 
             // Create Filter
-            FilterSync.ComboPair approvalComboPair = new FilterSync.ComboPair(this.firstImageCombo, this.primaryListCombo);
-            FilterSync.ComboPair statusComboPair = new FilterSync.ComboPair(this.secondImageCombo, this.secondaryListCombo);
+            FilterSync.ComboPair approvalComboPair = new FilterSync.ComboPair(this.approvalImageCombo, this.approvalListCombo);
+            FilterSync.ComboPair statusComboPair = new FilterSync.ComboPair(this.statusImageCombo, this.statusListCombo);
 
             filterSync = new FilterSync(approvalComboPair, statusComboPair, this.autoUpdateCheck2);
             // The attributes folder is the model path joined with the suffix from the string
@@ -424,12 +424,12 @@ namespace DralaNor
                 // fall to the default case, where all three flags are false.
                 switch (operationMode)
                 {
-                    case 0: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, true, true, false); break;
-                    case 1: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, true, false, false); break;
-                    case 2: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, false, true, false); break;
-                    case 4: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, false, true, true); break;
-                    case 5: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, false, false, true); break;
-                    default: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, false, false, false); break;
+                    case 0: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, true, true, false); break;
+                    case 1: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, true, false, false); break;
+                    case 2: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, true, false); break;
+                    case 4: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, true, true); break;
+                    case 5: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, false, true); break;
+                    default: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, false, false); break;
                 }
                 this.worker.ReportProgress(intUpdateID++);
             }
@@ -440,12 +440,12 @@ namespace DralaNor
                 // object list.
                 switch (operationMode)
                 {
-                    case 0: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, true, true, false); break;
-                    case 1: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, true, false, false); break;
-                    case 2: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, false, true, false); break;
-                    case 4: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, false, true, true); break;
-                    case 5: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, false, false, true); break;
-                    default: calendarData.AddObject(mo, secondaryValue, tertiaryValue, attributeName, primaryValue, secondaryType, tertiaryType, primaryType, false, false, false); break;
+                    case 0: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, true, true, false); break;
+                    case 1: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, true, false, false); break;
+                    case 2: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, true, false); break;
+                    case 4: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, true, true); break;
+                    case 5: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, false, true); break;
+                    default: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, false, false); break;
                 }
                 this.worker.ReportProgress(intUpdateID++);
             }
@@ -727,62 +727,62 @@ namespace DralaNor
             #region ProgramField active
             // This must run after InitializeComponent, because inputGroup, structuresExtender and
             // the image lists have to exist already.
-            firstImageCombo = new ImageListComboBox();
-            secondImageCombo = new ImageListComboBox();
-            this.inputGroup.Controls.Add(firstImageCombo);
-            this.inputGroup.Controls.Add(secondImageCombo);
+            approvalImageCombo = new ImageListComboBox();
+            statusImageCombo = new ImageListComboBox();
+            this.inputGroup.Controls.Add(approvalImageCombo);
+            this.inputGroup.Controls.Add(statusImageCombo);
 
             ApplyImageLists();
 
             // 
-            // firstImageCombo
+            // approvalImageCombo
             // 
-            structuresExtender.SetAttributeName(firstImageCombo, StringTable.GetString(20430));
-            structuresExtender.SetAttributeTypeName(firstImageCombo, StringTable.GetString(20446));
-            firstImageCombo.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            firstImageCombo.BackColor = System.Drawing.Color.Transparent;
-            firstImageCombo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            structuresExtender.SetBindPropertyName(firstImageCombo, StringTable.GetString(20454));
-            firstImageCombo.DefaultValue = string.Empty;
-            firstImageCombo.Location = new System.Drawing.Point(278, 120);
-            firstImageCombo.MaximumSize = new System.Drawing.Size(5000, 5000);
-            firstImageCombo.MinimumSize = new System.Drawing.Size(0, 21);
-            firstImageCombo.Name = StringTable.GetString(20464);
+            structuresExtender.SetAttributeName(approvalImageCombo, StringTable.GetString(20430));
+            structuresExtender.SetAttributeTypeName(approvalImageCombo, StringTable.GetString(20446));
+            approvalImageCombo.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            approvalImageCombo.BackColor = System.Drawing.Color.Transparent;
+            approvalImageCombo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            structuresExtender.SetBindPropertyName(approvalImageCombo, StringTable.GetString(20454));
+            approvalImageCombo.DefaultValue = string.Empty;
+            approvalImageCombo.Location = new System.Drawing.Point(278, 120);
+            approvalImageCombo.MaximumSize = new System.Drawing.Size(5000, 5000);
+            approvalImageCombo.MinimumSize = new System.Drawing.Size(0, 21);
+            approvalImageCombo.Name = StringTable.GetString(20464);
             // Setting the index to 0 and then the item to null leaves nothing shown as selected at
             // start.
-            firstImageCombo.SelectedIndex = 0;
-            firstImageCombo.SelectedItem = null;
-            firstImageCombo.Size = new System.Drawing.Size(171, 16);
-            firstImageCombo.TabIndex = 5;
+            approvalImageCombo.SelectedIndex = 0;
+            approvalImageCombo.SelectedItem = null;
+            approvalImageCombo.Size = new System.Drawing.Size(171, 16);
+            approvalImageCombo.TabIndex = 5;
 
             // 
-            // secondImageCombo
+            // statusImageCombo
             // 
-            structuresExtender.SetAttributeName(secondImageCombo, StringTable.GetString(20476));
-            structuresExtender.SetAttributeTypeName(secondImageCombo, StringTable.GetString(20446));
-            secondImageCombo.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            secondImageCombo.BackColor = System.Drawing.Color.Transparent;
-            secondImageCombo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            structuresExtender.SetBindPropertyName(secondImageCombo, StringTable.GetString(20454));
-            secondImageCombo.DefaultValue = string.Empty;
-            secondImageCombo.Location = new System.Drawing.Point(278, 166);
-            secondImageCombo.MaximumSize = new System.Drawing.Size(5000, 5000);
-            secondImageCombo.MinimumSize = new System.Drawing.Size(0, 21);
-            secondImageCombo.Name = StringTable.GetString(18450);
-            secondImageCombo.SelectedIndex = 0;
-            secondImageCombo.SelectedItem = null;
-            secondImageCombo.Size = new System.Drawing.Size(171, 16);
-            secondImageCombo.TabIndex = 8;
+            structuresExtender.SetAttributeName(statusImageCombo, StringTable.GetString(20476));
+            structuresExtender.SetAttributeTypeName(statusImageCombo, StringTable.GetString(20446));
+            statusImageCombo.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            statusImageCombo.BackColor = System.Drawing.Color.Transparent;
+            statusImageCombo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            structuresExtender.SetBindPropertyName(statusImageCombo, StringTable.GetString(20454));
+            statusImageCombo.DefaultValue = string.Empty;
+            statusImageCombo.Location = new System.Drawing.Point(278, 166);
+            statusImageCombo.MaximumSize = new System.Drawing.Size(5000, 5000);
+            statusImageCombo.MinimumSize = new System.Drawing.Size(0, 21);
+            statusImageCombo.Name = StringTable.GetString(18450);
+            statusImageCombo.SelectedIndex = 0;
+            statusImageCombo.SelectedItem = null;
+            statusImageCombo.Size = new System.Drawing.Size(171, 16);
+            statusImageCombo.TabIndex = 8;
 
             // These handlers are attached only after the initial values are set, so that setup
             // does not trigger a path reconfiguration.
             this.autoUpdateCheck2.CheckedChanged += new System.EventHandler(OnSettingChanged);
 
-            this.primaryListCombo.SelectedIndexChanged += new System.EventHandler(OnSettingChanged);
-            this.secondaryListCombo.SelectedIndexChanged += new System.EventHandler(OnSettingChanged);
+            this.approvalListCombo.SelectedIndexChanged += new System.EventHandler(OnSettingChanged);
+            this.statusListCombo.SelectedIndexChanged += new System.EventHandler(OnSettingChanged);
 
-            firstImageCombo.ImageListComboBoxSelectedIndexChanged += new System.EventHandler(this.OnSettingChanged);
-            secondImageCombo.ImageListComboBoxSelectedIndexChanged += new System.EventHandler(this.OnSettingChanged);
+            approvalImageCombo.ImageListComboBoxSelectedIndexChanged += new System.EventHandler(this.OnSettingChanged);
+            statusImageCombo.ImageListComboBoxSelectedIndexChanged += new System.EventHandler(this.OnSettingChanged);
 
             #endregion
         }

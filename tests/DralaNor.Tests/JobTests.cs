@@ -101,11 +101,11 @@ public class JobTests
         using (Harness h = new Harness(Model))
         {
             h.LoadObjects();
-            h.Get<NumericUpDown>("countUpDown").Value = 10;
-            h.Click("applyButton");
+            h.Get<NumericUpDown>("capacityUpDown").Value = 10;
+            h.Click("calculateDaysButton");
             // Loads 0, 4, 4, 4, 4, 0 against 10 a day: the third 4 opens day 2.
             Assert.Equal(new object[] { 1, 1, 1, 2, 2, 2 }, h.Column(8));
-            Assert.Equal(2m, h.Get<NumericUpDown>("endYearNumeric").Maximum);
+            Assert.Equal(2m, h.Get<NumericUpDown>("rangeEndNumeric").Maximum);
         }
     }
 
@@ -117,7 +117,7 @@ public class JobTests
             h.LoadObjects();
             // Before any day pass: the beam's loaded date is cleared too.
             h.Get<CheckBox>("autoUpdateCheck").Checked = false;
-            h.Click("browseButton");
+            h.Click("calculateDatesButton");
             Assert.All(h.Data.Items, row => Assert.Null(row.Date));
             Assert.All(h.Column(9), text => Assert.Equal("", text));
         }
@@ -129,9 +129,9 @@ public class JobTests
         using (Harness h = new Harness(Model))
         {
             h.LoadObjects();
-            h.Get<NumericUpDown>("countUpDown").Value = 10;
+            h.Get<NumericUpDown>("capacityUpDown").Value = 10;
             h.Get<CheckBox>("autoUpdateCheck").Checked = false;
-            h.Click("resetButton");
+            h.Click("calculateAllButton");
             Assert.Equal("int 2", h.Attribute(2, "ERECTION_DAY"));
             Assert.Equal("int 1", h.Attribute(3, "ERECTION_DAY"));
             // The dates were cleared: the epoch is written.
@@ -146,7 +146,7 @@ public class JobTests
         {
             h.LoadObjects();
             h.Grid.Rows[3].Cells[6].Value = "9.5";
-            h.Click("addButton");
+            h.Click("writeWeightsButton");
             Assert.Equal("double 9.5", h.Attribute(2, "ERECTION_LOAD"));
         }
     }
@@ -171,7 +171,7 @@ public class JobTests
         using (Harness h = new Harness(Model))
         {
             h.LoadObjects();
-            h.Get<CheckBox>("applyFilterCheck").Checked = true;
+            h.Get<CheckBox>("zoomCheck").Checked = true;
             h.Get<NumericUpDown>("durationNumeric").Value = 0.1m;
             h.Grid.ClearSelection();
             h.Grid.Rows[4].Selected = true;
@@ -224,16 +224,16 @@ public class JobTests
             h.LoadObjects();
             h.Get<NumericUpDown>("durationNumeric").Value = 100;
             h.Get<NumericUpDown>("rangeStartSpinner").Value = 1;
-            h.Click("refreshButton");
-            Assert.True(h.Get<Timer>("refreshTimer").Enabled);
-            h.Call("OnTimerTick", h.Get<Timer>("refreshTimer"), EventArgs.Empty);
+            h.Click("playButton");
+            Assert.True(h.Get<Timer>("playbackTimer").Enabled);
+            h.Call("OnTimerTick", h.Get<Timer>("playbackTimer"), EventArgs.Empty);
             Assert.Equal("string #20188", h.Attribute(2, "#20171"));
             Assert.Equal("string", h.Attribute(5, "#20171"));
-            h.Call("OnTimerTick", h.Get<Timer>("refreshTimer"), EventArgs.Empty);
+            h.Call("OnTimerTick", h.Get<Timer>("playbackTimer"), EventArgs.Empty);
             Assert.Equal("string #20194", h.Attribute(2, "#20171"));
             Assert.Equal("string #20188", h.Attribute(5, "#20171"));
-            h.Click("refreshButton");
-            Assert.False(h.Get<Timer>("refreshTimer").Enabled);
+            h.Click("playButton");
+            Assert.False(h.Get<Timer>("playbackTimer").Enabled);
             Assert.Equal("string", h.Attribute(2, "#20171"));
         }
     }
@@ -245,12 +245,12 @@ public class JobTests
         {
             h.LoadObjects();
             h.Get<NumericUpDown>("durationNumeric").Value = 2.5m;
-            Assert.Equal(2500, h.Get<Timer>("refreshTimer").Interval);
+            Assert.Equal(2500, h.Get<Timer>("playbackTimer").Interval);
             h.Get<NumericUpDown>("rangeStartSpinner").Value = 2;
-            h.Click("refreshButton");
+            h.Click("playButton");
             var groups = h.Get<System.Collections.Generic.List<System.Collections.Generic.List<CalendarRow>>>("calendarRows");
             Assert.Equal(new[] { 5 }, groups.Single().Select(r => h.Data.Items[r.RowIndex].Id));
-            h.Click("refreshButton");
+            h.Click("playButton");
         }
     }
 
@@ -277,13 +277,13 @@ public class JobTests
         {
             Tekla.Structures.Dialog.UIControls.SaveLoad bar = h.Get<Tekla.Structures.Dialog.UIControls.SaveLoad>("saveLoad");
             bar.Save("plan");
-            h.Choose("fontCombo", 0);
+            h.Choose("weightPresetCombo", 0);
             h.Get<CheckBox>("fridayCheckBox").Checked = false;
-            Assert.True(h.Get<TextBox>("formatTextBox").Enabled);
+            Assert.True(h.Get<TextBox>("weightPropertyBox").Enabled);
             bar.Load("plan");
-            Assert.Equal(6, h.Get<ComboBox>("fontCombo").SelectedIndex);
+            Assert.Equal(6, h.Get<ComboBox>("weightPresetCombo").SelectedIndex);
             Assert.True(h.Get<CheckBox>("fridayCheckBox").Checked);
-            Assert.False(h.Get<TextBox>("formatTextBox").Enabled);
+            Assert.False(h.Get<TextBox>("weightPropertyBox").Enabled);
         }
     }
 
@@ -292,15 +292,15 @@ public class JobTests
     {
         using (Harness h = new Harness(Model))
         {
-            h.Choose("fontCombo", 2);
-            Assert.Equal("ERECTION_LOAD_2", h.Get<TextBox>("formatTextBox").Text);
-            Assert.Equal(1, h.Get<ComboBox>("secondaryUnitCombo").SelectedIndex);
-            h.Choose("colorCombo", 0);
-            Assert.True(h.Get<TextBox>("customValueBox").Enabled);
-            h.Get<TextBox>("customValueBox").Text = "OWN";
-            h.Choose("colorCombo", 2);
-            Assert.Equal("ERECTION_SEQUENCE", h.Get<TextBox>("customValueBox").Text);
-            Assert.False(h.Get<TextBox>("customValueBox").Enabled);
+            h.Choose("weightPresetCombo", 2);
+            Assert.Equal("ERECTION_LOAD_2", h.Get<TextBox>("weightPropertyBox").Text);
+            Assert.Equal(1, h.Get<ComboBox>("weightTypeCombo").SelectedIndex);
+            h.Choose("numberPresetCombo", 0);
+            Assert.True(h.Get<TextBox>("numberPropertyBox").Enabled);
+            h.Get<TextBox>("numberPropertyBox").Text = "OWN";
+            h.Choose("numberPresetCombo", 2);
+            Assert.Equal("ERECTION_SEQUENCE", h.Get<TextBox>("numberPropertyBox").Text);
+            Assert.False(h.Get<TextBox>("numberPropertyBox").Enabled);
         }
     }
 
@@ -309,7 +309,7 @@ public class JobTests
     {
         using (Harness h = new Harness(Model))
         {
-            h.Get<ComboBox>("primaryListCombo").SelectedIndex = 2;
+            h.Get<ComboBox>("approvalListCombo").SelectedIndex = 2;
             Assert.Equal("2", File.ReadAllLines(h.Folder + "#20287#20338")[1]);
             h.Get<CheckBox>("autoUpdateCheck2").Checked = true;
             Assert.Equal("True", File.ReadAllLines(h.Folder + "#20287#20380")[2]);
@@ -321,7 +321,7 @@ public class JobTests
     {
         using (Harness h = new Harness(Model))
         {
-            h.Click("resetAllButton");
+            h.Click("removeFilesButton");
             Assert.Empty(Directory.GetFiles(Path.GetDirectoryName(h.Folder), "model#*"));
         }
     }
@@ -333,8 +333,8 @@ public class JobTests
         {
             Directory.CreateDirectory(h.Folder + "#18743");
             File.WriteAllText(h.Folder + "#18743/columns.#18735", "name = COLUMN\n");
-            h.Click("exportFormatCombo");
-            Assert.Contains(h.Get<ComboBox>("exportFormatCombo").Items.Cast<string>(), name => name.EndsWith("columns"));
+            h.Click("filterCombo");
+            Assert.Contains(h.Get<ComboBox>("filterCombo").Items.Cast<string>(), name => name.EndsWith("columns"));
         }
     }
 
@@ -344,7 +344,7 @@ public class JobTests
         using (Harness h = new Harness(Model))
         {
             h.LoadObjects();
-            h.Click("exportButton");
+            h.Click("clearButton");
             Assert.Empty(h.Data.Items);
             Assert.Equal(0, h.Grid.RowCount);
         }
@@ -357,13 +357,13 @@ public class JobTests
         {
             h.Dialog.Width = 1300;
             h.Dialog.Location = new System.Drawing.Point(40, 50);
-            h.Get<DataGridViewColumn>("countColumn").Width = 77;
+            h.Get<DataGridViewColumn>("idColumn").Width = 77;
         }
         using (Harness h = new Harness(Model))
         {
             Assert.Equal(1300, h.Dialog.Width);
             Assert.Equal(new System.Drawing.Point(40, 50), h.Dialog.Location);
-            Assert.Equal(77, h.Get<DataGridViewColumn>("countColumn").Width);
+            Assert.Equal(77, h.Get<DataGridViewColumn>("idColumn").Width);
         }
     }
 
@@ -376,8 +376,8 @@ public class JobTests
         {
             using (Harness h = new Harness(Model))
             {
-                Assert.Equal("Play", h.Get<Button>("refreshButton").Text);
-                Assert.Equal("#17535", h.Get<Button>("exportButton").Text);
+                Assert.Equal("Play", h.Get<Button>("playButton").Text);
+                Assert.Equal("#17535", h.Get<Button>("clearButton").Text);
                 Assert.Equal("#20201", h.Get<HelpProvider>("helpProvider").HelpNamespace);
             }
         }
@@ -397,7 +397,7 @@ public class JobTests
             File.WriteAllText(h.Folder + "#18743/beams.#18735", "name = BEAM\n");
             Environment.SetEnvironmentVariable("TEKLA_MODEL_PATH", h.Folder);
             new Tekla.Structures.Model.Model();
-            Assert.Contains(other.Get<ComboBox>("exportFormatCombo").Items.Cast<string>(), name => name.EndsWith("beams"));
+            Assert.Contains(other.Get<ComboBox>("filterCombo").Items.Cast<string>(), name => name.EndsWith("beams"));
         }
     }
 

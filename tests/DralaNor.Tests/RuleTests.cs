@@ -271,13 +271,13 @@ public class ScheduleRuleTests
         }
         Harness h = new Harness(lines.ToArray());
         h.LoadObjects();
-        h.Get<NumericUpDown>("countUpDown").Value = capacity;
-        h.Get<ComboBox>("dayCombo").SelectedIndex = 1;
-        h.Get<NumericUpDown>("scaleNumeric").Value = 0;
+        h.Get<NumericUpDown>("capacityUpDown").Value = capacity;
+        h.Get<ComboBox>("capacityUnitCombo").SelectedIndex = 1;
+        h.Get<NumericUpDown>("toleranceNumeric").Value = 0;
         h.Get<DateTimePicker>("datePicker").Value = new DateTime(2024, 1, 1);
-        h.Get<TextBox>("dateText").Text = "1";
+        h.Get<TextBox>("startDayText").Text = "1";
         setUp(h);
-        h.Click("applyButton");
+        h.Click("calculateDaysButton");
         return h;
     }
 
@@ -309,7 +309,7 @@ public class ScheduleRuleTests
     [Fact]
     public void Day_UnitIndexZeroCountsTheCapacityInSixties()
     {
-        using (Harness h = Schedule(1, x => x.Get<ComboBox>("dayCombo").SelectedIndex = 0, "50", "10", "1"))
+        using (Harness h = Schedule(1, x => x.Get<ComboBox>("capacityUnitCombo").SelectedIndex = 0, "50", "10", "1"))
         {
             Assert.Equal(new[] { 1, 1, 2 }, Days(h));
         }
@@ -318,7 +318,7 @@ public class ScheduleRuleTests
     [Fact]
     public void Day_ToleranceKeepsASmallOverflowOnTheDay()
     {
-        using (Harness h = Schedule(10, x => x.Get<NumericUpDown>("scaleNumeric").Value = 2, "6", "6", "1"))
+        using (Harness h = Schedule(10, x => x.Get<NumericUpDown>("toleranceNumeric").Value = 2, "6", "6", "1"))
         {
             Assert.Equal(new[] { 1, 1, 2 }, Days(h));
         }
@@ -361,7 +361,7 @@ public class ScheduleRuleTests
     [Fact]
     public void ResolveDate_EachWeekdayBoxLetsItsDayCount()
     {
-        string[] boxes = { "includeStartCheck", "includeDimensions", "includeReferences", "includeSecondaries", "fridayCheckBox", "includeAssemblies", "includeParts" };
+        string[] boxes = { "mondayCheckBox", "tuesdayCheckBox", "wednesdayCheckBox", "thursdayCheckBox", "fridayCheckBox", "saturdayCheckBox", "sundayCheckBox" };
         using (Harness h = new Harness(JobTests.Model))
         {
             for (int day = 0; day < 7; day++)
@@ -385,10 +385,10 @@ public class LoadRuleTests
         using (Harness h = new Harness(JobTests.Model))
         {
             File.WriteAllText(Path.Combine(h.Folder, "cols.#18735"), "name = COLUMN\n");
-            ComboBox filters = h.Get<ComboBox>("exportFormatCombo");
+            ComboBox filters = h.Get<ComboBox>("filterCombo");
             filters.Items.Add("cols");
             filters.SelectedItem = "cols";
-            h.Get<ComboBox>("exportTargetCombo").SelectedIndex = mode;
+            h.Get<ComboBox>("selectionModeCombo").SelectedIndex = mode;
             h.LoadObjects();
             return h.Column(3).Cast<string>().ToArray();
         }
@@ -417,7 +417,7 @@ public class LoadRuleTests
         {
             h.LoadObjects();
             NumericUpDown start = h.Get<NumericUpDown>("rangeStartSpinner");
-            NumericUpDown end = h.Get<NumericUpDown>("endYearNumeric");
+            NumericUpDown end = h.Get<NumericUpDown>("rangeEndNumeric");
             Assert.Equal(new[] { 3m, 9m, 3m, 9m, 9m }, new[] { start.Minimum, start.Maximum, end.Minimum, end.Maximum, end.Value });
         }
     }
