@@ -15,21 +15,21 @@ namespace DralaNor
 {
 	public partial class MainDialog : ApplicationFormBase
 	{
-		private void OnGridKeyDown(object sender, KeyEventArgs e)
+		private void OnGridKeyUp(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up)
 			{
 				if (scrollEnabled)
 				{
 					scrollEnabled = false;
-					rq();
+					ReadSelectedRows();
 					ApplyDateSelection();
 					scrollEnabled = true;
 				}
 			}
 			else if (e.KeyCode == Keys.Delete)
 			{
-				qx(this, new EventArgs());
+				RemoveSelectedRows(this, new EventArgs());
 			}
 		}
 
@@ -38,7 +38,7 @@ namespace DralaNor
 			if (scrollEnabled)
 			{
 				scrollEnabled = false;
-				rq();
+				ReadSelectedRows();
 				ApplyDateSelection();
 				scrollEnabled = true;
 			}

@@ -412,11 +412,11 @@ namespace DralaNor
             this.dataGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGrid.Size = new System.Drawing.Size(1086, 249);
             this.dataGrid.TabIndex = 1;
-            this.dataGrid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this._workerBar_CellClick);
-            this.dataGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this._workerBar_CellValueChanged);
-            this.dataGrid.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.workerBar_ColumnHeaderMouseClick);
-            this.dataGrid.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this._workerBar_EditingControlShowing);
-            this.dataGrid.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnGridKeyDown);
+            this.dataGrid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellClick);
+            this.dataGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.OnGridCellValueChanged);
+            this.dataGrid.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.OnColumnHeaderClick);
+            this.dataGrid.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.OnGridEditingControlShowing);
+            this.dataGrid.KeyUp += new System.Windows.Forms.KeyEventHandler(this.OnGridKeyUp);
             this.dataGrid.MouseCaptureChanged += new System.EventHandler(this.OnRefreshRequested);
             // 
             // buttonLayout
@@ -476,7 +476,7 @@ namespace DralaNor
             this.runButton.TabIndex = 2;
             this.runButton.Text = StringTable.GetString(19452);
             this.runButton.UseVisualStyleBackColor = true;
-            this.runButton.Click += new System.EventHandler(this.buttonConvertDayToDuration_Click);
+            this.runButton.Click += new System.EventHandler(this.OnLoadClick);
             // 
             // sourceCombo
             // 
@@ -506,7 +506,7 @@ namespace DralaNor
             this.playButton.TabIndex = 6;
             this.playButton.Text = StringTable.GetString(18807);
             this.playButton.UseVisualStyleBackColor = true;
-            this.playButton.Click += new System.EventHandler(this.OnRefreshClick);
+            this.playButton.Click += new System.EventHandler(this.OnPlayClick);
             // 
             // clearButton
             // 
@@ -520,7 +520,7 @@ namespace DralaNor
             this.clearButton.TabIndex = 5;
             this.clearButton.Text = StringTable.GetString(17535);
             this.clearButton.UseVisualStyleBackColor = true;
-            this.clearButton.Click += new System.EventHandler(this.button11_Click);
+            this.clearButton.Click += new System.EventHandler(this.OnClearClick);
             // 
             // columnLayout
             // 
@@ -588,7 +588,7 @@ namespace DralaNor
             this.writeWeightsButton.TabIndex = 12;
             this.writeWeightsButton.Text = StringTable.GetString(17673);
             this.writeWeightsButton.UseVisualStyleBackColor = true;
-            this.writeWeightsButton.Click += new System.EventHandler(this._Button4_Click);
+            this.writeWeightsButton.Click += new System.EventHandler(this.WriteWeights);
             // 
             // writeDaysButton
             // 
@@ -602,7 +602,7 @@ namespace DralaNor
             this.writeDaysButton.TabIndex = 9;
             this.writeDaysButton.Text = StringTable.GetString(17707);
             this.writeDaysButton.UseVisualStyleBackColor = true;
-            this.writeDaysButton.Click += new System.EventHandler(this._Button2_Click);
+            this.writeDaysButton.Click += new System.EventHandler(this.WriteDays);
             // 
             // writeDatesButton
             // 
@@ -616,7 +616,7 @@ namespace DralaNor
             this.writeDatesButton.TabIndex = 10;
             this.writeDatesButton.Text = StringTable.GetString(17750);
             this.writeDatesButton.UseVisualStyleBackColor = true;
-            this.writeDatesButton.Click += new System.EventHandler(this._Button1_Click);
+            this.writeDatesButton.Click += new System.EventHandler(this.WriteDates);
             // 
             // calculateAllButton
             // 
@@ -726,8 +726,8 @@ namespace DralaNor
             this.dateListGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dateListGrid.Size = new System.Drawing.Size(167, 181);
             this.dateListGrid.TabIndex = 8;
-            this.dateListGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.workingday_CellValueChanged);
-            this.dateListGrid.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.workingday_RowsRemoved);
+            this.dateListGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dateListGrid_CellValueChanged);
+            this.dateListGrid.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.dateListGrid_RowsRemoved);
             // 
             // dateListColumn
             // 
@@ -755,9 +755,9 @@ namespace DralaNor
             this.dateValueGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dateValueGrid.Size = new System.Drawing.Size(258, 181);
             this.dateValueGrid.TabIndex = 9;
-            this.dateValueGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this._non_working_day_CellValueChanged);
-            this.dateValueGrid.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this._non_working_day_RowsAdded);
-            this.dateValueGrid.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this._non_working_day_RowsRemoved);
+            this.dateValueGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dateValueGrid_CellValueChanged);
+            this.dateValueGrid.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dateValueGrid_RowsAdded);
+            this.dateValueGrid.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.dateValueGrid_RowsRemoved);
             // 
             // dateValueColumn
             // 
@@ -975,7 +975,7 @@ namespace DralaNor
             this.datePresetCombo.Name = StringTable.GetString(16923);
             this.datePresetCombo.Size = new System.Drawing.Size(211, 21);
             this.datePresetCombo.TabIndex = 11;
-            this.datePresetCombo.SelectionChangeCommitted += new System.EventHandler(this._formatCumulNumber_SelectionChangeCommitted);
+            this.datePresetCombo.SelectionChangeCommitted += new System.EventHandler(this.OnDatePresetChanged);
             // 
             // positionPresetCombo
             // 
@@ -996,7 +996,7 @@ namespace DralaNor
             this.positionPresetCombo.Name = StringTable.GetString(17088);
             this.positionPresetCombo.Size = new System.Drawing.Size(211, 21);
             this.positionPresetCombo.TabIndex = 8;
-            this.positionPresetCombo.SelectionChangeCommitted += new System.EventHandler(this._formatCumulTime_SelectionChangeCommitted);
+            this.positionPresetCombo.SelectionChangeCommitted += new System.EventHandler(this.OnPositionPresetChanged);
             // 
             // weightPresetCombo
             // 
@@ -1017,7 +1017,7 @@ namespace DralaNor
             this.weightPresetCombo.Name = StringTable.GetString(17245);
             this.weightPresetCombo.Size = new System.Drawing.Size(211, 21);
             this.weightPresetCombo.TabIndex = 4;
-            this.weightPresetCombo.SelectionChangeCommitted += new System.EventHandler(this.OnModeChanged);
+            this.weightPresetCombo.SelectionChangeCommitted += new System.EventHandler(this.OnWeightPresetChanged);
             // 
             // numberPresetCombo
             // 
@@ -1034,7 +1034,7 @@ namespace DralaNor
             this.numberPresetCombo.Name = StringTable.GetString(17305);
             this.numberPresetCombo.Size = new System.Drawing.Size(211, 21);
             this.numberPresetCombo.TabIndex = 1;
-            this.numberPresetCombo.SelectionChangeCommitted += new System.EventHandler(this._formatCumulDate_SelectionChangeCommitted);
+            this.numberPresetCombo.SelectionChangeCommitted += new System.EventHandler(this.OnNumberPresetChanged);
             // 
             // presetLabel
             // 
@@ -1313,7 +1313,7 @@ namespace DralaNor
             this.filterCombo.Name = StringTable.GetString(24109);
             this.filterCombo.Size = new System.Drawing.Size(177, 21);
             this.filterCombo.TabIndex = 8;
-            this.filterCombo.Click += new System.EventHandler(this._choiceGraphic_Click);
+            this.filterCombo.Click += new System.EventHandler(this.OnFilterComboClick);
             // 
             // selectionModeCombo
             // 
@@ -1330,7 +1330,7 @@ namespace DralaNor
             this.selectionModeCombo.Name = StringTable.GetString(24203);
             this.selectionModeCombo.Size = new System.Drawing.Size(167, 21);
             this.selectionModeCombo.TabIndex = 7;
-            this.selectionModeCombo.SelectedIndexChanged += new System.EventHandler(this._logTextFormat_SelectedIndexChanged);
+            this.selectionModeCombo.SelectedIndexChanged += new System.EventHandler(this.OnSelectionModeChanged);
             // 
             // inputGroup
             // 
@@ -1552,7 +1552,7 @@ namespace DralaNor
             this.removeFilesButton.TabIndex = 9;
             this.removeFilesButton.Text = StringTable.GetString(22640);
             this.removeFilesButton.UseVisualStyleBackColor = true;
-            this.removeFilesButton.Click += new System.EventHandler(this._ButtonEnregistrer_Click);
+            this.removeFilesButton.Click += new System.EventHandler(this.OnRemoveFilesClick);
             // 
             // attributesLayout
             // 

@@ -13,7 +13,7 @@ namespace DralaNor
 		/// Starts the load. The worker may not read controls, so the dialog's choices are copied
 		/// into its fields first.
 		/// </summary>
-		private void buttonConvertDayToDuration_Click(object sender, EventArgs e)
+		private void OnLoadClick(object sender, EventArgs e)
 		{
 			if (worker.IsBusy)
 				return;
@@ -73,7 +73,7 @@ namespace DralaNor
 		/// Sorts the list ascending by the clicked column. Grid columns 0..6 are sort indexes
 		/// 0..6, Position (8) and Date (9) are 7 and 8; the others do not sort.
 		/// </summary>
-		private void workerBar_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+		private void OnColumnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
 			int sortIndex = e.ColumnIndex < lengthColumn.Index ? e.ColumnIndex
 				: e.ColumnIndex == positionColumn.Index ? 7
@@ -85,12 +85,7 @@ namespace DralaNor
 			RefreshGrid(true);
 		}
 
-		private void SelectionModus(object sender, DataGridViewCellMouseEventArgs e)
-		{
-			workerBar_ColumnHeaderMouseClick(sender, e);
-		}
-
-		private void _workerBar_CellClick(object sender, DataGridViewCellEventArgs e)
+		private void OnGridCellClick(object sender, DataGridViewCellEventArgs e)
 		{
 			if (e.RowIndex >= 0 && zoomCheck.Checked)
 			{
@@ -101,7 +96,7 @@ namespace DralaNor
 		/// <summary>
 		/// An edited weight goes back into its row.
 		/// </summary>
-		private void _workerBar_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+		private void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
 			double weight;
 			if (e.RowIndex >= 0 && e.ColumnIndex == weightColumn.Index
@@ -111,7 +106,7 @@ namespace DralaNor
 			}
 		}
 
-		private void _workerBar_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+		private void OnGridEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
 		{
 			e.Control.KeyPress -= OnWeightKeyPress;
 			e.Control.KeyPress += OnWeightKeyPress;
@@ -129,7 +124,7 @@ namespace DralaNor
 		/// selectedIds gets the selected rows, the last row first: ApplyDateSelection takes the
 		/// first row's date as the current day.
 		/// </summary>
-		private void rq()
+		private void ReadSelectedRows()
 		{
 			selectedIds.Clear();
 			foreach (DataGridViewRow row in dataGrid.SelectedRows)
@@ -139,17 +134,12 @@ namespace DralaNor
 			selectedIds.Sort((a, b) => b.CompareTo(a));
 		}
 
-		private void UpdateView()
-		{
-			rq();
-		}
-
 		/// <summary>
 		/// Removes the selected rows from the list.
 		/// </summary>
-		private void qx(object sender, EventArgs e)
+		private void RemoveSelectedRows(object sender, EventArgs e)
 		{
-			rq();
+			ReadSelectedRows();
 			foreach (int index in selectedIds)
 			{
 				calendarData.RemoveItem(index);
@@ -158,7 +148,7 @@ namespace DralaNor
 			RefreshGrid(true);
 		}
 
-		private void button11_Click(object sender, EventArgs e)
+		private void OnClearClick(object sender, EventArgs e)
 		{
 			calendarData.ClearItems();
 			selectedIds.Clear();
@@ -169,28 +159,18 @@ namespace DralaNor
 
 		#region Write
 
-		private void _Button2_Click(object sender, EventArgs e)
-		{
-			OnCellValueChanged(sender, e);
-		}
-
 		/// <summary>
 		/// Writes the days into the day attribute.
 		/// </summary>
-		private void OnCellValueChanged(object sender, EventArgs e)
+		private void WriteDays(object sender, EventArgs e)
 		{
 			calendarData.WriteKeyProperties(positionProperty, positionType);
-		}
-
-		private void _Button1_Click(object sender, EventArgs e)
-		{
-			ChangeTimeDate(sender, e);
 		}
 
 		/// <summary>
 		/// Writes the dates into the date attribute.
 		/// </summary>
-		private void ChangeTimeDate(object sender, EventArgs e)
+		private void WriteDates(object sender, EventArgs e)
 		{
 			calendarData.WriteDateProperty(dateProperty);
 		}
@@ -198,7 +178,7 @@ namespace DralaNor
 		/// <summary>
 		/// Writes the weights into the load attribute.
 		/// </summary>
-		private void _Button4_Click(object sender, EventArgs e)
+		private void WriteWeights(object sender, EventArgs e)
 		{
 			calendarData.WriteValueProperties(weightProperty, weightType);
 		}
@@ -214,42 +194,42 @@ namespace DralaNor
 			UpdateControlStates();
 		}
 
-		private void workingday_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+		private void dateListGrid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
 			SaveDateList();
 		}
 
-		private void workingday_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+		private void dateListGrid_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
 		{
 			SaveDateList();
 		}
 
-		private void _non_working_day_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+		private void dateValueGrid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
 			SaveDateValues();
 		}
 
-		private void _non_working_day_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
+		private void dateValueGrid_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
 		{
 			SaveDateValues();
 		}
 
-		private void _non_working_day_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+		private void dateValueGrid_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
 		{
 			SaveDateValues();
 		}
 
-		private void _ButtonEnregistrer_Click(object sender, EventArgs e)
+		private void OnRemoveFilesClick(object sender, EventArgs e)
 		{
 			UnSetFilter();
 		}
 
-		private void _choiceGraphic_Click(object sender, EventArgs e)
+		private void OnFilterComboClick(object sender, EventArgs e)
 		{
 			LoadFilterItems(false);
 		}
 
-		private void _logTextFormat_SelectedIndexChanged(object sender, EventArgs e)
+		private void OnSelectionModeChanged(object sender, EventArgs e)
 		{
 			selectionMode = selectionModeCombo.SelectedIndex > 0 ? (SelectionMode)selectionModeCombo.SelectedIndex : SelectionMode.None;
 		}
@@ -257,7 +237,7 @@ namespace DralaNor
 		/// <summary>
 		/// Row 1 (number): entry 0 is the own attribute, the others its default.
 		/// </summary>
-		private void _formatCumulDate_SelectionChangeCommitted(object sender, EventArgs e)
+		private void OnNumberPresetChanged(object sender, EventArgs e)
 		{
 			ApplyPreset(numberPresetCombo, numberPropertyBox, numberTypeCombo, LabelKey.CustomValue);
 		}
@@ -265,7 +245,7 @@ namespace DralaNor
 		/// <summary>
 		/// Row 3 (day): entry 0 is the own attribute, the others its default.
 		/// </summary>
-		private void _formatCumulTime_SelectionChangeCommitted(object sender, EventArgs e)
+		private void OnPositionPresetChanged(object sender, EventArgs e)
 		{
 			ApplyPreset(positionPresetCombo, positionPropertyBox, positionTypeCombo, LabelKey.FirstLabel);
 		}
@@ -273,7 +253,7 @@ namespace DralaNor
 		/// <summary>
 		/// Row 4 (date): entry 0 is the own attribute, the others its default.
 		/// </summary>
-		private void _formatCumulNumber_SelectionChangeCommitted(object sender, EventArgs e)
+		private void OnDatePresetChanged(object sender, EventArgs e)
 		{
 			ApplyPreset(datePresetCombo, datePropertyBox, null, LabelKey.FixedValue);
 		}

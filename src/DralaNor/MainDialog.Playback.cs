@@ -88,7 +88,7 @@ namespace DralaNor
                     // This reads the first row of the current group, so it throws on an empty
                     // group. The catch then skips the view update for that tick.
                     dataGrid.FirstDisplayedScrollingRowIndex = calendarRows[playbackIndex][0].RowIndex;
-                    UpdateView();
+                    ReadSelectedRows();
                     ApplyDateSelection();
                     return;
                 }

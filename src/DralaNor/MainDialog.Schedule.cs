@@ -16,7 +16,7 @@ namespace DralaNor
 	{
 		#region Methods
 
-		private void CollectObjectsInBackground(ref List<ModelObject> objectSet, ref int runCount, ref int progressCounter, BackgroundWorker bw)
+		private void ApplySelectionFilter(ref List<ModelObject> objectSet, ref int runCount, ref int progressCounter, BackgroundWorker bw)
 		{
 			if (selectionMode == SelectionMode.None)
 				return;
@@ -384,7 +384,7 @@ namespace DralaNor
 			statusImageCombo.ImageListComboBoxSelectedIndexChanged += OnSettingChanged;
 		}
 
-		private void OnRefreshClick(object sender, EventArgs e)
+		private void OnPlayClick(object sender, EventArgs e)
 		{
 			// A second click while the timer runs only resets the view.
 			if (playbackTimer.Enabled)
@@ -405,7 +405,7 @@ namespace DralaNor
 			playbackIndex = 0;
 			MouseEventArgs me = new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0);
 			DataGridViewCellMouseEventArgs de = new DataGridViewCellMouseEventArgs(positionColumn.DisplayIndex, 0, 0, 0, me);
-			SelectionModus(this, de);
+			OnColumnHeaderClick(this, de);
 			playbackStopped = false;
 
 			calendarRows = calendarData.GroupItemsInRange((int)rangeStartSpinner.Value, (int)rangeEndNumeric.Value);
@@ -413,7 +413,7 @@ namespace DralaNor
 			playbackTimer.Start();
 		}
 
-		private void OnModeChanged(object sender, EventArgs e)
+		private void OnWeightPresetChanged(object sender, EventArgs e)
 		{
 			int index = weightPresetCombo.SelectedIndex;
 
@@ -501,8 +501,8 @@ namespace DralaNor
 			{
 				CalculateDayBasedSchedule(sender, e);
 				CalculateDateBasedSchedule(sender, e);
-				OnCellValueChanged(sender, e);
-				ChangeTimeDate(sender, e);
+				WriteDays(sender, e);
+				WriteDates(sender, e);
 			}
 		}
 

@@ -408,7 +408,7 @@ namespace DralaNor
             // objects and move both counters forward, which is why they are passed by ref.
             if (selectionMode != default(SelectionMode))
             {
-                CollectObjectsInBackground(ref all_abl, ref intUpdateID, ref intLoadCount, this.worker);
+                ApplySelectionFilter(ref all_abl, ref intUpdateID, ref intLoadCount, this.worker);
             }
             ((MainDialog)e.Argument).Invoke(this.progressCallback, new object[] { intLoadCount + all_abl.Count + collections.Count });
 
