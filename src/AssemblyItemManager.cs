@@ -8,133 +8,132 @@ using System.Collections.Generic;
 
 class AssemblyItemManager
 {
-    private AttributeReader pad;
+    private AttributeReader attributeReader;
     private Tekla.Structures.Model.Model model;
-    private DralaNor.MainDialog wrapper;
-    private List<ReportRow> phaseList;
-    private List<ReportRow> cloneList;
+    private DralaNor.MainDialog dialog;
+    private List<ReportRow> items;
+    private List<ReportRow> sortedItems;
 
     public static int SortColumn = 0;
     public const double MillionFactor = 1E+6;
     public const double BillionFactor = 1E+9;
     public const double ThousandFactor = 1000;
 
-    public AssemblyItemManager(Tekla.Structures.Model.Model mdl, DralaNor.MainDialog wrapper0)
+    public AssemblyItemManager(Tekla.Structures.Model.Model model, DralaNor.MainDialog dialog)
 	{
-        model = mdl;
-        wrapper = wrapper0;
-        this.phaseList = new List<ReportRow>();
-        pad = new AttributeReader();
+        this.model = model;
+        this.dialog = dialog;
+        this.items = new List<ReportRow>();
+        attributeReader = new AttributeReader();
 	} //END_CONSTRUCTOR
 
 	public List<ReportRow> Items { 
-        get{return phaseList;}
-        set { phaseList = value; } 
+        get{return items;}
+        set { items = value; } 
     } //END_PROPERTY
     
 	public List<ReportRow> SortedItems {
-        get { return cloneList; }
-        set { cloneList = value; }
+        get { return sortedItems; }
+        set { sortedItems = value; }
     } //END_PROPERTY
 
-    public void AddObject(ModelObject pModelObj, string dayPropName, string phasePropName, string statusPropName, string datePropName, DralaNor.UDATYPES dayType, DralaNor.UDATYPES phaseType,
-        DralaNor.UDATYPES statusType, bool isAssemOnly, bool strictAssem, bool isToAppend)
+    public void AddObject(ModelObject modelObject, string numberPropName, string weightPropName, string positionPropName, string datePropName, DralaNor.UDATYPES numberType, DralaNor.UDATYPES weightType,
+        DralaNor.UDATYPES positionType, bool topLevelOnly, bool required, bool includeAssemblies)
     {
-        if (isAssemOnly)
+        if (topLevelOnly)
         {
-            if (!is3Add(pModelObj)) return;
+            if (!IsTopLevelObject(modelObject)) return;
         }
 
-        if (!isToAppend)
+        if (!includeAssemblies)
         {
-            // With isToAppend false, an object whose exact type is Assembly is never added;
+            // With includeAssemblies false, an object whose exact type is Assembly is never added;
             // derived types pass this check.
-            if (pModelObj.GetType() == typeof(Tekla.Structures.Model.Assembly)) return;
+            if (modelObject.GetType() == typeof(Tekla.Structures.Model.Assembly)) return;
         }
 
-        // New rows always go at the end; the check on Count gives the same index as Count alone.
-        int nextPos = 0;
-        if (this.phaseList.Count != 0) nextPos = this.phaseList.Count;
+        // New rows always go at the end.
+        int nextPos = this.items.Count;
 
-        ReportRow phase = new ReportRow(pModelObj);
-        this.phaseList.Insert(nextPos, phase);
+        ReportRow row = new ReportRow(modelObject);
+        this.items.Insert(nextPos, row);
 
         // A row that fails to load is removed straight away, so Items only ever holds rows that
         // loaded.
-        if (!this.phaseList[nextPos].LoadFromModel(dayPropName, phasePropName, statusPropName, datePropName, dayType, phaseType, statusType, strictAssem, pad))
+        if (!this.items[nextPos].LoadFromModel(numberPropName, weightPropName, positionPropName, datePropName, numberType, weightType, positionType, required, attributeReader))
         {
-            this.phaseList.RemoveAt(nextPos);
+            this.items.RemoveAt(nextPos);
         }//END_IF
 	}
 
-	public void ClearItems() { this.phaseList.Clear(); }
+	public void ClearItems() { this.items.Clear(); }
 
-	public void ResetCapacity(int n) { this.phaseList = new List<ReportRow>(n); }
+	public void ResetCapacity(int n) { this.items = new List<ReportRow>(n); }
 
 	public void RemoveItem(int pos) {
-        if (pos < 0 || pos >= this.phaseList.Count) return;
-        this.phaseList.RemoveAt(pos);
+        if (pos < 0 || pos >= this.items.Count) return;
+        this.items.RemoveAt(pos);
 	}
 
-	public List<List<CalendarRow>> GroupItemsInRange(int startIdx, int endIdx) {
+	public List<List<CalendarRow>> GroupItemsInRange(int firstDay, int lastDay) {
 		List<List<CalendarRow>> groupList = new List<List<CalendarRow>>();
-		List<CalendarRow> curList = new List<CalendarRow>();
+		List<CalendarRow> group = new List<CalendarRow>();
 		// Groups are runs of consecutive rows that share a Position, so the list must already be
 		// in position order; two rows with the same Position separated by another value land in
 		// separate groups.
-		int curInt = -1;
-		// idx counts every row in Items, including rows left out by the range test, so each
+		int position = -1;
+		// index counts every row in Items, including rows left out by the range test, so each
 		// CalendarRow keeps its index in Items.
-		int idx = 0;
+		int index = 0;
 
 		// Group consecutive items by position
-		foreach(ReportRow curPhase in this.phaseList)
+		foreach(ReportRow row in this.items)
 		{
             // The first row opens the first group; -1 only marks that no position has been read
             // yet.
-            if (curInt == -1) 
+            if (position == -1) 
 			{
-				try { curInt = curPhase.Position;
-					if (curInt >= startIdx && curInt <= endIdx) curList.Add(new CalendarRow(curPhase, idx));
+				try { position = row.Position;
+					if (position >= firstDay && position <= lastDay) group.Add(new CalendarRow(row, index));
 				}
 				catch { }
-				idx++;
+				index++;
 				continue;
 			}
 
-			if (curInt == curPhase.Position) 
+			if (position == row.Position) 
 			{
-				try { if (curInt >= startIdx && curInt <= endIdx) curList.Add(new CalendarRow(curPhase, idx)); }
+				try { if (position >= firstDay && position <= lastDay) group.Add(new CalendarRow(row, index)); }
 				catch { }
-				idx++;
+				index++;
 				continue;
 			}
 
 			// A change of Position closes the current group; it may be empty when all its rows
-			// fell outside startIdx..endIdx.
-			groupList.Add(curList);
-			curList = new List<CalendarRow>();
-			try { curInt = curPhase.Position;
-				if (curInt >= startIdx && curInt <= endIdx) curList.Add(new CalendarRow(curPhase, idx)); }
+			// fell outside firstDay..lastDay.
+			groupList.Add(group);
+			group = new List<CalendarRow>();
+			try { position = row.Position;
+				if (position >= firstDay && position <= lastDay) group.Add(new CalendarRow(row, index)); }
 			catch { }
-			idx++;
+			index++;
 		}//END_Foreach
 		
 		// The last open group is added here because the loop only closes a group when the next
 		// position differs; with an empty Items this adds one empty group.
-		groupList.Add(curList);
+		groupList.Add(group);
 
 		// Empty groups, from rows out of range or from an empty Items, are dropped, so the result
 		// holds only non-empty groups and may itself be empty.
-		groupList = organizeGroup(groupList);
+		groupList = RemoveEmptyGroups(groupList);
 
 		return groupList;
 	}
 
-	public int FindIndexByGuid(string modelObjID)
+	public int FindIndexByGuid(string guid)
 	{
-		for (int j = 0;j<this.phaseList.Count;j++)
-			if (modelObjID == this.phaseList[j].ModelObject.Identifier.GUID.ToString()) return j;
+		for (int j = 0;j<this.items.Count;j++)
+			if (guid == this.items[j].ModelObject.Identifier.GUID.ToString()) return j;
 		
 		return -1;
 	}//END_FindIndexByGUID()
@@ -144,76 +143,71 @@ class AssemblyItemManager
 	{
 		// Rows are handled in parallel, so no order between objects holds and each row must own a
 		// different model object.
-		Parallel.ForEach(this.phaseList, f_writeTemp_ToProperty);
+		Parallel.ForEach(this.items, WriteTempToProperty);
     }
 
     // Update each property into member's phase.
     public void SwapAllBackward()
     {
-        Parallel.ForEach(this.phaseList, f_writeProperty_ToTemp);
+        Parallel.ForEach(this.items, WritePropertyToTemp);
 	}
 
-	public void SetPropertiesInParallel(List<ModelObject> assemblies, List<ModelObject> members)
+	public void SetPropertiesInParallel(List<ModelObject> currentObjects, List<ModelObject> earlierObjects)
 	{
         // Both loops run each object on its own task; the call writes the given text into the same
         // attribute for the object and its children.
-        Parallel.For(0, assemblies.Count, i => { FindChildWithinAssemblies_use_selectWithChildren(assemblies[i], StringTable.GetString(20188)); });
-        Parallel.For(0, members.Count, i => { FindChildWithinAssemblies_use_selectWithChildren(members[i], StringTable.GetString(20194)); });
+        Parallel.For(0, currentObjects.Count, i => { SetPhaseWithChildren(currentObjects[i], StringTable.GetString(20188)); });
+        Parallel.For(0, earlierObjects.Count, i => { SetPhaseWithChildren(earlierObjects[i], StringTable.GetString(20194)); });
     }
 
-	public void SortItems(int cIdx, SortOrder order)
+	public void SortItems(int sortIndex, SortOrder order)
 	{
         // Sort uses the shared static SortColumn, so the comparison depends on this value; the
         // static is shared by every instance and must be set before each Sort call.
-        SortColumn = cIdx; // Set the index of the column to sort !!!
-        phaseList.Sort();
+        SortColumn = sortIndex; // Set the index of the column to sort !!!
+        items.Sort();
         
         // Descending order is made by reversing the ascending result, so rows that compare equal
         // also end up in reverse order.
         if (order == SortOrder.Descending)
-            phaseList.Reverse();
+            items.Reverse();
 	}
 
     public void CopyAndSortItems()
     {
         // The copy holds the same row objects as Items; only the list order differs, so a change
         // to a row shows in both lists.
-        cloneList = new List<ReportRow>(phaseList.Count);
-        cloneList.AddRange(phaseList);
+        sortedItems = new List<ReportRow>(items.Count);
+        sortedItems.AddRange(items);
         // Resets the shared SortColumn to 0, which also changes the column any later SortItems
         // call starts from.
         SortColumn = 0;
-        cloneList.Sort(); // Arrange activation day list in the order of the calendar day
+        sortedItems.Sort(); // Arrange activation day list in the order of the calendar day
     }
 
-    public bool WriteValueProperties(string userPropName, DralaNor.UDATYPES timeType)
+    public bool WriteValueProperties(string userPropName, DralaNor.UDATYPES weightType)
     {
         bool isOK = true;
 
-        for (int j = 0; j < this.phaseList.Count; j++)
+        for (int j = 0; j < this.items.Count; j++)
 		{
-			switch(timeType)
+			switch(weightType)
 			{
 				case DralaNor.UDATYPES.INTEGER:
-					if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, Convert.ToInt32(this.phaseList[j].Weight)))
+					if (!this.items[j].ModelObject.SetUserProperty(userPropName, Convert.ToInt32(this.items[j].Weight)))
                     {
                         isOK = false;
 					}
 					break;
 				case DralaNor.UDATYPES.REAL:
-					double day = 0;
-					// A Weight that cannot be converted is written as 0 and still counts as a
-					// success.
-					try { day = Convert.ToDouble(this.phaseList[j].Weight); }
-					catch { day = 0; }
-					if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, day))
+					if (!this.items[j].ModelObject.SetUserProperty(userPropName, this.items[j].Weight))
                     {
                         isOK = false;
 					}
 					break;
 				case DralaNor.UDATYPES.TEXT:
-					string dayStr = this.phaseList[j].Weight.ToString();
-					if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, dayStr))
+					string weightText = this.items[j].Weight.ToString();
+					if (!this.items[j].ModelObject.SetUserProperty(userPropName, weightText))
                     {
                         isOK = false;
 					}
@@ -232,7 +226,7 @@ class AssemblyItemManager
     {
         bool isOK = true;
 
-        for (int j = 0; j < this.phaseList.Count; j++)
+        for (int j = 0; j < this.items.Count; j++)
         {
             // 1970-01-01 is the fallback when the date is missing or does not parse, which gives
             // an epoch value of 0.
@@ -240,7 +234,7 @@ class AssemblyItemManager
 
             // The date is formatted with a table string and parsed back, so only the parts kept by
             // that format reach the epoch value.
-            try { date = DateTime.Parse(this.phaseList[j].Date.Value.ToString(StringTable.GetString(20119))); }
+            try { date = DateTime.Parse(this.items[j].Date.Value.ToString(StringTable.GetString(20119))); }
 
             catch { date = new DateTime(1970, 01, 01); }
 
@@ -254,7 +248,7 @@ class AssemblyItemManager
             try { epochTime = Convert.ToInt32(timediff.TotalSeconds); }
             catch { epochTime = 0; }
 
-            if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, epochTime))
+            if (!this.items[j].ModelObject.SetUserProperty(userPropName, epochTime))
             {
                 isOK = false;
             }
@@ -265,32 +259,29 @@ class AssemblyItemManager
         return isOK;
     }
 
-    public bool WriteKeyProperties(string userPropName, DralaNor.UDATYPES statusType)
+    public bool WriteKeyProperties(string userPropName, DralaNor.UDATYPES positionType)
     {
         bool isOK = true;
 
-        for (int j = 0; j < this.phaseList.Count; j++)
+        for (int j = 0; j < this.items.Count; j++)
         {
-            switch (statusType)
+            switch (positionType)
             {
                 case DralaNor.UDATYPES.INTEGER:
-                    if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, this.phaseList[j].Position))
+                    if (!this.items[j].ModelObject.SetUserProperty(userPropName, this.items[j].Position))
                     {
                         isOK = false;
                     }
                     break;
                 case DralaNor.UDATYPES.REAL:
-                    double statusInt = 0;
-                    try { statusInt = Convert.ToDouble(this.phaseList[j].Position); }
-                    catch { statusInt = 0; }
-                    if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, statusInt))
+                    if (!this.items[j].ModelObject.SetUserProperty(userPropName, (double)this.items[j].Position))
                     {
                         isOK = false;
                     }
                     break;
                 case DralaNor.UDATYPES.TEXT:
-                    string statusStr = this.phaseList[j].Position.ToString();
-                    if (!this.phaseList[j].ModelObject.SetUserProperty(userPropName, statusStr))
+                    string positionText = this.items[j].Position.ToString();
+                    if (!this.items[j].ModelObject.SetUserProperty(userPropName, positionText))
                     {
                         isOK = false;
                     }
@@ -303,16 +294,15 @@ class AssemblyItemManager
         return isOK;
     }
 
-	private Tekla.Structures.Model.Assembly findTopAssyWhichInclude(Tekla.Structures.Model.Assembly assily)
+	private Tekla.Structures.Model.Assembly FindTopAssembly(Tekla.Structures.Model.Assembly assembly)
 	{
-		// Climbs to the outermost assembly: the loop body returns at once, so it acts as a
-		// recursive if.
-		Tekla.Structures.Model.Assembly higher = assily.GetAssembly();
-		while (higher != null)
+		// Climbs to the outermost assembly.
+		Tekla.Structures.Model.Assembly higher = assembly.GetAssembly();
+		if (higher != null)
 		{
-			return findTopAssyWhichInclude(higher);
+			return FindTopAssembly(higher);
 		}
-		return assily;
+		return assembly;
 	}
 
     /// <summary>
@@ -320,18 +310,18 @@ class AssemblyItemManager
     /// top assembly; assemblies, reference models and reference model objects always pass; every
     /// other type fails.
     /// </summary>
-    private bool is3Add(ModelObject pModelObj) //3번 기능으로 넘어가기 위한 _ 판단
+    private bool IsTopLevelObject(ModelObject modelObject)
 	{
 		// 모델 오브젝트 형식 판단
-		Type objType = pModelObj.GetType();
+		Type objType = modelObject.GetType();
 
 		// 파트 형식일 경우
 		if (objType == typeof(Tekla.Structures.Model.Part))
 		{
-			Tekla.Structures.Model.Part part = (Tekla.Structures.Model.Part)pModelObj;
+			Tekla.Structures.Model.Part part = (Tekla.Structures.Model.Part)modelObject;
 			// GetType is compared exactly, so a Beam goes to its own branch and not to the Part
 			// branch.
-			Tekla.Structures.Model.Assembly assy = findTopAssyWhichInclude(part.GetAssembly());
+			Tekla.Structures.Model.Assembly assy = FindTopAssembly(part.GetAssembly());
 
 			// View Object가 하위 Part를 포함하는 Assembly의 MainPart와 ID가 다를 경우
 			//      --> 현재 파트는 Sub Part임.
@@ -342,24 +332,24 @@ class AssemblyItemManager
 
 		if (objType == typeof(Tekla.Structures.Model.Beam))
 		{
-			Tekla.Structures.Model.Beam part = (Tekla.Structures.Model.Beam)pModelObj;
-			Tekla.Structures.Model.Assembly assy = findTopAssyWhichInclude(part.GetAssembly());
+			Tekla.Structures.Model.Beam part = (Tekla.Structures.Model.Beam)modelObject;
+			Tekla.Structures.Model.Assembly assy = FindTopAssembly(part.GetAssembly());
 
 			return assy.GetMainPart().Identifier.ID == part.Identifier.ID;
 		}
 
 		if (objType == typeof(Tekla.Structures.Model.ContourPlate))
 		{
-			Tekla.Structures.Model.ContourPlate part = (Tekla.Structures.Model.ContourPlate)pModelObj;
-			Tekla.Structures.Model.Assembly assy = findTopAssyWhichInclude(part.GetAssembly());
+			Tekla.Structures.Model.ContourPlate part = (Tekla.Structures.Model.ContourPlate)modelObject;
+			Tekla.Structures.Model.Assembly assy = FindTopAssembly(part.GetAssembly());
 
 			return assy.GetMainPart().Identifier.ID == part.Identifier.ID;
 		}
 
 		if (objType == typeof(Tekla.Structures.Model.PolyBeam))
 		{
-			Tekla.Structures.Model.PolyBeam part = (Tekla.Structures.Model.PolyBeam)pModelObj;
-			Tekla.Structures.Model.Assembly assy = findTopAssyWhichInclude(part.GetAssembly());
+			Tekla.Structures.Model.PolyBeam part = (Tekla.Structures.Model.PolyBeam)modelObject;
+			Tekla.Structures.Model.Assembly assy = FindTopAssembly(part.GetAssembly());
 			return assy.GetMainPart().Identifier.ID == part.Identifier.ID;
 		}
 
@@ -380,22 +370,21 @@ class AssemblyItemManager
 		return objType == typeof(Tekla.Structures.Model.ReferenceModelObject);
 	}
 
-	private List<List<CalendarRow>> organizeGroup(List<List<CalendarRow>> groupList)
+	private List<List<CalendarRow>> RemoveEmptyGroups(List<List<CalendarRow>> groupList)
 	{
         List<List<CalendarRow>> newList = new List<List<CalendarRow>>();
-        foreach (List<CalendarRow> curList in groupList)
+        foreach (List<CalendarRow> group in groupList)
         {
             // Count is never negative, so this skips only empty groups.
-            if (curList.Count <= 0) continue;
-            newList.Add(curList);
+            if (group.Count <= 0) continue;
+            newList.Add(group);
         }//END_foreach
 		return newList;
-	}//END_organizeGroup()
+	}//END_RemoveEmptyGroups()
 
-	private void FindChildWithinAssemblies_use_selectWithChildren(ModelObject modelObj, string refDayPropName)
+	private void SetPhaseWithChildren(ModelObject modelObj, string phase)
 	{
-		// The result of the write on the object itself is not used.
-		bool result = modelObj.SetUserProperty(StringTable.GetString(20171), refDayPropName);
+		modelObj.SetUserProperty(StringTable.GetString(20171), phase);
 
 		if (modelObj is Tekla.Structures.Model.ReferenceModel)
 		{
@@ -404,7 +393,7 @@ class AssemblyItemManager
 
 			while (member.MoveNext())
 			{
-				if (member.Current != null) member.Current.SetUserProperty(StringTable.GetString(20171), refDayPropName);
+				if (member.Current != null) member.Current.SetUserProperty(StringTable.GetString(20171), phase);
 			}
 
 			// Modify is called after the children are written, so the reference model takes up
@@ -419,21 +408,19 @@ class AssemblyItemManager
 		{
 			List<Tekla.Structures.Model.Part> partList = new List<Tekla.Structures.Model.Part>();
 
-			wrapper.GetAssemblyParts(modelObj as Tekla.Structures.Model.Assembly, ref partList);
+			dialog.GetAssemblyParts(modelObj as Tekla.Structures.Model.Assembly, ref partList);
 
 			foreach (Tekla.Structures.Model.Part part in partList)
 			{
-				part.SetUserProperty(StringTable.GetString(20171), refDayPropName);
+				part.SetUserProperty(StringTable.GetString(20171), phase);
 			}
 		}
 	}
 
-    private void f_writeTemp_ToProperty(ReportRow phase)
+    private void WriteTempToProperty(ReportRow row)
     {
         // IsMarked is reset on each row before its values are moved.
-        ReportRow atomical = phase;
-        bool isInit = false;
-        atomical.IsMarked = isInit;
+        row.IsMarked = false;
 
         string tempStr = string.Empty;
 
@@ -442,20 +429,20 @@ class AssemblyItemManager
 
         // Moves the value from the 20180 attribute into the 20171 attribute, then resets the
         // source to Constants.DEF_STR; the read must come first or the value is lost.
-        bool result = phase.ModelObject.GetUserProperty(localDayPropStrName, ref tempStr);
+        row.ModelObject.GetUserProperty(localDayPropStrName, ref tempStr);
 
-        //3-1-. 해당 멤버의 Day 값을 Phase Property에 입력
-        phase.ModelObject.SetUserProperty(localPhasePropStrName, tempStr);
+        // 해당 멤버의 Day 값을 Phase Property에 입력
+        row.ModelObject.SetUserProperty(localPhasePropStrName, tempStr);
 
-        //3-2-. 해당 멤버의 Day 값을 Temp Property에서 reset 
-        phase.ModelObject.SetUserProperty(localDayPropStrName, Constants.DEF_STR);
+        // 해당 멤버의 Day 값을 Temp Property에서 reset 
+        row.ModelObject.SetUserProperty(localDayPropStrName, Constants.DEF_STR);
 
         //--------------------------------------------------------------------------------------//
-        //4-1-. Reference model 이면,
+        // Reference model 이면,
         //		--> Reference 모델 하위 멤버 전체를 돌며, Day 값을 Phase Property에 입력
-        if (phase.ModelObject is Tekla.Structures.Model.ReferenceModel)
+        if (row.ModelObject is Tekla.Structures.Model.ReferenceModel)
         {
-            Tekla.Structures.Model.ReferenceModel reference = (phase.ModelObject as Tekla.Structures.Model.ReferenceModel);
+            Tekla.Structures.Model.ReferenceModel reference = (row.ModelObject as Tekla.Structures.Model.ReferenceModel);
             ModelObjectEnumerator member = reference.GetChildren();
 
             while (member.MoveNext())
@@ -475,20 +462,20 @@ class AssemblyItemManager
             reference.Modify();
         }//END_if
          //--------------------------------------------------------------------------------------//
-         //4-2-. Reference ModelObject이면,
+         // Reference ModelObject이면,
          //		--> 그 Reference 모델을 찾아, 최신화 하도록 함. 
-        else if (phase.ModelObject is Tekla.Structures.Model.ReferenceModelObject)
+        else if (row.ModelObject is Tekla.Structures.Model.ReferenceModelObject)
         {
-            ((phase.ModelObject as Tekla.Structures.Model.ReferenceModelObject).GetReferenceModel()).Modify();
+            ((row.ModelObject as Tekla.Structures.Model.ReferenceModelObject).GetReferenceModel()).Modify();
         }
         //--------------------------------------------------------------------------------------//
-        //5-1-. Assembly면, 
+        // Assembly면, 
         //		--> Assemlby 하위 멤버 전체를 돌며, Day 값을 Phase Property에 입력
-        else if (phase.ModelObject is Tekla.Structures.Model.Assembly)
+        else if (row.ModelObject is Tekla.Structures.Model.Assembly)
         {
             List<Tekla.Structures.Model.Part> partList = new List<Tekla.Structures.Model.Part>();
 
-            wrapper.GetAssemblyParts(phase.ModelObject as Tekla.Structures.Model.Assembly, ref partList);
+            dialog.GetAssemblyParts(row.ModelObject as Tekla.Structures.Model.Assembly, ref partList);
 
             // Assembly parts are changed without Modify or a commit here.
             foreach (Tekla.Structures.Model.Part part in partList)
@@ -501,35 +488,33 @@ class AssemblyItemManager
             }
         }//END_if
 
-    }//END_writeTemp_ToProperty()
+    }//END_WriteTempToProperty()
 
-    private void f_writeProperty_ToTemp(ReportRow phase)
+    private void WritePropertyToTemp(ReportRow row)
     {
-        ReportRow atomical = phase;
-        bool isInit = false;
-        atomical.IsMarked = isInit;
+        row.IsMarked = false;
 
         string tempStr = string.Empty;
 
         string localDayPropStrName = StringTable.GetString(20180);
         string localPhasePropStrName = StringTable.GetString(20171);
 
-        // The reverse of f_writeTemp_ToProperty: the 20171 value goes into 20180 and 20171 is
+        // The reverse of WriteTempToProperty: the 20171 value goes into 20180 and 20171 is
         // reset.
-        bool result = phase.ModelObject.GetUserProperty(localPhasePropStrName, ref tempStr);
+        row.ModelObject.GetUserProperty(localPhasePropStrName, ref tempStr);
 
-        //3-1-. 해당 멤버의 Phase 값을 Day Property 에 입력 
-        phase.ModelObject.SetUserProperty(localDayPropStrName, tempStr);
+        // 해당 멤버의 Phase 값을 Day Property 에 입력 
+        row.ModelObject.SetUserProperty(localDayPropStrName, tempStr);
 
-        //3-2-. 해당 멤버의 Phase 값을 Phase Property에서 reset
-        phase.ModelObject.SetUserProperty(localPhasePropStrName, Constants.DEF_STR);
+        // 해당 멤버의 Phase 값을 Phase Property에서 reset
+        row.ModelObject.SetUserProperty(localPhasePropStrName, Constants.DEF_STR);
 
         //--------------------------------------------------------------------------------------//
-        //4-1-. Reference model 이면,
+        // Reference model 이면,
         //		--> Reference 모델 하위 멤버 전체를 돌며, Phase 값을 Day Property에 입력
-        if (phase.ModelObject is Tekla.Structures.Model.ReferenceModel)
+        if (row.ModelObject is Tekla.Structures.Model.ReferenceModel)
         {
-            Tekla.Structures.Model.ReferenceModel reference = (phase.ModelObject as Tekla.Structures.Model.ReferenceModel);
+            Tekla.Structures.Model.ReferenceModel reference = (row.ModelObject as Tekla.Structures.Model.ReferenceModel);
             ModelObjectEnumerator member = reference.GetChildren();
 
             while (member.MoveNext())
@@ -547,20 +532,20 @@ class AssemblyItemManager
             reference.Modify();
         }//END_if
          //--------------------------------------------------------------------------------------//
-         //4-2-. Reference ModelObject이면,
+         // Reference ModelObject이면,
          //		--> 그 Reference 모델을 찾아, 최신화 하도록 함. 
-        else if (phase.ModelObject is Tekla.Structures.Model.ReferenceModelObject)
+        else if (row.ModelObject is Tekla.Structures.Model.ReferenceModelObject)
         {
-            ((phase.ModelObject as Tekla.Structures.Model.ReferenceModelObject).GetReferenceModel()).Modify();
+            ((row.ModelObject as Tekla.Structures.Model.ReferenceModelObject).GetReferenceModel()).Modify();
         }
         //--------------------------------------------------------------------------------------//
-        //5-1-. Assembly면, 
+        // Assembly면, 
         //		--> Assemlby 하위 멤버 전체를 돌며, Phase 값을 Day Property에 입력
-        else if (phase.ModelObject is Tekla.Structures.Model.Assembly)
+        else if (row.ModelObject is Tekla.Structures.Model.Assembly)
         {
             List<Tekla.Structures.Model.Part> partList = new List<Tekla.Structures.Model.Part>();
 
-            wrapper.GetAssemblyParts(phase.ModelObject as Tekla.Structures.Model.Assembly, ref partList);
+            dialog.GetAssemblyParts(row.ModelObject as Tekla.Structures.Model.Assembly, ref partList);
 
             foreach (Tekla.Structures.Model.Part part in partList)
             {
@@ -572,5 +557,5 @@ class AssemblyItemManager
             }
         }//END_if
 
-    }//END_writeProperty_ToTemp()
+    }//END_WritePropertyToTemp()
 }

@@ -26,7 +26,7 @@ internal class ReportAttribute
         this.name = name;
     }
 
-    public string va(ModelObject modelObject)
+    public string GetValue(ModelObject modelObject)
     {
         string value = String.Empty;
         modelObject.GetReportProperty(name, ref value);

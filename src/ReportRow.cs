@@ -472,19 +472,19 @@ internal class ReportRow : IComparable<ReportRow>
         {
             // Mode 2 divides by 1000 and rounds to 2 decimals, so 2500 becomes 2.5.
             ModelObject.GetReportProperty(StringTable.GetString(20148), ref lengthValue);
-            lengthValue = System.Math.Round(lengthValue / 1000d, 2);
+            lengthValue = System.Math.Round(lengthValue / AssemblyItemManager.ThousandFactor, 2);
         }
         else if (lengthMode == 3)
         {
             // Mode 3 divides by 1,000,000, so 1,234,567 becomes 1.23.
             ModelObject.GetReportProperty(StringTable.GetString(20159), ref lengthValue);
-            lengthValue = System.Math.Round(lengthValue / 1000000d, 2);
+            lengthValue = System.Math.Round(lengthValue / AssemblyItemManager.MillionFactor, 2);
         }
         else if (lengthMode == 4)
         {
             // Mode 4 divides by 1,000,000,000 and also rounds to 2 decimals.
             ModelObject.GetReportProperty(StringTable.GetString(20160), ref lengthValue);
-            lengthValue = System.Math.Round(lengthValue / 1000000000d, 2);
+            lengthValue = System.Math.Round(lengthValue / AssemblyItemManager.BillionFactor, 2);
         }
         Type objectType = ModelObject.GetType();
         // Assemblies get no profile and class 0. Their position and date are set here because this
@@ -566,11 +566,11 @@ internal class ReportRow : IComparable<ReportRow>
                 Number = numberValue;
                 GuidText = target.Identifier.GUID.ToString();
                 Id = target.Identifier.ID;
-                Name = attributeReader[DralaNor.AttributeTypes.Name].va(ModelObject);
+                Name = attributeReader[DralaNor.AttributeTypes.Name].GetValue(ModelObject);
                 Profile = String.Empty;
                 Weight = weightValue;
-                Profile = attributeReader[DralaNor.AttributeTypes.Profile].va(ModelObject);
-                String classText = attributeReader[DralaNor.AttributeTypes.Class].va(ModelObject);
+                Profile = attributeReader[DralaNor.AttributeTypes.Profile].GetValue(ModelObject);
+                String classText = attributeReader[DralaNor.AttributeTypes.Class].GetValue(ModelObject);
                 Length = lengthValue;
                 // Empty or unparsable class text leaves ClassNumber unchanged, which is 0 from the
                 // constructor for a fresh row.

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// One short test a job (shared/JOBS.md), through the dialog as the program joins it.
+/// One short test a job, through the dialog as the program joins it.
 /// </summary>
 public class JobTests
 {

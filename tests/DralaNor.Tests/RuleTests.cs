@@ -159,17 +159,17 @@ public class ItemManagerRuleTests
         "ReferenceModelObject id=21 parent=20",
     };
 
-    private static int[] Add(Harness h, bool isAssemOnly, bool strictAssem, bool isToAppend)
+    private static int[] Add(Harness h, bool topLevelOnly, bool required, bool includeAssemblies)
     {
         foreach (int id in new[] { 1, 2, 3, 10, 11, 20, 21 })
         {
-            h.Data.AddObject(ReportRowRuleTests.Find(id), "N", "W", "P", "D", UDATYPES.INTEGER, UDATYPES.REAL, UDATYPES.INTEGER, isAssemOnly, strictAssem, isToAppend);
+            h.Data.AddObject(ReportRowRuleTests.Find(id), "N", "W", "P", "D", UDATYPES.INTEGER, UDATYPES.REAL, UDATYPES.INTEGER, topLevelOnly, required, includeAssemblies);
         }
         return h.Data.Items.Select(r => r.Id).ToArray();
     }
 
     [Fact]
-    public void AddObject_AssemOnlyKeepsTopMainPartsAssembliesAndReferences()
+    public void AddObject_TopLevelOnlyKeepsTopMainPartsAssembliesAndReferences()
     {
         using (Harness h = new Harness(Model))
         {
@@ -178,7 +178,7 @@ public class ItemManagerRuleTests
     }
 
     [Fact]
-    public void AddObject_StrictNeedsTheNumber()
+    public void AddObject_RequiredNeedsTheNumber()
     {
         using (Harness h = new Harness(Model))
         {
@@ -187,7 +187,7 @@ public class ItemManagerRuleTests
     }
 
     [Fact]
-    public void AddObject_WithoutAppendDropsAssemblies()
+    public void AddObject_WithoutIncludeAssembliesDropsAssemblies()
     {
         using (Harness h = new Harness(Model))
         {
