@@ -684,7 +684,7 @@ namespace DralaNor
 			}
 			if (zoom)
 			{
-				Zoom.GlobarTime = Convert.ToInt32(durationNumeric.Value * new decimal(10)) * 7;
+				Zoom.GlobarTime = Convert.ToInt32(durationNumeric.Value * 10) * 7;
 				Zoom.MoveOnBoundimgBox(box);
 			}
 			if (playbackStopped)

@@ -21,23 +21,21 @@ namespace DralaNor
 
         private void SetNumericLimits(int minValue, int maxValue)
         {
-            rangeStartSpinner.Minimum = (decimal)minValue;
-                rangeEndNumeric.Minimum = (decimal)minValue;
+            rangeStartSpinner.Minimum = minValue;
+            rangeEndNumeric.Minimum = minValue;
 
-                rangeStartSpinner.Maximum = (decimal)maxValue;
-                rangeEndNumeric.Maximum = (decimal)maxValue;
-                // The end value moves to the new maximum, so playback covers the whole range by
-                // default.
-                rangeEndNumeric.Value = (decimal)maxValue;         
+            rangeStartSpinner.Maximum = maxValue;
+            rangeEndNumeric.Maximum = maxValue;
+            // The end value moves to the new maximum, so playback covers the whole range by
+            // default.
+            rangeEndNumeric.Value = maxValue;
         }
 
-        private void OnTimerTick(Object Sender, EventArgs e)
+        private void OnTimerTick(Object sender, EventArgs e)
         {
-            int temp1 = playbackIndex;
-            int list_count = calendarRows.Count;
             // Playback stops when the index reaches either the number of day groups or the end
             // value; after that the view is reset.
-            if (temp1 < list_count && (decimal)playbackIndex < rangeEndNumeric.Value)
+            if (playbackIndex < calendarRows.Count && playbackIndex < rangeEndNumeric.Value)
             {
                 // The timer is stopped while rows are selected, so a slow grid or model update
                 // cannot overlap with the next tick. The finally block moves on to the next day and
@@ -147,7 +145,7 @@ namespace DralaNor
                 try
                 {
                     // Cells that are empty or not boxed ints throw on the cast and are skipped.
-                    value = (int)dataGrid.Rows[index].Cells[8].Value;
+                    value = (int)dataGrid.Rows[index].Cells[positionColumn.Index].Value;
                     flag = true;
                 }
                 catch

@@ -23,31 +23,30 @@ namespace DralaNor
 
 			ModelObjectSelector selector = model.GetModelObjectSelector();
 
-			ModelObjectEnumerator pos = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.BEAM, filterText);
-			ModelObjectEnumerator ps = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.POLYBEAM, filterText);
-			ModelObjectEnumerator bg = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.CONTOURPLATE, filterText);
-			ModelObjectEnumerator bgs = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.BREP, filterText);
-			ModelObjectEnumerator bo = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.REFERENCE_MODEL, filterText);
-			ModelObjectEnumerator rm = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.REFERENCE_MODEL_OBJECT, filterText);
+			ModelObjectEnumerator beams = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.BEAM, filterText);
+			ModelObjectEnumerator polyBeams = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.POLYBEAM, filterText);
+			ModelObjectEnumerator contourPlates = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.CONTOURPLATE, filterText);
+			ModelObjectEnumerator breps = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.BREP, filterText);
+			ModelObjectEnumerator referenceModels = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.REFERENCE_MODEL, filterText);
+			ModelObjectEnumerator referenceObjects = selector.GetFilteredObjectsWithType(ModelObject.ModelObjectEnum.REFERENCE_MODEL_OBJECT, filterText);
 
 			//Messung der Detailanzahl
-			int allCounter = pos.GetSize() + ps.GetSize() + bg.GetSize() + bgs.GetSize() + bo.GetSize() + rm.GetSize();
-			int count = allCounter;
+			int count = beams.GetSize() + polyBeams.GetSize() + contourPlates.GetSize() + breps.GetSize() + referenceModels.GetSize() + referenceObjects.GetSize();
 
 			// The progress maximum grows by the total size of all enumerators before iterating, so
 			// every ReportProgress call below stays inside that range.
 			progressCounter = progressCounter + count;
 			Invoke(progressCallback, new object[] { progressCounter });
 
-			List<ModelObject> zaehler = new List<ModelObject>(count);
+			List<ModelObject> filterObjects = new List<ModelObject>(count);
 
-			while (pos.MoveNext())
+			while (beams.MoveNext())
 			{
 				try
 				{
-					if (pos.Current != null)
+					if (beams.Current != null)
 					{
-						zaehler.Add(pos.Current);
+						filterObjects.Add(beams.Current);
 					}
 				}
 				catch
@@ -57,13 +56,13 @@ namespace DralaNor
 				// once per enumerated object.
 				bw.ReportProgress(runCount++);
 			}
-			while (ps.MoveNext())
+			while (polyBeams.MoveNext())
 			{
 				try
 				{
-					if (ps.Current != null)
+					if (polyBeams.Current != null)
 					{
-						zaehler.Add(ps.Current);
+						filterObjects.Add(polyBeams.Current);
 					}
 				}
 				catch
@@ -71,13 +70,13 @@ namespace DralaNor
 				}
 				bw.ReportProgress(runCount++);
 			}
-			while (bg.MoveNext())
+			while (contourPlates.MoveNext())
 			{
 				try
 				{
-					if (bg.Current != null)
+					if (contourPlates.Current != null)
 					{
-						zaehler.Add(bg.Current);
+						filterObjects.Add(contourPlates.Current);
 					}
 				}
 				catch
@@ -85,13 +84,13 @@ namespace DralaNor
 				}
 				bw.ReportProgress(runCount++);
 			}
-			while (bgs.MoveNext())
+			while (breps.MoveNext())
 			{
 				try
 				{
-					if (bgs.Current != null)
+					if (breps.Current != null)
 					{
-						zaehler.Add(bgs.Current);
+						filterObjects.Add(breps.Current);
 					}
 				}
 				catch
@@ -99,13 +98,13 @@ namespace DralaNor
 				}
 				bw.ReportProgress(runCount++);
 			}
-			while (bo.MoveNext())
+			while (referenceModels.MoveNext())
 			{
 				try
 				{
-					if (bo.Current != null)
+					if (referenceModels.Current != null)
 					{
-						zaehler.Add(bo.Current);
+						filterObjects.Add(referenceModels.Current);
 					}
 				}
 				catch
@@ -113,13 +112,13 @@ namespace DralaNor
 				}
 				bw.ReportProgress(runCount++);
 			}
-			while (rm.MoveNext())
+			while (referenceObjects.MoveNext())
 			{
 				try
 				{
-					if (rm.Current != null)
+					if (referenceObjects.Current != null)
 					{
-						zaehler.Add(rm.Current);
+						filterObjects.Add(referenceObjects.Current);
 					}
 				}
 				catch
@@ -129,26 +128,26 @@ namespace DralaNor
 			}
 
 			// Intersect keeps only objects present in both the previous set and the new selection;
-			// each match is removed from zaehler so a duplicate ID is matched at most once.
+			// each match is removed from filterObjects so a duplicate ID is matched at most once.
 			if (selectionMode == SelectionMode.Intersect)
 			{
-				List<Tekla.Structures.Model.ModelObject> tempList = new List<Tekla.Structures.Model.ModelObject>(objectSet.Count);
+				List<Tekla.Structures.Model.ModelObject> keptObjects = new List<Tekla.Structures.Model.ModelObject>(objectSet.Count);
 
-				zaehler.Sort(CompareById);
+				filterObjects.Sort(CompareById);
 				objectSet.Sort(CompareById);
 				for (int i = 0; i < objectSet.Count; i++)
 				{
-					for (int j = 0; j < zaehler.Count; j++)
+					for (int j = 0; j < filterObjects.Count; j++)
 					{
-						if (zaehler[j].Identifier.ID == objectSet[i].Identifier.ID)
+						if (filterObjects[j].Identifier.ID == objectSet[i].Identifier.ID)
 						{
-							tempList.Add(objectSet[i]);
-							zaehler.RemoveAt(j);
+							keptObjects.Add(objectSet[i]);
+							filterObjects.RemoveAt(j);
 							break;
 						}
 					}
 				}
-				objectSet = tempList;
+				objectSet = keptObjects;
 				return;
 			}
 
@@ -156,13 +155,13 @@ namespace DralaNor
 			// stepped back because RemoveAt shifts the remaining items down.
 			for (int i = 0; i < objectSet.Count; i++)
 			{
-				for (int j = 0; j < zaehler.Count; j++)
+				for (int j = 0; j < filterObjects.Count; j++)
 				{
-					if (zaehler[j].Identifier.ID == objectSet[i].Identifier.ID)
+					if (filterObjects[j].Identifier.ID == objectSet[i].Identifier.ID)
 					{
 						objectSet.RemoveAt(i);
 						i--;
-						zaehler.RemoveAt(j);
+						filterObjects.RemoveAt(j);
 						break;
 					}
 				}
@@ -205,11 +204,8 @@ namespace DralaNor
 		{
 			ReloadFilters();
 
-			string a;
-			a = LabelProvider.GetLabel(LabelKey.CustomValue);
-			base.SetAttributeValue(numberPropertyBox, a);
-			a = LabelProvider.GetLabel(LabelKey.Format);
-			base.SetAttributeValue(weightPropertyBox, a);
+			base.SetAttributeValue(numberPropertyBox, LabelProvider.GetLabel(LabelKey.CustomValue));
+			base.SetAttributeValue(weightPropertyBox, LabelProvider.GetLabel(LabelKey.Format));
 			base.SetAttributeValue(positionPropertyBox, LabelProvider.GetLabel(LabelKey.FirstLabel));
 			base.SetAttributeValue(datePropertyBox, LabelProvider.GetLabel(LabelKey.FixedValue));
 			base.SetAttributeValue(numberTypeCombo, 0);
@@ -282,11 +278,11 @@ namespace DralaNor
 			RefreshImageLists();
 		}
 
-		private Bitmap CreateLabelBitmap(string endung)
+		private Bitmap CreateLabelBitmap(string key)
 		{
 			Bitmap img = new Bitmap(171, 16);
 
-			string ansicht = localization.GetText(endung);
+			string text = localization.GetText(key);
 
 			Graphics g = Graphics.FromImage(img);
 
@@ -295,12 +291,12 @@ namespace DralaNor
 				// Fills the whole 171 x 16 bitmap white first so the label is drawn on an opaque
 				// background.
 				g.FillRectangle(Brushes.White, 0, 0, img.Width, img.Height);
-				g.DrawString(ansicht, Font, Brushes.Black, new PointF(0, 0));
+				g.DrawString(text, Font, Brushes.Black, new PointF(0, 0));
 			}
 			finally
 			{
 				if (g != null)
-					((IDisposable)g).Dispose();
+					g.Dispose();
 			}
 
 			return img;
@@ -308,9 +304,7 @@ namespace DralaNor
 
 		private void WriteResourceFiles()
 		{
-			string modelPath = model.GetInfo().ModelPath + StringTable.GetString(20287);
-
-			string directory = modelPath;
+			string directory = model.GetInfo().ModelPath + StringTable.GetString(20287);
 
 			using (var s = File.Create(directory + StringTable.GetString(20338)))
 			{
@@ -346,8 +340,8 @@ namespace DralaNor
 
 		private void RefreshImageLists()
 		{
-			int bytes = approvalImageCombo.SelectedIndex;
-			int check = statusImageCombo.SelectedIndex;
+			int approvalIndex = approvalImageCombo.SelectedIndex;
+			int statusIndex = statusImageCombo.SelectedIndex;
 
 			// Handlers are detached while the image lists are rebuilt so restoring the saved
 			// indexes does not fire OnSettingChanged.
@@ -377,8 +371,8 @@ namespace DralaNor
 			approvalImageCombo.ImageList = primaryImageList;
 			statusImageCombo.ImageList = scaledImages;
 
-			approvalImageCombo.SelectedIndex = bytes;
-			statusImageCombo.SelectedIndex = check;
+			approvalImageCombo.SelectedIndex = approvalIndex;
+			statusImageCombo.SelectedIndex = statusIndex;
 
 			approvalImageCombo.ImageListComboBoxSelectedIndexChanged += OnSettingChanged;
 			statusImageCombo.ImageListComboBoxSelectedIndexChanged += OnSettingChanged;
@@ -397,15 +391,14 @@ namespace DralaNor
 			// order.
 			calendarData.SwapAllBackward();
 
-			string viewname = GetActiveViewName();
-			NameOfFilterView = viewname;
+			NameOfFilterView = GetActiveViewName();
 
 			Tekla.Structures.Model.UI.ViewHandler.SetRepresentation(StringTable.GetString(18562));
 			new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new System.Collections.ArrayList());
 			playbackIndex = 0;
-			MouseEventArgs me = new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0);
-			DataGridViewCellMouseEventArgs de = new DataGridViewCellMouseEventArgs(positionColumn.DisplayIndex, 0, 0, 0, me);
-			OnColumnHeaderClick(this, de);
+			MouseEventArgs mouseArgs = new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0);
+			DataGridViewCellMouseEventArgs clickArgs = new DataGridViewCellMouseEventArgs(positionColumn.DisplayIndex, 0, 0, 0, mouseArgs);
+			OnColumnHeaderClick(this, clickArgs);
 			playbackStopped = false;
 
 			calendarRows = calendarData.GroupItemsInRange((int)rangeStartSpinner.Value, (int)rangeEndNumeric.Value);

@@ -294,14 +294,14 @@ namespace DralaNor
             scrollEnabled = false;
             // The counter starts at 1 and goes up once per reported step. OnWorkProgress grows the
             // bar's maximum if this count overtakes it.
-            int intUpdateID = 1;
-            int intLoadCount = 0;
+            int progressStep = 1;
+            int progressTotal = 0;
 
             // Create the "from all" selector/enumerator
-            ModelObjectEnumerator enu = model.GetModelObjectSelector().GetAllObjects();
+            ModelObjectEnumerator objects = model.GetModelObjectSelector().GetAllObjects();
             // Setting SelectInstances to false lets the enumerator return objects without fetching
             // their properties. Select() is called later, and only on the objects that are kept.
-            enu.SelectInstances = false;
+            objects.SelectInstances = false;
             // This list is never filled here, so it adds nothing to the counts or loops below. It
             // is kept so the totals add up whether or not it has entries.
             List<ModelObject> collections = new System.Collections.Generic.List<ModelObject>();  // empty list
@@ -310,20 +310,20 @@ namespace DralaNor
             if (selectionSource == 1)
             {
                 Tekla.Structures.Model.UI.ModelObjectSelector selector = new Tekla.Structures.Model.UI.ModelObjectSelector();
-                enu = selector.GetSelectedObjects();
-                enu.SelectInstances = false;
+                objects = selector.GetSelectedObjects();
+                objects.SelectInstances = false;
             }
 
             // collect parts, assemblies and reference objects
-            List<ModelObject> all_abl = new List<ModelObject>(intLoadCount);
+            List<ModelObject> collected = new List<ModelObject>(progressTotal);
 
 
-            ((MainDialog)e.Argument).Invoke(this.progressCallback, new object[] { enu.GetSize() });
+            ((MainDialog)e.Argument).Invoke(this.progressCallback, new object[] { objects.GetSize() });
 
             // Each component gets its own list of child parts. These lists are merged after the
             // main loop so that parts already collected directly are not added twice.
-            List<List<ModelObject>> componentlist = new List<List<ModelObject>>();
-            while (enu.MoveNext())
+            List<List<ModelObject>> componentParts = new List<List<ModelObject>>();
+            while (objects.MoveNext())
             {
                 // A failure on one object skips only that object, and enumeration goes on.
                 try
@@ -336,9 +336,9 @@ namespace DralaNor
                         e.Cancel = true;
                         return;
                     }
-                    if (enu.Current != null)
+                    if (objects.Current != null)
                     {
-                        Type objtype = enu.Current.GetType();
+                        Type objtype = objects.Current.GetType();
                         // The type must match exactly, so classes derived from these types do not
                         // match. Other object types are skipped but still advance the progress
                         // counter.
@@ -352,16 +352,16 @@ namespace DralaNor
                         {
                             // Select() loads the object's properties from the model before its
                             // attributes are read later.
-                            enu.Current.Select();
-                            all_abl.Add(enu.Current);
+                            objects.Current.Select();
+                            collected.Add(objects.Current);
                         }
                         else if (objtype == typeof(Tekla.Structures.Model.Component))
                         {
-                            enu.Current.Select();
-                            componentlist.Add(CollectComponentParts((Tekla.Structures.Model.Component)enu.Current));
+                            objects.Current.Select();
+                            componentParts.Add(CollectComponentParts((Tekla.Structures.Model.Component)objects.Current));
                         }
 
-                        this.worker.ReportProgress(intUpdateID++);
+                        this.worker.ReportProgress(progressStep++);
                     }
 
 
@@ -373,7 +373,7 @@ namespace DralaNor
 
 
             // add the component parts that are not yet in the list
-            foreach (List<ModelObject> comp in componentlist)
+            foreach (List<ModelObject> comp in componentParts)
             {
                 // check if exist                    
                 for (int i = 0; i < comp.Count; i++)
@@ -381,7 +381,7 @@ namespace DralaNor
                     // A component part is dropped when its ID is already in the collected list.
                     // Example: if the main loop collected IDs 10 and 12, a component with children
                     // 10, 11 and 12 adds only 11.
-                    foreach (ModelObject o in all_abl)
+                    foreach (ModelObject o in collected)
                     {
                         if (o.Identifier.ID == comp[i].Identifier.ID)
                         {
@@ -396,28 +396,28 @@ namespace DralaNor
                 }
                 for (int i = 0; i < comp.Count; i++)
                 {
-                    all_abl.Add(comp[i]); // add new parts
+                    collected.Add(comp[i]); // add new parts
                 }
             }
 
             // The steps counted so far are carried into the final total. For example, 50
-            // enumerated objects leave intUpdateID at 51.
-            intLoadCount += intUpdateID;
+            // enumerated objects leave progressStep at 51.
+            progressTotal += progressStep;
 
             // The extra collection runs only when a non-default selection mode is set. It may add
             // objects and move both counters forward, which is why they are passed by ref.
             if (selectionMode != default(SelectionMode))
             {
-                ApplySelectionFilter(ref all_abl, ref intUpdateID, ref intLoadCount, this.worker);
+                ApplySelectionFilter(ref collected, ref progressStep, ref progressTotal, this.worker);
             }
-            ((MainDialog)e.Argument).Invoke(this.progressCallback, new object[] { intLoadCount + all_abl.Count + collections.Count });
+            ((MainDialog)e.Argument).Invoke(this.progressCallback, new object[] { progressTotal + collected.Count + collections.Count });
 
             // Capacity is reserved for the exact number of objects about to be added.
-            calendarData.ResetCapacity(all_abl.Count + collections.Count);
+            calendarData.ResetCapacity(collected.Count + collections.Count);
 
 
             // for each worked object
-            foreach (ModelObject mo in all_abl)
+            foreach (ModelObject mo in collected)
             {
 
                 // The last three flags depend on the mode. Mode 3 and any other value not listed
@@ -431,7 +431,7 @@ namespace DralaNor
                     case 5: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, false, true); break;
                     default: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, false, false); break;
                 }
-                this.worker.ReportProgress(intUpdateID++);
+                this.worker.ReportProgress(progressStep++);
             }
 
             foreach (ModelObject mo in collections)
@@ -447,7 +447,7 @@ namespace DralaNor
                     case 5: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, false, true); break;
                     default: calendarData.AddObject(mo, numberProperty, weightProperty, positionProperty, dateProperty, numberType, weightType, positionType, false, false, false); break;
                 }
-                this.worker.ReportProgress(intUpdateID++);
+                this.worker.ReportProgress(progressStep++);
             }
 
             // Items are sorted ascending by the first column before the grid is refreshed.
@@ -514,25 +514,25 @@ namespace DralaNor
         /// </summary>
         private List<ModelObject> CollectComponentParts(Tekla.Structures.Model.Component comp)
         {
-            List<ModelObject> li_com_mo = new List<ModelObject>();
-            ModelObjectEnumerator moe = comp.GetChildren();
-            while (moe.MoveNext())
+            List<ModelObject> parts = new List<ModelObject>();
+            ModelObjectEnumerator children = comp.GetChildren();
+            while (children.MoveNext())
             {
                 try
                 {
-                    ModelObject mo = moe.Current;
+                    ModelObject mo = children.Current;
                     if (mo != null)
                     {
-                        Type objtype = moe.Current.GetType();
+                        Type objtype = children.Current.GetType();
                         if (objtype == typeof(Tekla.Structures.Model.Beam) || objtype == typeof(Tekla.Structures.Model.ContourPlate) || objtype == typeof(Tekla.Structures.Model.PolyBeam) || objtype == typeof(Tekla.Structures.Model.Part))
                         {
-                            li_com_mo.Add(moe.Current);
+                            parts.Add(children.Current);
                         }
                     }
                 }
                 catch { }
             }
-            return li_com_mo;
+            return parts;
         }
         #endregion
 
@@ -565,12 +565,12 @@ namespace DralaNor
         public void GetAssemblyParts(Assembly assembly, ref List<Part> parts)
         {
             // get parts in Main Assembly
-            ModelObject objMainPart = assembly.GetMainPart();
+            ModelObject mainPart = assembly.GetMainPart();
             {
                 // The exact runtime type decides the branch. A main part that is an assembly is
                 // expanded recursively, and any other type is ignored.
-                Type obj = objMainPart.GetType();
-                switch (obj)
+                Type type = mainPart.GetType();
+                switch (type)
                 {
                     case System.Type t when t == typeof(Tekla.Structures.Model.Beam):
                     case System.Type t1 when t1 == typeof(Tekla.Structures.Model.ContourPlate):
@@ -578,27 +578,27 @@ namespace DralaNor
                     case System.Type t3 when t3 == typeof(Tekla.Structures.Model.Part):
 
                         // save partlist parts
-                        parts.Add((Part)objMainPart);
+                        parts.Add((Part)mainPart);
 
                         break;
 
                     case System.Type t4 when t4 == typeof(Tekla.Structures.Model.Assembly):
 
-                        GetAssemblyParts((Assembly)objMainPart, ref parts);
+                        GetAssemblyParts((Assembly)mainPart, ref parts);
 
                         break;
                 }
             }
 
             // get parts in SubAssemblies
-            foreach (object o in assembly.GetSubAssemblies())
+            foreach (object subAssembly in assembly.GetSubAssemblies())
             {
-                Type obj = o.GetType();
-                switch (obj)
+                Type type = subAssembly.GetType();
+                switch (type)
                 {
                     case System.Type t when t == typeof(Tekla.Structures.Model.Assembly):
                                                     
-                        GetAssemblyParts((Assembly)o, ref parts);
+                        GetAssemblyParts((Assembly)subAssembly, ref parts);
                         break;
                     case System.Type t1 when t1 == typeof(Tekla.Structures.Model.Beam):
                     case System.Type t2 when t2 == typeof(Tekla.Structures.Model.ContourPlate):
@@ -607,23 +607,23 @@ namespace DralaNor
 
 
                         // save partlist parts
-                        parts.Add((Part)o);
+                        parts.Add((Part)subAssembly);
                         break;
                 }
             }
 
             // get child parts
-            ModelObjectEnumerator moe = assembly.GetChildren();
+            ModelObjectEnumerator children = assembly.GetChildren();
             // Failures on single children are skipped so that one bad child does not stop the
             // walk.
-            while (moe.MoveNext())
+            while (children.MoveNext())
             {
                 try
                 {
-                    if (moe.Current != null)
+                    if (children.Current != null)
                     {
-                        Type obj = moe.Current.GetType();
-                        switch (obj)
+                        Type type = children.Current.GetType();
+                        switch (type)
                         {
                             case System.Type t when t == typeof(Tekla.Structures.Model.Beam):
                             case System.Type t1 when t1 == typeof(Tekla.Structures.Model.ContourPlate):
@@ -631,11 +631,11 @@ namespace DralaNor
                             case System.Type t3 when t3 == typeof(Tekla.Structures.Model.Part):
 
                                 // save partlist parts
-                                parts.Add((Part)moe.Current);
+                                parts.Add((Part)children.Current);
                                 break;
                             case System.Type t4 when t4 == typeof(Tekla.Structures.Model.Assembly):
                                
-                                GetAssemblyParts((Assembly)moe.Current, ref parts);
+                                GetAssemblyParts((Assembly)children.Current, ref parts);
                                 break;
 
                         }
@@ -644,14 +644,14 @@ namespace DralaNor
                 catch { }
             }
             // get parts in secondaries
-            foreach (ModelObject o1 in assembly.GetSecondaries())
+            foreach (ModelObject secondary in assembly.GetSecondaries())
             {
-                Type obj = o1.GetType();
-                switch (obj)
+                Type type = secondary.GetType();
+                switch (type)
                 {
                     case System.Type t when t == typeof(Tekla.Structures.Model.Assembly):
 
-                        GetAssemblyParts((Assembly)o1, ref parts);
+                        GetAssemblyParts((Assembly)secondary, ref parts);
                         break;
                     case System.Type t1 when t1 == typeof(Tekla.Structures.Model.Beam):
                     case System.Type t2 when t2 == typeof(Tekla.Structures.Model.ContourPlate):
@@ -659,7 +659,7 @@ namespace DralaNor
                     case System.Type t4 when t4 == typeof(Tekla.Structures.Model.Part):
 
                         // save partlist parts
-                        parts.Add((Part)o1);
+                        parts.Add((Part)secondary);
                         break;
                 }
             }
@@ -672,28 +672,28 @@ namespace DralaNor
         {
             // Every filter file name is resolved under the model's attributes folder. A file is
             // deleted only if it exists, so missing files are not an error.
-            string strTempModelPath = model.GetInfo().ModelPath + StringTable.GetString(20287);
+            string attributesFolder = model.GetInfo().ModelPath + StringTable.GetString(20287);
 
-            if (File.Exists(strTempModelPath + StringTable.GetString(20338)))
+            if (File.Exists(attributesFolder + StringTable.GetString(20338)))
             {
-                File.Delete(strTempModelPath + StringTable.GetString(20338));
+                File.Delete(attributesFolder + StringTable.GetString(20338));
             }
 
-            if (File.Exists(strTempModelPath + StringTable.GetString(20357)))
+            if (File.Exists(attributesFolder + StringTable.GetString(20357)))
             {
-                File.Delete(strTempModelPath + StringTable.GetString(20357));
+                File.Delete(attributesFolder + StringTable.GetString(20357));
             }
 
-            if (File.Exists(strTempModelPath + StringTable.GetString(20380)))
+            if (File.Exists(attributesFolder + StringTable.GetString(20380)))
             {
-                File.Delete(strTempModelPath + StringTable.GetString(20380));
+                File.Delete(attributesFolder + StringTable.GetString(20380));
             }
-            if (File.Exists(strTempModelPath + StringTable.GetString(20407)))
+            if (File.Exists(attributesFolder + StringTable.GetString(20407)))
             {
-                File.Delete(strTempModelPath + StringTable.GetString(20407));
+                File.Delete(attributesFolder + StringTable.GetString(20407));
             }
             // The filter sync and the view are reset only after all four files have been handled.
-            filterSync.ResetAttributesPath(strTempModelPath);
+            filterSync.ResetAttributesPath(attributesFolder);
 
             ResetView();
         }

@@ -20,7 +20,7 @@ namespace cs_Zoom
         #region Define fields
         static Tekla.Structures.Model.Model model;
 
-        static int timer = 70;
+        static int stepDelay = 70;
         static Thread thread = null;
 
         private class CameraEntry
@@ -43,7 +43,7 @@ namespace cs_Zoom
                 get { return _distance; }
                 set { _distance = value; }
             }
-            public bool IsPlanProjection
+            public bool IsPerspectiveProjection
             {
                 get
                 {
@@ -89,7 +89,7 @@ namespace cs_Zoom
         public static int GlobarTime
         {
             // Zero and negative values are ignored, so the delay stays positive.
-            set { if (value > 0) timer = value; }
+            set { if (value > 0) stepDelay = value; }
         }
 
         #endregion
@@ -116,11 +116,11 @@ namespace cs_Zoom
             model = new Model();
 
             List<ViewCamera> views = GetVisibleViews();
-            List<CameraEntry> objs = new List<CameraEntry>(views.Count);
+            List<CameraEntry> entries = new List<CameraEntry>(views.Count);
 
             foreach (ViewCamera view in views)
             {
-                objs.Add(new CameraEntry(view));
+                entries.Add(new CameraEntry(view));
             }
 
             double length = 0;
@@ -135,17 +135,17 @@ namespace cs_Zoom
             modelObject.GetReportProperty(StringTable.GetString(19533), ref length);
             point.Z = length;
 
-            foreach (CameraEntry obj in objs)
+            foreach (CameraEntry obj in entries)
             {
                 obj.Distance = pelnovel.Geo.GetDistanceBeetveenTwoPoints3D(obj.Location, point);
                 obj.Direction = pelnovel.Geo.GetVectorLineSegment(point, obj.Location);
             }
 
-            // Same ten steps as in MyThread, but on the calling thread with no pause and no final
-            // zoom to a box.
+            // Same ten steps as in MoveAndZoom, but on the calling thread with no pause and no
+            // final zoom to a box.
             for (int i = 1; i < 11; i++)
             {
-                foreach (CameraEntry obj in objs)
+                foreach (CameraEntry obj in entries)
                 {
                     Move(obj, i);
                 }
@@ -171,9 +171,9 @@ namespace cs_Zoom
             {
             
             }
-            thread = new Thread(MyThread);
+            thread = new Thread(MoveAndZoom);
             // Thread.Start takes a single object, so the point and the box are packed in this
-            // order; MyThread reads them back by index 0 and 1.
+            // order; MoveAndZoom reads them back by index 0 and 1.
             ArrayList list = new ArrayList();
             list.Add(point);
             list.Add(boundingBox);
@@ -215,7 +215,7 @@ namespace cs_Zoom
             return views;
         }
 
-        private static void MyThread(object obj)
+        private static void MoveAndZoom(object obj)
         {
             ArrayList list = obj as ArrayList;
             T3D.Point point = list[0] as T3D.Point;
@@ -223,19 +223,17 @@ namespace cs_Zoom
 
             model = new Model();
             List<ViewCamera> views = GetVisibleViews();
-            List<CameraEntry> objs = new List<CameraEntry>(views.Count);
+            List<CameraEntry> entries = new List<CameraEntry>(views.Count);
             foreach (ViewCamera view in views)
             {
-                objs.Add(new CameraEntry(view));
+                entries.Add(new CameraEntry(view));
             }
 
-            T3D.Point tmppoint = new T3D.Point(point);
-
-            foreach (CameraEntry entry in objs)
+            foreach (CameraEntry entry in entries)
             {
                 entry.BoundingBox = boundingBox;
-                entry.Distance = pelnovel.Geo.GetDistanceBeetveenTwoPoints3D(entry.Location, tmppoint);
-                entry.Direction = pelnovel.Geo.GetVectorLineSegment(tmppoint, entry.Location);
+                entry.Distance = pelnovel.Geo.GetDistanceBeetveenTwoPoints3D(entry.Location, point);
+                entry.Direction = pelnovel.Geo.GetVectorLineSegment(point, entry.Location);
             }
 
 
@@ -243,14 +241,14 @@ namespace cs_Zoom
             // Direction vector.
             for (int i = 1; i < 11; i++)
             {
-                foreach (CameraEntry entry in objs)
+                foreach (CameraEntry entry in entries)
                 {
                     Move(entry, i);
 
                 }
                 // Pause between steps so the views redraw and the move looks animated. The delay
                 // in milliseconds comes from GlobarTime, 70 by default.
-                Thread.Sleep(timer);
+                Thread.Sleep(stepDelay);
             }
             // Runs only after all ten steps have finished, so the final fit is not undone by a
             // later camera move.
