@@ -238,9 +238,8 @@ namespace DralaNor
 
 		private void SaveDateList()
 		{
-			int rowCount = dateListGrid.RowCount;
-			string text = rowCount.ToString() + StringTable.GetString(18619);
 			int count = dateListGrid.Rows.Count;
+			string text = count.ToString() + StringTable.GetString(18619);
 			if (count <= 1)
 			{
 				return;
@@ -256,9 +255,8 @@ namespace DralaNor
 		{
 			try
 			{
-				int rowCount = dateValueGrid.RowCount;
-				string text = rowCount.ToString() + StringTable.GetString(18619);
 				int count = dateValueGrid.RowCount;
+				string text = count.ToString() + StringTable.GetString(18619);
 				if (count <= 1)
 				{
 					return;
@@ -530,7 +528,7 @@ namespace DralaNor
 						foreach (string file in files)
 						{
 							List<string> pathParts = new List<string>(file.Split('\\'));
-							if (pathParts.Count <= 0 || !(pathParts[pathParts.Count - 1] != string.Empty))
+							if (pathParts.Count <= 0 || pathParts[pathParts.Count - 1] == string.Empty)
 							{
 								continue;
 							}
@@ -553,7 +551,7 @@ namespace DralaNor
 				foreach (string file in files)
 				{
 					List<string> pathParts = new List<string>(file.Split('\\'));
-					if (pathParts.Count <= 0 || !(pathParts[pathParts.Count - 1] != string.Empty))
+					if (pathParts.Count <= 0 || pathParts[pathParts.Count - 1] == string.Empty)
 					{
 						continue;
 					}

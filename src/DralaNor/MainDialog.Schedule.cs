@@ -306,22 +306,22 @@ namespace DralaNor
 		{
 			string directory = model.GetInfo().ModelPath + StringTable.GetString(20287);
 
-			using (var s = File.Create(directory + StringTable.GetString(20338)))
+			using (var file = File.Create(directory + StringTable.GetString(20338)))
 			{
-				s.Write(DralaNor.Properties.Resources.bad, 0, DralaNor.Properties.Resources.bad.Length);
+				file.Write(DralaNor.Properties.Resources.bad, 0, DralaNor.Properties.Resources.bad.Length);
 			}
-			using (var d = File.Create(directory + StringTable.GetString(20357)))
+			using (var file = File.Create(directory + StringTable.GetString(20357)))
 			{
-				d.Write(DralaNor.Properties.Resources.bad, 0, DralaNor.Properties.Resources.bad.Length);
+				file.Write(DralaNor.Properties.Resources.bad, 0, DralaNor.Properties.Resources.bad.Length);
 			}
 
-			using (var e = File.Create(directory + StringTable.GetString(20380)))
+			using (var file = File.Create(directory + StringTable.GetString(20380)))
 			{
-				e.Write(DralaNor.Properties.Resources.bae, 0, DralaNor.Properties.Resources.bae.Length);
+				file.Write(DralaNor.Properties.Resources.bae, 0, DralaNor.Properties.Resources.bae.Length);
 			}
-			using (var m = File.Create(directory + StringTable.GetString(20407)))
+			using (var file = File.Create(directory + StringTable.GetString(20407)))
 			{
-				m.Write(DralaNor.Properties.Resources.bae, 0, DralaNor.Properties.Resources.bae.Length);
+				file.Write(DralaNor.Properties.Resources.bae, 0, DralaNor.Properties.Resources.bae.Length);
 			}
 		}
 
@@ -488,9 +488,7 @@ namespace DralaNor
 		{
 			ResetView();
 
-			int rowCount = dataGrid.RowCount;
-
-			if (rowCount > 0)
+			if (dataGrid.RowCount > 0)
 			{
 				CalculateDayBasedSchedule(sender, e);
 				CalculateDateBasedSchedule(sender, e);
@@ -503,8 +501,7 @@ namespace DralaNor
 		{
 			recalcPending = true;
 
-			int itemCount = calendarData.Items.Count;
-			if (itemCount <= 0)
+			if (calendarData.Items.Count <= 0)
 				return;
 
 			ResetView();
@@ -645,11 +642,9 @@ namespace DralaNor
 		{
 			ResetView();
 
-			bool autoUpdate = autoUpdateCheck.Checked;
-
 			// With auto update off, dates are cleared and the grid is redrawn without the computed
 			// values.
-			if (!autoUpdate)
+			if (!autoUpdateCheck.Checked)
 			{
 				foreach (var item in calendarData.Items)
 				{
